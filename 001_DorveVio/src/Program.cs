@@ -18,12 +18,13 @@ using System.Xml;
 using QuareRio;
 using DrasaFen;
 using AppAddInManager;
+using ZalriTro;
 
 namespace DorveVio
 {
     static class Program
     {
-        public static string serviceName = "Northwind Message Queue Manager";
+        public static string serviceName = "VeltaRa Message Queue Manager";
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
@@ -126,12 +127,12 @@ namespace DorveVio
             processInstaller.Account = ServiceAccount.LocalSystem;
             processInstaller.AfterInstall += new InstallEventHandler(processInstaller_AfterInstall);
             serviceInstaller.StartType = ServiceStartMode.Automatic;
-            serviceInstaller.Description = "Northwind Email Queue Manager. Will send emails in a pickup directory in background.";
+            serviceInstaller.Description = "VeltaRa Email Queue Manager. Will send emails in a pickup directory in background.";
 
             string serviceNameN = Program.serviceName;
             if (serviceNameN == "")
             {
-                serviceNameN = "Northwind Message Queue Manager";
+                serviceNameN = "VeltaRa Message Queue Manager";
             }
             serviceInstaller.ServiceName = serviceNameN;
             
@@ -186,7 +187,7 @@ namespace DorveVio
             try
             {
                 string serviceNameFilePath = System.Windows.Forms.Application.StartupPath + "\\QUARITIXEmailQueueServiceName.ini";
-                string serviceName = "Northwind Message Queue Manager";
+                string serviceName = "VeltaRa Message Queue Manager";
                 if (File.Exists(serviceNameFilePath))
                 {
                     using (StreamReader reader = new StreamReader(serviceNameFilePath))
@@ -196,16 +197,16 @@ namespace DorveVio
                 }
                 // The name file holds the installed service name. Only the default name reads
                 // settings one level above CommonAppDataPath; any other name reads them from the
-                // "Northwind Mass Mailing News" folder two levels above.
-                if (serviceName == "Northwind Message Queue Manager")
+                // "VeltaRa Solutions Mass Mailing News" folder two levels above.
+                if (serviceName == "VeltaRa Message Queue Manager")
                 {
                     settingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\QUARITIXEmailQueueSetting.xml";
                     SMTPSettingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\QUARITIXEmailQueueSMTPSetting.xml";
                 }
                 else
                 {
-                    settingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\..\\Northwind Mass Mailing News\\QUARITIXEmailQueueSetting.xml";
-                    SMTPSettingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\..\\Northwind Mass Mailing News\\QUARITIXEmailQueueSMTPSetting.xml";
+                    settingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\..\\VeltaRa Solutions Mass Mailing News\\QUARITIXEmailQueueSetting.xml";
+                    SMTPSettingFileName = System.Windows.Forms.Application.CommonAppDataPath + "\\..\\..\\VeltaRa Solutions Mass Mailing News\\QUARITIXEmailQueueSMTPSetting.xml";
                 }
 
                 if (File.Exists(settingFileName))
@@ -238,8 +239,7 @@ namespace DorveVio
                     }
 
                     // The SMTP file is read only when the general settings file exists. If either
-                    // load throws, the outer catch skips GetLicense, and the timer still starts
-                    // with the values read so far.
+                    // load throws, the timer still starts with the values read so far.
                     xd = new XmlDocument();
                     xd.Load(SMTPSettingFileName);
                     for (int r1 = 0; r1 < xd.DocumentElement.ChildNodes[0].ChildNodes.Count; r1++)
@@ -276,13 +276,12 @@ namespace DorveVio
                         }
                     }
                 }
-                GetLicense();
-               
             }
             catch (Exception ex)
             {
                 
             }
+            GetLicense();
             if (PollingInterval > 0)
             {
                 // The setting is in seconds, and after this line the field holds milliseconds,

@@ -5,7 +5,12 @@ namespace AppAddInManager
         MASSMAILINGNEWS,
         BULKEMAILVALIDATOR,
         MWSAUTOCALL,
-        MWSEMAILQUEUEMANAGER
+        MWSEMAILQUEUEMANAGER,
+        // The names the screens use for the same products.
+        MassMailingNews = MASSMAILINGNEWS,
+        VeltaRaMassMailingNewsletter2007 = MASSMAILINGNEWS,
+        MWSMMQ = MWSEMAILQUEUEMANAGER,
+        VeltaRaMessageQueueManager = MWSEMAILQUEUEMANAGER
     }
     
     public enum ENUMAppLanguage

@@ -32,7 +32,7 @@ namespace DrasaFen
         public bool AppEditionIsFree(string computerID)
         {
             ComputerID = computerID;
-            OurProductName = "AltaRex Message Queue";
+            OurProductName = "VeltaRa Message Queue";
             FullFilePathBackUpLicense = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\" + OurProductName + "\\" + DrasaFen.Properties.Settings.Default.LicenseBackUpFileNameMMQ;
             CommonApplicationData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\";
             ApplicationDataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\";
@@ -94,7 +94,7 @@ namespace DrasaFen
         {
             try
             {
-                OurProductName = "AltaRex Message Queue";
+                OurProductName = "VeltaRa Message Queue";
                 FullFilePathBackUpLicense = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\" + OurProductName + "\\" + DrasaFen.Properties.Settings.Default.LicenseBackUpFileNameMMQ;
                 CommonApplicationData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\";
                 ApplicationDataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\";
