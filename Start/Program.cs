@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+namespace Start
+{
+    /// <summary>
+    /// The start of the screens: "Start.exe NAME" opens the screen or dialog of that class name,
+    /// created the way its callers create it.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static int Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Form screen = Create(args.Length > 0 ? args[0] : "");
+            if (screen == null)
+            {
+                Console.Error.WriteLine("usage: Start.exe NAME, where NAME is the class name of a screen");
+                return 1;
+            }
+            Application.Run(screen);
+            return 0;
+        }
+
+        static Form Create(string name)
+        {
+            switch (name)
+            {
+                default:
+                    return null;
+            }
+        }
+    }
+}
