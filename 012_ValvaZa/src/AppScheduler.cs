@@ -64,12 +64,15 @@ namespace ValvaZa
                 // The file is written with XmlWriteMode.IgnoreSchema, so XmlReadMode.Auto has to
                 // infer the schema on every read and every column comes back as a string. That is
                 // why each value below goes through ToString and a TryParse.
+                dsTasks = new DataSet();
                 dsTasks.ReadXml(configPath, XmlReadMode.Auto);
-                // This is declared outside the loop, so after the loop it refers to the last
-                // schedule built. Only that schedule gets the OnTrigger handler further down.
+                // This is declared outside the loop and cleared for each row, so after the loop it
+                // refers to the last row's schedule. Only that schedule gets the OnTrigger handler
+                // further down.
                 Schedule decoySchedule = null;
                 foreach (DataRow dRow in dsTasks.Tables["QUARITIXEmailScheduler"].Rows)
                 {
+                    decoySchedule = null;
                     DateTime startDateTime;
                     // A failed parse leaves DateTime.MinValue, which is always earlier than now. A
                     // one-time task with an unreadable start is therefore skipped, and a recurring
@@ -132,7 +135,7 @@ namespace ValvaZa
                                         string d1 = day.Year + "-" + day.Month + "-" + day.Day + " " +  startDateTime.TimeOfDay;
                                         DateTime dd;
                                         DateTime.TryParse(d1, out dd);
-                                        decoySchedule = new WeeklySchedule(scName, dd);
+                                        decoySchedule = new DailySchedule(scName, dd);
                                         break;
                                     }
                                     decoySchedule = new DailySchedule(scName, startDateTime);
@@ -149,7 +152,10 @@ namespace ValvaZa
                                         DateTime day = currentTime.AddDays(+7);
                                         selday = getNextWeekDay(dwronday, day);
                                         // selday is a day of the month only. Year and month come
-                                        // from the date seven days ahead.
+                                        // from the date seven days ahead, or from the month before
+                                        // when the run falls before that date's month.
+                                        if (selday > day.Day)
+                                            day = day.AddMonths(-1);
                                         string d1 = day.Year + "-" + day.Month + "-" + selday + " " + startDateTime.TimeOfDay;
                                         DateTime dd;
                                         DateTime.TryParse(d1, out dd);
@@ -191,8 +197,11 @@ namespace ValvaZa
                         }
                         // The weekday mask is set before AddSchedule so the scheduler has it from
                         // the moment the schedule is registered.
-                        SetScheduleWeekDays(decoySchedule, dRow);
-                        Scheduler.AddSchedule(decoySchedule);
+                        if (decoySchedule != null)
+                        {
+                            SetScheduleWeekDays(decoySchedule, dRow);
+                            Scheduler.AddSchedule(decoySchedule);
+                        }
                     }
                 }
                 if (decoySchedule != null)
@@ -202,6 +211,7 @@ namespace ValvaZa
                     // constructor.
                     decoySchedule.OnTrigger += new Invoke(sc_OnTrigger);
                 }
+                _timer.Start();
             }
             catch (Exception ex)
             {
@@ -295,14 +305,14 @@ namespace ValvaZa
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Wedneday")
+            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Wednesday")
             {
                 DateTime currentTime = DateTime.Now;
                 DateTime day1 = currentTime.AddDays(+5);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Thusday")
+            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Thursday")
             {
                 DateTime currentTime = DateTime.Now;
                 DateTime day1 = currentTime.AddDays(+4);
@@ -316,7 +326,7 @@ namespace ValvaZa
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Satuday")
+            else if (day == "Monday" && dt.DayOfWeek.ToString() == "Saturday")
             {
                 DateTime currentTime = DateTime.Now;
                 DateTime day1 = currentTime.AddDays(+2);
@@ -334,7 +344,7 @@ namespace ValvaZa
             if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Monday")
             {
                 DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+6);
+                DateTime day1 = currentTime.AddDays(+1);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
@@ -345,138 +355,138 @@ namespace ValvaZa
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Wedneday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+1);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Thusday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+2);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Friday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+3);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Satuday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+4);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Sunday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+5);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-
-            if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Monday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+5);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Tuesday")
+            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Wednesday")
             {
                 DateTime currentTime = DateTime.Now;
                 DateTime day1 = currentTime.AddDays(+6);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Wedneday")
+            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Thursday")
             {
                 DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+7);
+                DateTime day1 = currentTime.AddDays(+5);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Thusday")
+            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Friday")
             {
                 DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+1);
+                DateTime day1 = currentTime.AddDays(+4);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Friday")
-            {
-                DateTime currentTime = DateTime.Now;
-                DateTime day1 = currentTime.AddDays(+2);
-                int d = day1.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Satuday")
+            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Saturday")
             {
                 DateTime currentTime = DateTime.Now;
                 DateTime day1 = currentTime.AddDays(+3);
                 int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Wedneday" && dt.DayOfWeek.ToString() == "Sunday")
+            else if (day == "Tuesday" && dt.DayOfWeek.ToString() == "Sunday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+4);
-                int d = currentTime.Day;
+                DateTime day1 = currentTime.AddDays(+2);
+                int d = day1.Day;
                 weekNo = int.Parse(d.ToString());
             }
 
-            if (day == "Thusday" && dt.DayOfWeek.ToString() == "Monday")
+            if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Monday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+2);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Tuesday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+1);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Wednesday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+7);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Thursday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+6);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Friday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+5);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Saturday")
+            {
+                DateTime currentTime = DateTime.Now;
+                DateTime day1 = currentTime.AddDays(+4);
+                int d = day1.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Wednesday" && dt.DayOfWeek.ToString() == "Sunday")
             {
                 DateTime currentTime = DateTime.Now;
                 currentTime = currentTime.AddDays(+3);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Tuesday")
+
+            if (day == "Thursday" && dt.DayOfWeek.ToString() == "Monday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+4);
+                currentTime = currentTime.AddDays(+3);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Wedneday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+5);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Thusday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(7);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Friday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+1);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Satuday")
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Tuesday")
             {
                 DateTime currentTime = DateTime.Now;
                 currentTime = currentTime.AddDays(+2);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Thusday" && dt.DayOfWeek.ToString() == "Sunday")
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Wednesday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+3);
+                currentTime = currentTime.AddDays(+1);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Thursday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(7);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Friday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+6);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Saturday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+5);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Thursday" && dt.DayOfWeek.ToString() == "Sunday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+4);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
@@ -484,28 +494,28 @@ namespace ValvaZa
             if (day == "Friday" && dt.DayOfWeek.ToString() == "Monday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+3);
+                currentTime = currentTime.AddDays(+4);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
             else if (day == "Friday" && dt.DayOfWeek.ToString() == "Tuesday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+4);
+                currentTime = currentTime.AddDays(+3);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Wedneday")
+            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Wednesday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+5);
+                currentTime = currentTime.AddDays(+2);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Thusday")
+            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Thursday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+6);
+                currentTime = currentTime.AddDays(+1);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
@@ -516,67 +526,67 @@ namespace ValvaZa
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Satuday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+1);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Sunday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+2);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-
-            if (day == "Satuday" && dt.DayOfWeek.ToString() == "Monday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+2);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Tuesday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+3);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Wedneday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+4);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Thusday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+5);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Friday")
+            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Saturday")
             {
                 DateTime currentTime = DateTime.Now;
                 currentTime = currentTime.AddDays(+6);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Satuday")
+            else if (day == "Friday" && dt.DayOfWeek.ToString() == "Sunday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+5);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+
+            if (day == "Saturday" && dt.DayOfWeek.ToString() == "Monday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+5);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Tuesday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+4);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Wednesday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+3);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Thursday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+2);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Friday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+1);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Saturday")
             {
                 DateTime currentTime = DateTime.Now;
                 currentTime = currentTime.AddDays(+7);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Satuday" && dt.DayOfWeek.ToString() == "Sunday")
+            else if (day == "Saturday" && dt.DayOfWeek.ToString() == "Sunday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+1);
+                currentTime = currentTime.AddDays(+6);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
@@ -584,42 +594,42 @@ namespace ValvaZa
             if (day == "Sunday" && dt.DayOfWeek.ToString() == "Monday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+1);
+                currentTime = currentTime.AddDays(+6);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
             else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Tuesday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+2);
+                currentTime = currentTime.AddDays(+5);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Wedneday")
-            {
-                DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+3);
-                int d = currentTime.Day;
-                weekNo = int.Parse(d.ToString());
-            }
-            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Thusday")
+            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Wednesday")
             {
                 DateTime currentTime = DateTime.Now;
                 currentTime = currentTime.AddDays(+4);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Friday")
+            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Thursday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+5);
+                currentTime = currentTime.AddDays(+3);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
-            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Satuday")
+            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Friday")
             {
                 DateTime currentTime = DateTime.Now;
-                currentTime = currentTime.AddDays(+6);
+                currentTime = currentTime.AddDays(+2);
+                int d = currentTime.Day;
+                weekNo = int.Parse(d.ToString());
+            }
+            else if (day == "Sunday" && dt.DayOfWeek.ToString() == "Saturday")
+            {
+                DateTime currentTime = DateTime.Now;
+                currentTime = currentTime.AddDays(+1);
                 int d = currentTime.Day;
                 weekNo = int.Parse(d.ToString());
             }
@@ -701,7 +711,7 @@ namespace ValvaZa
             sc.SetWeekDay(System.DayOfWeek.Monday, runOnlyOnMonday);
 
             bool runOnlyOnSatuday = true;
-            bool.TryParse(dRow["RunOnlyOnSatuday"].ToString(), out runOnlyOnSatuday);
+            bool.TryParse(dRow["RunOnlyOnSaturday"].ToString(), out runOnlyOnSatuday);
             sc.SetWeekDay(System.DayOfWeek.Saturday, runOnlyOnSatuday);
 
             bool runOnlyOnSunday = true;
@@ -717,7 +727,7 @@ namespace ValvaZa
             sc.SetWeekDay(System.DayOfWeek.Tuesday, runOnlyOnTuesday);
 
             bool runOnlyOnWedneday = true;
-            bool.TryParse(dRow["RunOnlyOnWedneday"].ToString(), out runOnlyOnWedneday);
+            bool.TryParse(dRow["RunOnlyOnWednesday"].ToString(), out runOnlyOnWedneday);
             sc.SetWeekDay(System.DayOfWeek.Wednesday, runOnlyOnWedneday);
         }
 
@@ -726,10 +736,10 @@ namespace ValvaZa
             dRow["RunOnlyOnSunday"] = sc.WeekDayActive(System.DayOfWeek.Sunday);
             dRow["RunOnlyOnMonday"] = sc.WeekDayActive(System.DayOfWeek.Monday);
             dRow["RunOnlyOnTuesday"] = sc.WeekDayActive(System.DayOfWeek.Tuesday);
-            dRow["RunOnlyOnWedneday"] = sc.WeekDayActive(System.DayOfWeek.Wednesday);
+            dRow["RunOnlyOnWednesday"] = sc.WeekDayActive(System.DayOfWeek.Wednesday);
             dRow["RunOnlyOnThusday"] = sc.WeekDayActive(System.DayOfWeek.Thursday);
             dRow["RunOnlyOnFriday"] = sc.WeekDayActive(System.DayOfWeek.Friday);
-            dRow["RunOnlyOnSatuday"] = sc.WeekDayActive(System.DayOfWeek.Saturday);
+            dRow["RunOnlyOnSaturday"] = sc.WeekDayActive(System.DayOfWeek.Saturday);
         }
 
         protected override void OnStop()
