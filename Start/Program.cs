@@ -28,6 +28,8 @@ namespace Start
         {
             switch (name)
             {
+                case "dlgMessageQueueSettings":
+                    return new QuareRio.dlgMessageQueueSettings();
                 default:
                     return null;
             }

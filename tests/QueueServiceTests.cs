@@ -14,7 +14,7 @@ namespace Tests
     /// <summary>The e-mail queue service of 001, with the local SMTP server of the tests.</summary>
     public class QueueServiceTests
     {
-        private class Service : EmailSenderService
+        internal class Service : EmailSenderService
         {
             public void Start()
             {
@@ -22,7 +22,7 @@ namespace Tests
             }
         }
 
-        private static string NewFolder()
+        internal static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "queue-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -47,14 +47,9 @@ namespace Tests
                 + "</MWSSMTPServers></DataSetMWSSMTPServers>");
         }
 
-        private static string HostSettingsFolder
+        internal static string HostSettingsFolder
         {
             get { return Path.GetDirectoryName(Application.CommonAppDataPath); }
-        }
-
-        private static T Field<T>(object service, string name)
-        {
-            return (T)typeof(EmailSenderService).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
         }
 
         [Fact]
@@ -131,8 +126,8 @@ namespace Tests
             service.Start();
             Directory.Delete(queue, true);
 
-            Assert.Equal(2, Field<int>(service, "MaxThreadCount"));
-            Assert.Equal(2, Field<int>(service, "SendsPerSession"));
+            Assert.Equal(2, Ui.Field<int>(service, "MaxThreadCount"));
+            Assert.Equal(2, Ui.Field<int>(service, "SendsPerSession"));
         }
 
         [Fact]

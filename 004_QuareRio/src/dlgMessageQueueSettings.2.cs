@@ -490,7 +490,7 @@ namespace QuareRio
                 // The resource key differs from the field name here because the key follows the
                 // name the control had in the designer. The same applies to iToolRegisterNow on
                 // line 483.
-                res.ApplyResources(this.btnBrowseFailedFolder, "simpleButton1");
+                res.ApplyResources(this.btnBrowseFailedFolder, "btnBrowseFailedFolder");
                 res.ApplyResources(this.label22, "label22");
                 res.ApplyResources(this.txtSavingFailedEmailPath, "txtSavingFailedEmailPath");
                 res.ApplyResources(this.btnClearLog, "btnClearLog");
@@ -550,7 +550,7 @@ namespace QuareRio
                 res.ApplyResources(this.bar1, "bar1");
                 res.ApplyResources(this.iToolStartService, "iToolStartService");
                 res.ApplyResources(this.iToolStopService, "iToolStopService");
-                res.ApplyResources(this.iToolRegisterNow, "barLargeButtonItem3");
+                res.ApplyResources(this.iToolRegisterNow, "iToolRegisterNow");
                 res.ApplyResources(this.bar2, "bar2");
                 res.ApplyResources(this.barSubItem3, "barSubItem3");
                 res.ApplyResources(this.ifileExit, "ifileExit");
@@ -715,11 +715,11 @@ namespace QuareRio
         /// </summary>
         private bool RegisterNow()
         {
-            OurProductName = "Fabrikam Message Queue";
-            FullFilePathBackUpLicense = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Fabrikam\\" + OurProductName + "\\" + Settings.Default.LicenseBackUpFileNameMMQ;
-            CommonApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Fabrikam\\";
-            ApplicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Fabrikam\\";
-            MyEncryptedFileName = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Fabrikam\\" + Settings.Default.LicenseFileNameMMQ;
+            OurProductName = "VeltaRa Message Queue";
+            FullFilePathBackUpLicense = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\" + OurProductName + "\\" + Settings.Default.LicenseBackUpFileNameMMQ;
+            CommonApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\";
+            ApplicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\";
+            MyEncryptedFileName = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\" + Settings.Default.LicenseFileNameMMQ;
             frmUpgradeMyApplication myUpgradeFrm = new frmUpgradeMyApplication(AppAddInManager.ENUMAppName.MWSMMQ);
 
             if (myUpgradeFrm.ShowDialog() == DialogResult.OK)
@@ -792,11 +792,11 @@ namespace QuareRio
                 // not offered.
                 if (currentLicense != "")
                 {
-                    OurProductName = "Fabrikam Message Queue";
-                    FullFilePathBackUpLicense = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Fabrikam\\" + OurProductName + "\\" + Settings.Default.LicenseBackUpFileNameMMQ;
-                    CommonApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Fabrikam\\";
-                    ApplicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Fabrikam\\";
-                    MyEncryptedFileName = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Fabrikam\\" + Settings.Default.LicenseFileNameMMQ;
+                    OurProductName = "VeltaRa Message Queue";
+                    FullFilePathBackUpLicense = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\" + OurProductName + "\\" + Settings.Default.LicenseBackUpFileNameMMQ;
+                    CommonApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\";
+                    ApplicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\VeltaRa\\";
+                    MyEncryptedFileName = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\VeltaRa\\" + Settings.Default.LicenseFileNameMMQ;
                     dlgTransferingLicense myFrm = new dlgTransferingLicense(ComputerID, FullFilePathBackUpLicense, MyEncryptedFileName, currentLicense);
                     if (myFrm.ShowDialog() == DialogResult.OK)
                     {

@@ -86,12 +86,12 @@ namespace QuareRio
 
 			if(this.AppName==AppAddInManager.ENUMAppName.MassMailingNews)
 			{
-				QUARITIXAppUpdateConfigURL="http://www.vendor-updates.example/QUARITIXAppUpdaters/QUARITIXMassMailingNewsUpdateVersion2009v2.xml";
+				QUARITIXAppUpdateConfigURL=global::QuareRio.Properties.Settings.Default.AppUpdateConfigURLMMN;
 				LocalVersionFileLoc="\\MassMalingNewsAppCurrentVersion.xml";
 			}
 			else
 			{
-				QUARITIXAppUpdateConfigURL="http://www.vendor-updates.example/QUARITIXAppUpdaters/QUARITIXMessageQueueUpdateVersion2010v1.xml";
+				QUARITIXAppUpdateConfigURL=global::QuareRio.Properties.Settings.Default.AppUpdateConfigURLMMQ;
 				LocalVersionFileLoc="\\QUARITIXMessageQueueAppCurrentVersion.xml";
 			}
 

@@ -14,6 +14,23 @@ namespace QuareRio
 {   
     public partial class dlgMessageQueueSettings : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -668,7 +685,7 @@ namespace QuareRio
             // 
             resources.ApplyResources(this.txtSendPerSecond, "txtSendPerSecond");
             this.txtSendPerSecond.BackgroundImage = null;
-            this.txtSendPerSecond.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.quariTixEmailQueueManagerBindingSource, "SendsPerSecond", true));
+            this.txtSendPerSecond.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.quariTixEmailQueueManagerBindingSource, "DelayBetweenConnections", true));
             this.txtSendPerSecond.Name = "txtSendPerSecond";
             this.txtSendPerSecond.Properties.AccessibleDescription = null;
             this.txtSendPerSecond.Properties.AccessibleName = null;
@@ -1659,8 +1676,118 @@ namespace QuareRio
             this.ResumeLayout(false);
         }
 
-
-
-
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private System.Windows.Forms.BindingSource quariTixEmailQueueManagerBindingSource;
+        private QuareRio.DataSetQUARITIXEmailQueueManager dataSetQUARITIXEmailQueueManager;
+        private System.Windows.Forms.LinkLabel linkLabelBuyNow;
+        private System.Windows.Forms.Label lblDemoMessage;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private DevExpress.XtraEditors.SimpleButton btnUnInstall;
+        private System.Windows.Forms.Label lblServiceStatus;
+        private DevExpress.XtraEditors.SimpleButton btnStopService;
+        private DevExpress.XtraEditors.SimpleButton btnStartService;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label lblTotalFailed;
+        private System.Windows.Forms.Label lblTotalToBeSent;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraEditors.SimpleButton btnBrowseFailedFolder;
+        private System.Windows.Forms.Label label22;
+        private DevExpress.XtraEditors.TextEdit txtSavingFailedEmailPath;
+        private DevExpress.XtraEditors.SimpleButton btnClearLog;
+        private DevExpress.XtraEditors.SimpleButton btnViewLog;
+        private DevExpress.XtraEditors.CheckEdit checkEditEnableLogging;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private DevExpress.XtraEditors.SimpleButton btnLogFileBrowse;
+        private System.Windows.Forms.Label label6;
+        private DevExpress.XtraEditors.TextEdit txtLogFilePath;
+        private DevExpress.XtraEditors.SimpleButton btnBrowseDirectory;
+        private System.Windows.Forms.Label label4;
+        private DevExpress.XtraEditors.TextEdit txtSavingEmailPath;
+        private System.Windows.Forms.Label label3;
+        private DevExpress.XtraEditors.TextEdit txtServiceName;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
+        private System.Windows.Forms.Label lblWarning;
+        private System.Windows.Forms.Label lblUpgradeMSG;
+        private DevExpress.XtraEditors.SpinEdit txtTimeOut;
+        private DevExpress.XtraEditors.SpinEdit txtSendPerSession;
+        private DevExpress.XtraEditors.SpinEdit txtSendPerSecond;
+        private DevExpress.XtraEditors.SpinEdit txtPollingInterval;
+        private System.Windows.Forms.Label label14;
+        private DevExpress.XtraEditors.SpinEdit txtMaxNumberThreads;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
+        private DevExpress.XtraEditors.RadioGroup radioGroupSendindMethod;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Label label20;
+        private DevExpress.XtraEditors.TextEdit txtDomain;
+        private System.Windows.Forms.BindingSource mWSSMTPServersBindingSource;
+        private QuareRio.DataSetMWSSMTPServers dataSetMWSSMTPServers;
+        private DevExpress.XtraEditors.CheckEdit checkEdit1;
+        private DevExpress.XtraEditors.CheckEdit checkEditRemoveXSender;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private DevExpress.XtraEditors.ComboBoxEdit cbSSLMode;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label17;
+        private DevExpress.XtraEditors.TextEdit txtPassword;
+        private DevExpress.XtraEditors.TextEdit txtUserName;
+        private DevExpress.XtraEditors.ComboBoxEdit cbAuthenticationMethod;
+        private DevExpress.XtraEditors.SpinEdit spinEditAUthMethod;
+        private DevExpress.XtraEditors.TextEdit txtSMTPServerID;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private DevExpress.XtraEditors.CheckEdit checkEdit2;
+        private DevExpress.XtraEditors.SpinEdit txtSmtpPort;
+        private System.Windows.Forms.Label label16;
+        private DevExpress.XtraEditors.TextEdit txtSMTPServer;
+        private System.Windows.Forms.Label label15;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage6;
+        private DevExpress.XtraEditors.SimpleButton btnDeleteFailedMessages;
+        private DevExpress.XtraEditors.SimpleButton btnRenameEmailFiles;
+        private DevExpress.XtraEditors.CheckEdit checkEditDeleteUnsent;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label lblProblem;
+        private DevExpress.XtraEditors.SimpleButton btnOK;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraEditors.SimpleButton btnApply;
+        private System.Windows.Forms.Timer timer1;
+        private QuareRio.DataSetQUARITIXEmailQueueManagerTableAdapters.QUARITIXEmailQueueManagerTableAdapter quariTixEmailQueueManagerTableAdapter;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarLargeButtonItem iToolStartService;
+        private DevExpress.XtraBars.BarLargeButtonItem iToolStopService;
+        private DevExpress.XtraBars.BarLargeButtonItem iToolRegisterNow;
+        private DevExpress.XtraBars.Bar bar2;
+        private DevExpress.XtraBars.BarSubItem barSubItem3;
+        private DevExpress.XtraBars.BarLargeButtonItem ifileExit;
+        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        private DevExpress.XtraBars.BarCheckItem iLanguageEnglish;
+        private DevExpress.XtraBars.BarCheckItem iLanguageFrench;
+        private DevExpress.XtraBars.BarCheckItem iLanguageSpanish;
+        private DevExpress.XtraBars.BarSubItem barSubItem2;
+        private DevExpress.XtraBars.BarLargeButtonItem IHelpTopics;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpActivate;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpTransferLicense;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpBuyNow;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpChackForUpdate;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpWebSite;
+        private DevExpress.XtraBars.BarLargeButtonItem iHelpAboutUs;
+        private DevExpress.XtraBars.Bar bar3;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private QuareRio.DataSetMWSSMTPServersTableAdapters.MWSSMTPServersTableAdapter mWSSMTPServersTableAdapter;
+        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
     }
 }

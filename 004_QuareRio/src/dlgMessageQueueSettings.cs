@@ -7,6 +7,7 @@ using System.ServiceProcess;
 using System.Globalization;
 using System.Diagnostics;
 using System.Threading;
+using ZalriTro;
 
 namespace QuareRio
 {
@@ -28,6 +29,10 @@ namespace QuareRio
 
         string ProductVersionCode = "MWSMMQv1";
         AppAddInManager.ENUMAppName AppName = AppAddInManager.ENUMAppName.VeltaRaMessageQueueManager;
+        DrasaFen.ENUMLanguageList CurrentLanguage = DrasaFen.ENUMLanguageList.English;
+        bool AppIsMassMailingNews = false;
+        bool onstart = false;
+        string _AppCurrentVersion = "";
         #endregion
 
 

@@ -116,6 +116,8 @@ namespace DevExpress.XtraBars
         internal BarManager Manager;
 
         public int Id { get; set; }
+        public string AccessibleName { get; set; }
+        public string AccessibleDescription { get; set; }
         public string Name { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public BarItemCaptionAlignment CaptionAlignment { get; set; }

@@ -111,5 +111,23 @@ namespace QuareRio.Properties {
                 return ((string)(this["LicenseFileNameMMQ"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8732/QUARITIXAppUpdaters/QUARITIXMessageQueueUpdateVersion2010v1.xml")]
+        public string AppUpdateConfigURLMMQ {
+            get {
+                return ((string)(this["AppUpdateConfigURLMMQ"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8732/QUARITIXAppUpdaters/QUARITIXMassMailingNewsUpdateVersion2009v2.xml")]
+        public string AppUpdateConfigURLMMN {
+            get {
+                return ((string)(this["AppUpdateConfigURLMMN"]));
+            }
+        }
     }
 }

@@ -78,8 +78,8 @@ namespace DrasaFen
             string status = xmlResult.DocumentElement.ChildNodes[0].InnerText;
             errorMessage = xmlResult.DocumentElement.ChildNodes[1].InnerText;
 
-            // Both branches delete the files and close with OK. Only ErrorMessage shows whether
-            // the service accepted the deactivation.
+            // Only an accepted deactivation deletes the files and closes with OK. A refusal keeps
+            // the license and closes with Cancel, so the caller shows ErrorMessage.
             if (status == "True")
             {
                 // If a delete throws, the error is swallowed and the dialog stays open with no
@@ -103,22 +103,8 @@ namespace DrasaFen
             }
             else
             {
-                try
-                {
-                    if (File.Exists(FullFilePathBackUpLicense))
-                    {
-                        File.Delete(FullFilePathBackUpLicense);
-                    }
-                    if (File.Exists(MyEncryptedFileName))
-                    {
-                        File.Delete(MyEncryptedFileName);
-                    }
-                    this.DialogResult = DialogResult.OK;
-                    this.Close();
-                }
-                catch (Exception)
-                {
-                }
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
             }
         }
 
