@@ -28,6 +28,10 @@ namespace Start
         {
             switch (name)
             {
+                // 008: the database connection dialog; with no licence the mass-mailing program is the
+                // free edition, which offers Access only.
+                case "FConnexion":
+                    return new NET2CsSQL.IU.FConnexion();
                 default:
                     return null;
             }

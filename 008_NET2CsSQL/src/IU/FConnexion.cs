@@ -973,6 +973,20 @@ namespace NET2CsSQL.IU
     }
 
     /// <summary>
+    /// Liste les serveurs SQL du réseau : "Serveur" pour l'instance par défaut, sinon
+    /// "Serveur\Instance".
+    /// </summary>
+    private IEnumerable<string> GetMSSqlDataSources()
+    {
+        DataTable dtServ = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources();
+        foreach (DataRow oRow in dtServ.Rows)
+        {
+            string sInstance = oRow["InstanceName"].ToString();
+            yield return sInstance == string.Empty ? oRow["ServerName"].ToString() : oRow["ServerName"] + @"\" + sInstance;
+        }
+    }
+
+    /// <summary>
     /// Rafraîchi la liste deroulante qui liste les serveurs SQL.
     /// </summary>
     public void RefreshServers()

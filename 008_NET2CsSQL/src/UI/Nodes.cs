@@ -58,6 +58,7 @@ namespace NET2CsSQL.UI
         Advantage,
         DB2,
         XML,
-        Excel
+        Excel,
+        MSAccess2003File = Access
     };
 }
