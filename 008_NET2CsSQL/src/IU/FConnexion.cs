@@ -313,7 +313,9 @@ namespace NET2CsSQL.IU
                         MessageBox.Show(this, "You have to select a database and enter the right authentification information. To cancel, click on the Cancel button.");
                     break;
                 case 3:
-                    if (TestMySqlServeConnectionBeforeValidate())
+                    // MySQL also opens a connection with no database, so an empty name is refused
+                    // here.
+                    if (txtMySqlDatabase.Text != string.Empty && TestMySqlServeConnectionBeforeValidate())
                     {
                         FConnexion.sDataSource = "MySqlServer";
                         // For example "db1" and "mail" give "db1(mail)"; the port is not part of

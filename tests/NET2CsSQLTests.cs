@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using NET2CsSQL.BObject;
+using NET2CsSQL.IU;
+using NET2CsSQL.Trace;
+using NET2CsSQL.UI;
+using RenbeTor;
+using Xunit;
+using Ctrl = NET2CsSQL.Ctrl.Ctrl;
+using TraceRecord = NET2CsSQL.Trace.Trace;
+
+namespace Tests
+{
+    /// <summary>
+    /// A database of its own on the MariaDB that .ci/run starts (127.0.0.1:3306, user and password
+    /// net2cssql, allowed the databases named net2cssql_*), with two tables.
+    /// </summary>
+    public class MariaDbDatabase : IDisposable
+    {
+        public const string Server = "127.0.0.1";
+        public const string User = "net2cssql";
+        public const string Password = "net2cssql";
+        public readonly string Name = "net2cssql_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public MariaDbDatabase()
+        {
+            Execute("CREATE DATABASE " + Name, "");
+            Execute("CREATE TABLE customers (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, name VARCHAR(50), created DATETIME)");
+            Execute("CREATE TABLE orders (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, customer_id INT, note TEXT)");
+        }
+
+        /// <summary>The connection string the dialog builds for this database.</summary>
+        public string ConnectionString
+        {
+            get { return ConnectionStringTo(Name); }
+        }
+
+        private static string ConnectionStringTo(string database)
+        {
+            return string.Format("Data Source={0};Port={1};Database={2};User ID={3};Password={4}", Server, 3306, database, User, Password);
+        }
+
+        public void Execute(string sql, string database = null)
+        {
+            using (MySqlConnection connection = new MySqlConnection(ConnectionStringTo(database ?? Name)))
+            {
+                connection.Open();
+                new MySqlCommand(sql, connection).ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            Execute("DROP DATABASE " + Name, "");
+        }
+    }
+
+    [CollectionDefinition("Screens", DisableParallelization = true)]
+    public class ScreensCollection
+    {
+    }
+
+    /// <summary>The database browser of 002, 003, 005, 007 and 008.</summary>
+    [Collection("Screens")]
+    public class NET2CsSQLTests : IClassFixture<MariaDbDatabase>
+    {
+        private readonly MariaDbDatabase db;
+
+        public NET2CsSQLTests(MariaDbDatabase db)
+        {
+            this.db = db;
+        }
+
+        private static string Shipped(string name)
+        {
+            return Path.Combine(Path.GetDirectoryName(new Uri(typeof(Ctrl).Assembly.CodeBase).LocalPath), "NET2CsSQL", name);
+        }
+
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "net2cssql-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        private static T Get<T>(FConnexion dialog, string name)
+        {
+            return (T)typeof(FConnexion).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+        }
+
+        private static FConnexion ShowMySqlDialog(string password)
+        {
+            FConnexion dialog = new FConnexion(ENUMAppEditions_MassMailingNews.MASSMAILINGNEWS_PROFESIONAL, DatabaseTypeEnum.MySQL);
+            dialog.Show();
+            Get<TextBox>(dialog, "txtMySqlServerNameOrIP").Text = MariaDbDatabase.Server;
+            Get<TextBox>(dialog, "txtMySQLUserName").Text = MariaDbDatabase.User;
+            Get<TextBox>(dialog, "txtMySQLPassword").Text = password;
+            return dialog;
+        }
+
+        /// <summary>Clicks a button of the dialog; returns "caption: text" of each message box it shows, closing them.</summary>
+        private static List<string> Click(FConnexion dialog, string button)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        shown.Add(box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                Get<Button>(dialog, button).PerformClick();
+            }
+            return shown;
+        }
+
+        private Ctrl LoadedProject()
+        {
+            Ctrl ctrl = new Ctrl();
+            ctrl.CreateProject(db.ConnectionString, "MySqlServer", MariaDbDatabase.Server + "(" + db.Name + ")");
+            return ctrl;
+        }
+
+        private static List<string> Progress(Ctrl ctrl)
+        {
+            List<string> events = new List<string>();
+            ctrl.EventDelegueGenerationProgress += (request, message, error) => events.Add(error + " " + message);
+            return events;
+        }
+
+        [Fact]
+        public void ConnectionDialogLoadsTheServersDatabasesAndValidatesThePickedOne()
+        {
+            FConnexion dialog = ShowMySqlDialog(MariaDbDatabase.Password);
+            Get<CheckBox>(dialog, "checkBoxUseToLoadMySQLDB").Checked = true;
+            Assert.Empty(Click(dialog, "btnLoadMySQLDB"));
+            ComboBox databases = Get<ComboBox>(dialog, "txtMySqlDatabase");
+            Assert.Contains(db.Name, databases.Items.Cast<string>());
+            databases.SelectedItem = db.Name;
+
+            Assert.Equal(new[] { "Test connection: The test connection succeeded." }, Click(dialog, "btnTester"));
+            Assert.Empty(Click(dialog, "btnValider"));
+            Assert.True(FConnexion.bValidate);
+            Assert.Equal("MySqlServer", FConnexion.sDataSource);
+            Assert.Equal(db.ConnectionString, FConnexion.sConnectionString);
+            Assert.Equal(MariaDbDatabase.Server + "(" + db.Name + ")", FConnexion.sDatabaseOrFileName);
+            Assert.True(dialog.IsDisposed);
+        }
+
+        [Fact]
+        public void ConnectionDialogOffersAccessAloneToTheFreeEditionAndRefusesWhatFails()
+        {
+            using (FConnexion free = new FConnexion())
+            {
+                free.Show();
+                Assert.Equal(new[] { "Microsoft Access" }, Get<ComboBox>(free, "cboSourceDonnees").Items.Cast<string>());
+            }
+
+            FConnexion dialog = ShowMySqlDialog("wrong");
+            string error = Assert.Single(Click(dialog, "btnTester"));
+            Assert.StartsWith("Error: ", error);
+            Assert.Contains("Access denied", error);
+
+            Get<TextBox>(dialog, "txtMySQLPassword").Text = MariaDbDatabase.Password;
+            Assert.Contains("You have to select a database", Assert.Single(Click(dialog, "btnValider")));
+            Assert.False(FConnexion.bValidate);
+            Assert.False(dialog.IsDisposed);
+            dialog.Close();
+        }
+
+        [Fact]
+        public void CreateProjectHoldsTheTablesAndTheirColumnsAndRefreshReloadsThem()
+        {
+            Ctrl ctrl = LoadedProject();
+            Assert.Equal(new[] { "customers", "orders" }, ctrl.Project.Tables.Select(t => t.TableName));
+            Assert.Equal(new[] { "id int(11)", "name varchar(50)", "created datetime" },
+                ctrl.Project.Tables[0].Columns.Select(c => c.ColumnName + " " + c.Type));
+
+            db.Execute("CREATE TABLE payments (amount DECIMAL(8,2))");
+            ctrl.RefreshDatabase();
+            Assert.Equal(new[] { "customers", "orders", "payments" }, ctrl.Project.Tables.Select(t => t.TableName));
+            Assert.Equal("amount decimal(8,2)", ctrl.Project.Tables[2].Columns.Select(c => c.ColumnName + " " + c.Type).Single());
+            Assert.Equal(db.ConnectionString, ctrl.Project.Properties.ConnectionString);
+        }
+
+        [Fact]
+        public void SqlTemplatesListTheColumnsOfTheLoadedTables()
+        {
+            Ctrl ctrl = LoadedProject();
+            string nl = Environment.NewLine;
+            Assert.Equal("SELECT [id],[name],[created]" + nl + "FROM [customers];" + nl, ctrl.BuildSelectRequest("customers", "Tables"));
+            Assert.Equal("SELECT (id),(name),(created)" + nl + "FROM (customers);" + nl, ctrl.BuildSelectRequestForMySQL("customers"));
+            Assert.Equal("SELECT [id],[customer_id],[note]" + nl + "FROM [orders$];" + nl, ctrl.BuildSelectRequestForExcel("orders"));
+            Assert.Equal("INSERT INTO [orders]([id],[customer_id],[note])" + nl + "VALUES(1,1,'');" + nl, ctrl.BuildInsertRequest("orders"));
+            Assert.Equal("UPDATE [customers]" + nl + "SET [id] = 1,[name] = '',[created] = '';" + nl, ctrl.BuildUpdateRequest("customers"));
+            Assert.Equal("DELETE FROM [orders];" + nl, ctrl.BuildDeleteRequest("orders"));
+            Assert.Equal("DROP TABLE[orders];" + nl, ctrl.BuildDropTableRequest("orders"));
+        }
+
+        [Fact]
+        public void ExecuteRunsTheStatementsAndReportsEachSuccess()
+        {
+            Ctrl ctrl = LoadedProject();
+            List<string> events = Progress(ctrl);
+            Assert.True(ctrl.ExecuteMySQLNonQueryRequest("INSERT INTO customers (name) VALUES ('Ann')", db.ConnectionString));
+            DataTable rows = ctrl.ExecuteMySQLFillQueryRequest(ctrl.BuildSelectRequestForMySQL("customers"), db.ConnectionString);
+            Assert.Equal("Ann", rows.Rows.Cast<DataRow>().Single()["name"]);
+            Assert.Equal(new[] { "False succes .", "False succes ." }, events);
+        }
+
+        [Fact]
+        public void ExecuteReportsTheServersErrorAndReturnsNoRows()
+        {
+            Ctrl ctrl = new Ctrl();
+            List<string> events = Progress(ctrl);
+            Assert.False(ctrl.ExecuteMySQLNonQueryRequest("INSERT INTO missing VALUES (1)", db.ConnectionString));
+            Assert.Equal(0, ctrl.ExecuteMySQLFillQueryRequest("SELECT * FROM missing", db.ConnectionString).Rows.Count);
+            Assert.Equal(2, events.Count(e => e.StartsWith("True error : ") && e.Contains("missing' doesn't exist")));
+        }
+    }
+}
