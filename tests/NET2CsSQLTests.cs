@@ -229,5 +229,68 @@ namespace Tests
             Assert.Equal(0, ctrl.ExecuteMySQLFillQueryRequest("SELECT * FROM missing", db.ConnectionString).Rows.Count);
             Assert.Equal(2, events.Count(e => e.StartsWith("True error : ") && e.Contains("missing' doesn't exist")));
         }
+
+        [Fact]
+        public void ScriptsToolsAndKeywordsAreReadAndSaved()
+        {
+            Ctrl ctrl = new Ctrl();
+            string folder = NewFolder();
+            string script = Path.Combine(folder, "query.sql");
+            ctrl.SaveSQLScript(script, "SELECT name FROM customers WHERE name = 'Zoé';\n");
+            Assert.Equal("SELECT name FROM customers WHERE name = 'Zoé';\n", ctrl.OpenSQLScript(script));
+
+            Assert.Empty(ctrl.GetExternalTools(Shipped("Tools.xml")));
+            string tools = Path.Combine(folder, "Tools.xml");
+            ctrl.SaveTools(new ToolCollection { new Tool { Name = "Editor", Path = "/usr/bin/editor" } }, tools);
+            Tool tool = Assert.Single(ctrl.GetExternalTools(tools));
+            Assert.Equal("Editor /usr/bin/editor", tool.Name + " " + tool.Path);
+
+            Assert.Contains("SELECT", ctrl.LoadIntellisenseKeywordCollection(Shipped("Keywords.xml")).Select(k => k.Name));
+        }
+
+        [Fact]
+        public void XmlFileOpensAsAProjectAndExportsWithItsSchemaBesideIt()
+        {
+            // A folder named "xml ..." and an upper-case extension: the schema still goes beside the file.
+            string folder = Path.Combine(NewFolder(), "xml files");
+            Directory.CreateDirectory(folder);
+            string source = Path.Combine(folder, "customers.xml");
+            File.WriteAllText(source, "<root><customers><id>1</id><name>Ann</name></customers><customers><id>2</id><name>Bob</name></customers></root>");
+            Ctrl ctrl = new Ctrl();
+            ctrl.OpenXmlFile(source);
+            Table table = Assert.Single(ctrl.Project.Tables);
+            Assert.Equal("customers: id name", table.TableName + ": " + string.Join(" ", table.Columns.Select(c => c.ColumnName)));
+            Assert.Equal("Bob", table.Rows[1].Cells[1].Value);
+
+            string export = Path.Combine(folder, "Export.XML");
+            ctrl.ManagementXml.GenerateXml(ctrl.Project, export);
+            Assert.Contains("<xs:element name=\"customers\"", File.ReadAllText(Path.Combine(folder, "Export.xsd")));
+            ctrl.OpenXmlFile(export);
+            Assert.Equal("Bob", ctrl.Project.Tables[0].Rows[1].Cells[1].Value);
+        }
+
+        [Fact]
+        public void XsltReportWritesTheTracesAndTheirHtmlPage()
+        {
+            string reports = NewFolder();
+            File.Copy(Shipped(Path.Combine("Reports", "Report.xslt")), Path.Combine(reports, "Report.xslt"));
+            TraceCollection traces = new TraceCollection
+            {
+                new TraceRecord { Request = "SELECT * FROM customers", Value = "succes ." },
+                new TraceRecord { Request = "SELECT * FROM missing", Value = "error : Table 'missing' doesn't exist", IsInError = true }
+            };
+            try
+            {
+                new Ctrl().BuildXsltReport(traces, new Properties { DataSource = "MySqlServer", ConnectionString = db.ConnectionString }, reports);
+            }
+            catch (Win32Exception)
+            {
+                // Mono cannot hand a document to the desktop's program, so opening the written page fails.
+            }
+            Assert.Contains("<Request>SELECT * FROM missing</Request>", File.ReadAllText(Path.Combine(reports, "Traces.xml")));
+            string html = File.ReadAllText(Path.Combine(reports, "Report.html"), Encoding.GetEncoding(1252));
+            Assert.Contains("error : Table 'missing' doesn't exist", html);
+            Assert.Contains("Data source: MySqlServer", html);
+        }
     }
 }

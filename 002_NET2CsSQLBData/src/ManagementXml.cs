@@ -141,8 +141,7 @@ namespace NET2CsSQL.BData
                     ManagementIO oManagementIO = new ManagementIO();
                     // ReadXmlSchema on an XML file with no schema infers one from the data.
                     oXmlDataSet.ReadXmlSchema(sFilePath);
-                    // Replaces every occurrence of xml in the path, not only the extension.
-                    string sXsdPath = sFilePath.Replace("xml", "xsd");
+                    string sXsdPath = System.IO.Path.ChangeExtension(sFilePath, "xsd");
                     oManagementIO.WriteAllText(sXsdPath, oXmlDataSet.GetXmlSchema());
                     oXmlDataSet = null;
                     oManagementIO = null;
