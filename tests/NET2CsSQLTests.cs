@@ -63,13 +63,14 @@ namespace Tests
         }
     }
 
-    [CollectionDefinition("Screens", DisableParallelization = true)]
-    public class ScreensCollection
+    /// <summary>Runs apart from other test classes: Mono's Windows Forms are driven from one thread at a time.</summary>
+    [CollectionDefinition("NET2CsSQL dialog", DisableParallelization = true)]
+    public class NET2CsSQLDialogCollection
     {
     }
 
     /// <summary>The database browser of 002, 003, 005, 007 and 008.</summary>
-    [Collection("Screens")]
+    [Collection("NET2CsSQL dialog")]
     public class NET2CsSQLTests : IClassFixture<MariaDbDatabase>
     {
         private readonly MariaDbDatabase db;
