@@ -34,6 +34,9 @@ namespace Start
                 // free edition, which offers Access only.
                 case "FConnexion":
                     return new NET2CsSQL.IU.FConnexion();
+                // 006: the task editor of the scheduler; its new-task dialog opens from it.
+                case "frmEditScheduling":
+                    return new DalvoRia.frmEditScheduling();
                 default:
                     return null;
             }

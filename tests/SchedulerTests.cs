@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -7,7 +8,12 @@ using System.Reflection;
 using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using DalvoRia;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using EmailSender;
 using ValvaZa;
 using Xunit;
 
@@ -53,18 +59,220 @@ namespace Tests
             return time.AddTicks(-(time.Ticks % TimeSpan.TicksPerSecond));
         }
 
+        /// <summary>The folder of the programs' files as the editor, run in this process, finds it.</summary>
+        private static string HostFolder
+        {
+            get { return Path.GetDirectoryName(Application.CommonAppDataPath); }
+        }
+
+        private static string HostSettingsFile
+        {
+            get { return Path.GetFullPath(Path.Combine(HostFolder, "..", "VeltaRa Solutions Mass Mailing News", "settings.xml")); }
+        }
+
+        private static string NewContactList()
+        {
+            string list = Path.Combine(Path.GetTempPath(), "contacts " + Guid.NewGuid().ToString("N") + ".ecl");
+            File.WriteAllText(list, "");
+            return list;
+        }
+
+        /// <summary>Opens the editor; with forget, on no task file and no settings file.</summary>
+        private static frmEditScheduling OpenEditor(bool forget = false)
+        {
+            if (forget)
+            {
+                File.Delete(Path.Combine(HostFolder, TaskFileName));
+                File.Delete(HostSettingsFile);
+            }
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            frmEditScheduling editor = new frmEditScheduling();
+            editor.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
+        /// <summary>Clicks a bar item of the editor, answering the modal dialogs it opens in order.</summary>
+        private static List<string> Click(frmEditScheduling editor, string item, params Action<Form>[] answers)
+        {
+            using (ModalAnswers modal = new ModalAnswers(answers))
+            {
+                Ui.Field<BarItem>(editor, item).PerformClick();
+                return modal.Seen;
+            }
+        }
+
+        /// <summary>Fills the new-task dialog as a user does (a contact list file as the source) and presses OK.</summary>
+        private static Action<Form> TaskDialog(string name, string list, DateTime start, int occurrence, bool monday = false)
+        {
+            return dialog =>
+            {
+                Ui.Field<TextEdit>(dialog, "txtTaskName").Text = name;
+                Ui.Field<ComboBoxEdit>(dialog, "comboBoxDatabaseType").SelectedIndex = 0;
+                Ui.Field<TextEdit>(dialog, "textBoxDBRoot").Text = list;
+                Ui.Field<DateEdit>(dialog, "dateTimePickerOcStart").EditValue = start;
+                Ui.Field<ComboBoxEdit>(dialog, "comboBoxOccurrence").SelectedIndex = occurrence;
+                Ui.Field<CheckEdit>(dialog, "checkEditMon").Checked = monday;
+                Ui.Field<CheckEdit>(dialog, "checkEditTaskIsActive").Checked = true;
+                Ui.Field<SimpleButton>(dialog, "btnOK").PerformClick();
+            };
+        }
+
+        private static DataRow[] SavedTasks(string taskFile)
+        {
+            DataSetQUARITIXEmailSheduler tasks = new DataSetQUARITIXEmailSheduler();
+            tasks.QUARITIXEmailScheduler.ReadXml(taskFile);
+            return tasks.QUARITIXEmailScheduler.Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void TaskEditorSavesTheTasksItShowsAndRegistersTheActiveOnesWithTheTaskScheduler()
+        {
+            string taskFile = Path.Combine(HostFolder, TaskFileName);
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string list = NewContactList();
+            DateTime tomorrow = WholeSeconds(DateTime.Now.AddDays(1));
+            frmEditScheduling editor = OpenEditor(true);
+            GridView grid = Ui.Field<GridView>(editor, "gridView1");
+
+            Click(editor, "iAddTask", TaskDialog("weekly " + run, list, tomorrow, 2, true));
+            Click(editor, "iAddTask", TaskDialog("daily " + run, list, tomorrow, 1));
+            Click(editor, "iAddTask", TaskDialog("once " + run, list, tomorrow, 0));
+            grid.FocusedRowHandle = 1;
+            Click(editor, "iEditTask", dialog =>
+            {
+                Ui.Field<TextEdit>(dialog, "txtTaskName").Text = "monthly " + run;
+                Ui.Field<ComboBoxEdit>(dialog, "comboBoxOccurrence").SelectedIndex = 3;
+                Ui.Field<SimpleButton>(dialog, "btnOK").PerformClick();
+            });
+            grid.FocusedRowHandle = 2;
+            Click(editor, "barLargeButtonItem1", ModalAnswers.Answer(DialogResult.OK));
+            Assert.Equal(false, grid.GetFocusedRowCellValue("TaskIsActive"));
+            Click(editor, "iChangeStatus", ModalAnswers.Answer(DialogResult.OK));
+            Assert.Equal(true, grid.GetFocusedRowCellValue("TaskIsActive"));
+            Click(editor, "iRemoveTask", ModalAnswers.Answer(DialogResult.Yes));
+            grid.FocusedRowHandle = 0;
+            Click(editor, "barLargeButtonItem1", ModalAnswers.Answer(DialogResult.OK));
+            Click(editor, "iSaveTask");
+            Click(editor, "iLoadTaskList");
+
+            DataRow[] saved = SavedTasks(taskFile);
+            Assert.Equal(new[] { "weekly " + run, "monthly " + run }, saved.Select(r => r["TaskName"]));
+            Assert.Equal(new object[] { (byte)3, (byte)4 }, saved.Select(r => r["TaskRecurrenceEvery"]));
+            Assert.Equal(new object[] { false, true }, saved.Select(r => r["TaskIsActive"]));
+            Assert.Equal(true, saved[0]["RunOnlyOnMonday"]);
+            Assert.Equal(tomorrow, saved[1]["TaskStartDate"]);
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal("Weekly Monthly", grid.GetRowCellValue(0, grid.Columns["TaskReccurenceText"]) + " " + grid.GetRowCellValue(1, grid.Columns["TaskReccurenceText"]));
+
+            // Only the active task is a job, started with the arguments the editor builds.
+            string jobs = TaskScheduler.ScheduledTasks.Folder;
+            Assert.False(File.Exists(Path.Combine(jobs, "MassMailingNewsTask-weekly " + run + ".job")));
+            string[] job = File.ReadAllLines(Path.Combine(jobs, "MassMailingNewsTask-monthly " + run + ".job"));
+            File.Delete(Path.Combine(jobs, "MassMailingNewsTask-monthly " + run + ".job"));
+            Assert.Contains("ApplicationName=" + Application.StartupPath + "\\TorleRia.exe", job);
+            Assert.Contains("Parameters=" + list + ";" + saved[1]["TaskID"] + ";False;;False;", job);
+            Assert.Contains(job, l => l.StartsWith("Trigger=Monthly on day " + tomorrow.Day + " of " + (TaskScheduler.MonthsOfTheYear)(1 << (tomorrow.Month - 1)) + " at " + tomorrow.ToString("HH:mm")));
+
+            Click(editor, "iClearAll", ModalAnswers.Answer(DialogResult.Yes));
+            Click(editor, "iSaveTask");
+            editor.Close();
+            Assert.Empty(SavedTasks(taskFile));
+            File.Delete(taskFile);
+            File.Delete(HostSettingsFile);
+        }
+
+        [Fact]
+        public void TaskDialogRefusesAnEmptyNameAMissingListAndAStartInThePast()
+        {
+            string list = NewContactList();
+            frmEditScheduling editor = OpenEditor(true);
+            DateTime tomorrow = DateTime.Now.AddDays(1);
+            List<string> seen = Click(editor, "iAddTask",
+                TaskDialog("", list, tomorrow, 2), ModalAnswers.Answer(DialogResult.OK),
+                TaskDialog("refused", list + ".missing", tomorrow, 2), ModalAnswers.Answer(DialogResult.OK),
+                TaskDialog("refused", list, DateTime.Now.AddMinutes(-5), 2), ModalAnswers.Answer(DialogResult.OK),
+                ModalAnswers.Answer(DialogResult.Cancel));
+            int rows = Ui.Field<GridView>(editor, "gridView1").RowCount;
+            editor.Close();
+
+            Assert.Equal(0, rows);
+            Assert.Contains(seen, m => m.EndsWith("The field Task name is required"));
+            Assert.Contains(seen, m => m.EndsWith("The contact list file does not exist"));
+            Assert.Contains(seen, m => m.EndsWith("The start date is in the past"));
+        }
+
+        [Fact]
+        public void EditorKeepsTheWholeSettingsFileAndSavesTheAccountWithThePasswordEncrypted()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(HostSettingsFile));
+            ClassSettings before = new ClassSettings();
+            before.AddManager(new ManagersList { ManagerName = "Ann Manager" });
+            before.AddSMTPServer(new SMTPServer { Host = "smtp.example.test" });
+            XmlSerializer serializer = new XmlSerializer(typeof(ClassSettings));
+            using (StreamWriter writer = new StreamWriter(HostSettingsFile))
+                serializer.Serialize(writer, before);
+
+            DataSetQUARITIXEmailSheduler tasks = new DataSetQUARITIXEmailSheduler();
+            NewTask(tasks, "2", DateTime.Now.AddDays(1), "list.ecl");
+            tasks.QUARITIXEmailScheduler.WriteXml(Path.Combine(HostFolder, TaskFileName), XmlWriteMode.IgnoreSchema);
+
+            // Written by another screen, the file holds no password yet; the editor still loads its task list.
+            frmEditScheduling editor = OpenEditor();
+            int rows = Ui.Field<GridView>(editor, "gridView1").RowCount;
+            List<object> managers = null;
+            Click(editor, "iAddTask", dialog =>
+            {
+                managers = Ui.Field<ComboBoxEdit>(dialog, "comboBoxTaskCreatedBy").Properties.Items.ToList();
+                ((Form)dialog).DialogResult = DialogResult.Cancel;
+            });
+            Ui.Field<TextEdit>(editor, "txtDomain").Text = "OFFICE";
+            Ui.Field<TextEdit>(editor, "txtWinowsUserName").Text = "mailer";
+            Ui.Field<TextEdit>(editor, "txtWindowsPassword").Text = "pa55word";
+            Ui.Field<MemoEdit>(editor, "memoEditTaskNote").Text = "Send before noon.";
+            Click(editor, "iSaveTask");
+            editor.Close();
+            string written = File.ReadAllText(HostSettingsFile);
+            editor = OpenEditor();
+            string password = Ui.Field<TextEdit>(editor, "txtWindowsPassword").Text;
+            editor.Close();
+            File.Delete(Path.Combine(HostFolder, TaskFileName));
+
+            Assert.Equal(1, rows);
+            Assert.Equal(new object[] { "Ann Manager" }, managers);
+            Assert.DoesNotContain("pa55word", written);
+            Assert.Equal("pa55word", password);
+            File.Delete(HostSettingsFile);
+            ClassSettings after;
+            using (StringReader reader = new StringReader(written))
+                after = (ClassSettings)serializer.Deserialize(reader);
+            Assert.Equal("OFFICE mailer Send before noon.", after.TaskAccountDomain + " " + after.TaskAccountUserName + " " + after.TaskNotes);
+            Assert.Equal("Ann Manager", after.ManagersLists.Single().ManagerName);
+            Assert.Equal("smtp.example.test", after.SMTPServers.Single().Host);
+        }
+
         [Fact]
         public void MonoServiceStartsTorleRiaWithTheDueTaskAndWritesTheNextRunBack()
         {
             // CodeBase, not Location: the tests run from shadow copies, without mono-service.exe and TorleRia.exe beside them.
+            // CodeBase, not Location: the tests run from shadow copies, without mono-service.exe and TorleRia.exe beside them.
             string exe = new Uri(typeof(AppScheduler).Assembly.CodeBase).LocalPath;
             string bin = Path.GetDirectoryName(exe);
             string taskFile = Path.Combine(ProductFolder, TaskFileName);
-            DataSetQUARITIXEmailSheduler tasks = new DataSetQUARITIXEmailSheduler();
-            DateTime start = WholeSeconds(DateTime.Now.AddSeconds(50));
-            string id = NewTask(tasks, "2", start, "/tmp/contacts " + Guid.NewGuid().ToString("N") + ".ecl")["TaskID"].ToString();
+            string list = NewContactList();
+            DateTime start = WholeSeconds(DateTime.Now.AddSeconds(55));
+            string name = "daily " + Guid.NewGuid().ToString("N");
+            frmEditScheduling editor = OpenEditor(true);
+            Click(editor, "iAddTask", TaskDialog(name, list, start, 1));
+            Click(editor, "iSaveTask");
+            editor.Close();
+            File.Delete(HostSettingsFile);
+            File.Delete(Path.Combine(TaskScheduler.ScheduledTasks.Folder, "MassMailingNewsTask-" + name + ".job"));
+            // The editor run here keeps its task file in this process's folder; the service reads the product's.
             Directory.CreateDirectory(ProductFolder);
-            tasks.QUARITIXEmailScheduler.WriteXml(taskFile, XmlWriteMode.IgnoreSchema);
+            File.Copy(Path.Combine(HostFolder, TaskFileName), taskFile, true);
+            File.Delete(Path.Combine(HostFolder, TaskFileName));
+            string id = SavedTasks(taskFile).Single()["TaskID"].ToString();
             string lockFile = Path.Combine(Path.GetTempPath(), "ValvaZa-" + id + ".lock");
 
             ProcessStartInfo start2 = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "mono-service.exe") + "\" -l:" + lockFile + " \"" + exe + "\"") { UseShellExecute = false };
@@ -81,7 +289,7 @@ namespace Tests
                 }
                 Thread.Sleep(1000);
 
-                Assert.Equal(tasks.QUARITIXEmailScheduler.Rows[0]["TaskDatabaseConnectionStringOrFileName"] + ";" + id, line);
+                Assert.Equal(list + ";" + id, line);
                 DataSet written = new DataSet();
                 written.ReadXml(taskFile);
                 Assert.Equal(start.AddDays(1).ToString("s"), written.Tables[0].Rows[0]["TaskStartDate"]);

@@ -399,7 +399,7 @@ namespace DalvoRia
             // This path must match the one in LoadSettings. Two ".." steps go up from the version
             // and product folders that CommonAppDataPath ends in. StreamWriter overwrites any
             // existing file and throws if the folder is missing.
-            string xmlPath = Application.CommonAppDataPath + @"\..\..\Fabrikam Mass Mailing News\settings.xml";
+            string xmlPath = Application.CommonAppDataPath + @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
             XmlSerializer x = new XmlSerializer(typeof(ClassSettings));
             TextWriter tw = new StreamWriter(xmlPath);
             x.Serialize(tw, mySetting);
@@ -440,7 +440,7 @@ namespace DalvoRia
 
             try
             {
-                string xmlPath = Application.CommonAppDataPath + @"\..\..\Fabrikam Mass Mailing News\settings.xml";
+                string xmlPath = Application.CommonAppDataPath + @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
                 if (File.Exists(xmlPath))
                 {
                     XmlSerializer x = new XmlSerializer(typeof(ClassSettings));

@@ -1611,8 +1611,9 @@ namespace DalvoRia
                 }
                 byte recurrenceEvery = 3;
                 byte.TryParse(dlg.comboBoxOccurrence.SelectedIndex.ToString(), out recurrenceEvery);
+                // The dialog lists once, daily, weekly and monthly; the task codes also have hourly (1).
+                if (recurrenceEvery > 0) recurrenceEvery++;
                 newTask["TaskRecurrenceEvery"] = recurrenceEvery;
-                SetReccurenceText2(gridView1.FocusedRowHandle, recurrenceEvery);
                 newTask["TaskIsActive"] = dlg.checkEditTaskIsActive.Checked;
 
                 byte databaseType = 3;
@@ -1684,6 +1685,7 @@ namespace DalvoRia
                 dataSetQUARITIXEmailScheduler.Tables[0].Rows.Add(newTask);
                 dataSetQUARITIXEmailScheduler.AcceptChanges();
                 gridView1.MoveLast();
+                SetReccurenceText2(gridView1.FocusedRowHandle, recurrenceEvery);
             }
         }
 
@@ -1750,7 +1752,7 @@ namespace DalvoRia
 
                 byte recurrenceEvery = 3;
                 byte.TryParse(selectedTaskValue("TaskRecurrenceEvery").ToString(), out recurrenceEvery);
-                dlg.comboBoxOccurrence.SelectedIndex = recurrenceEvery;
+                dlg.comboBoxOccurrence.SelectedIndex = recurrenceEvery > 1 ? recurrenceEvery - 1 : 0;
 
 
                 bool taskIsActive = true;
@@ -1860,6 +1862,7 @@ namespace DalvoRia
 
                     byte recurrenceEvery2 = 3;
                     byte.TryParse(dlg.comboBoxOccurrence.SelectedIndex.ToString(), out recurrenceEvery2);
+                    if (recurrenceEvery2 > 0) recurrenceEvery2++;
                     SetReccurenceText2(gridView1.FocusedRowHandle, recurrenceEvery2);
                     gridView1.SetFocusedRowCellValue(this.colTaskRecurrenceEvery, recurrenceEvery2);
                     gridView1.SetFocusedRowCellValue(this.colTaskIsActive, dlg.checkEditTaskIsActive.Checked);
@@ -1966,7 +1969,7 @@ namespace DalvoRia
                     IsLoading = false;
                 }
                 byte recurrenceEvery = 3;
-                byte.TryParse(gridView1.GetGroupRowDisplayText(i), out recurrenceEvery);
+                byte.TryParse(Convert.ToString(gridView1.GetRowCellValue(i, colTaskRecurrenceEvery)), out recurrenceEvery);
                 SetReccurenceText2(i, recurrenceEvery);
             }
         }
@@ -2323,7 +2326,7 @@ namespace DalvoRia
                         task.Triggers.Add(trigger);
                         barStaticItem1.Caption = "Task: New task creation step 10 done! [Add one time task]";
                         break;
-                    case 1: //Rcurrence_Type.Daily:
+                    case 2: //Rcurrence_Type.Daily:
                         trigger = new TaskScheduler.DailyTrigger(hour, minute, runTaskEvery);
 
                         if (EndTime.ToShortDateString() != DateTime.Now.ToShortDateString())
@@ -2337,7 +2340,7 @@ namespace DalvoRia
                         barStaticItem1.Caption = "Task: New task creation step 10 done! [Add daily task]";
 
                         break;
-                    case 2: //Rcurrence_Type.Weekly:
+                    case 3: //Rcurrence_Type.Weekly:
                         bool runOnlyOnMonday = true;
                         bool.TryParse(dataSetQUARITIXEmailScheduler.QUARITIXEmailScheduler.Rows[row]["RunOnlyOnMonday"].ToString(), out runOnlyOnMonday);
                         if (runOnlyOnMonday)
@@ -2459,7 +2462,7 @@ namespace DalvoRia
 
                         barStaticItem1.Caption = "Task: New task creation step 10 done! [Add weekly task]";
                         break;
-                    case 3:
+                    case 4:
                         trigger = new TaskScheduler.MonthlyTrigger(hour, minute, new int[] { day },
                             theMonth(Starttime));
                         if (EndTime.ToShortDateString() != DateTime.Now.ToShortDateString())
@@ -2626,7 +2629,7 @@ namespace DalvoRia
 
             if (e.Column.FieldName == "TaskReccurenceText")
             {
-                string text = e.Column.View.GetFocusedDisplayText();
+                string text = Convert.ToString(e.Value);
                 DevExpress.XtraGrid.Columns.GridColumn column = this.colTaskRecurrenceEvery;
                 if (text.Trim() == Properties.Resource.TaskReccurenceOnce)
                 {

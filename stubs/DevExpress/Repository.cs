@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors.Controls
         Flat
     }
 
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton()
         {
@@ -115,7 +115,7 @@ namespace DevExpress.XtraEditors.Controls
         public ButtonPredefines Kind { get; set; }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    public partial class EditorButtonCollection : Collection<EditorButton>
     {
         public void AddRange(EditorButton[] buttons)
         {
@@ -184,7 +184,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor; the editor it belongs to (if any) follows them.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
 

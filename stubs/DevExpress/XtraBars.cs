@@ -104,7 +104,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>An item of a bar or menu. Its shown copies follow Caption, Enabled and Visibility.</summary>
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private readonly List<ToolStripItem> shown = new List<ToolStripItem>();
         private string caption;
@@ -208,7 +208,7 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
         protected override ToolStripItem CreateShown(bool inMenu)
         {

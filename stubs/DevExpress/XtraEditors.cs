@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ComboBoxEdit : ComboBox
+    public partial class ComboBoxEdit : ComboBox
     {
         private readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
         private int selectedIndex = -1;

@@ -25,6 +25,12 @@ namespace ZalriTro
         public static string Decrypt(string cipherText, string password)
         {
             byte[] cipherBytes = Convert.FromBase64String(cipherText);
+            // An empty text (a settings file that holds no password yet) is an empty password; Mono's
+            // decryptor refuses an empty final block.
+            if (cipherBytes.Length == 0)
+            {
+                return "";
+            }
             using (ICryptoTransform decryptor = CreateAlgorithm(password).CreateDecryptor())
             {
                 return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipherBytes, 0, cipherBytes.Length));
