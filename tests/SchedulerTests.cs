@@ -214,7 +214,7 @@ namespace Tests
                 serializer.Serialize(writer, before);
 
             DataSetQUARITIXEmailSheduler tasks = new DataSetQUARITIXEmailSheduler();
-            NewTask(tasks, "2", DateTime.Now.AddDays(1), "list.ecl");
+            string job = Path.Combine(TaskScheduler.ScheduledTasks.Folder, "MassMailingNewsTask-" + NewTask(tasks, "2", DateTime.Now.AddDays(1), "list.ecl")["TaskName"] + ".job");
             tasks.QUARITIXEmailScheduler.WriteXml(Path.Combine(HostFolder, TaskFileName), XmlWriteMode.IgnoreSchema);
 
             // Written by another screen, the file holds no password yet; the editor still loads its task list.
@@ -237,6 +237,7 @@ namespace Tests
             string password = Ui.Field<TextEdit>(editor, "txtWindowsPassword").Text;
             editor.Close();
             File.Delete(Path.Combine(HostFolder, TaskFileName));
+            File.Delete(job);
 
             Assert.Equal(1, rows);
             Assert.Equal(new object[] { "Ann Manager" }, managers);
