@@ -90,7 +90,10 @@ namespace DevExpress.XtraEditors.Controls
         Combo,
         Plus,
         Minus,
-        Glyph
+        Glyph,
+        Delete,
+        Left,
+        Up
     }
 
     public enum BorderStyles
@@ -257,7 +260,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         private string caption;
 

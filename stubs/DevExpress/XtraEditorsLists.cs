@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class CheckedListBoxItemCollection
+    public class CheckedListBoxItemCollection : IEnumerable
     {
         private readonly CheckedListBoxControl owner;
 
@@ -72,6 +72,11 @@ namespace DevExpress.XtraEditors.Controls
         public void Clear()
         {
             owner.BaseItems.Clear();
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return owner.BaseItems.GetEnumerator();
         }
     }
 

@@ -410,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         internal Action Changed;
         private bool columnAutoWidth = true;
@@ -426,7 +426,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class GridView : BaseView
+    public partial class GridView : BaseView
     {
         private readonly GridColumnCollection columns;
         private readonly GridOptionsBehavior optionsBehavior = new GridOptionsBehavior();
@@ -589,7 +589,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return cell == null ? "" : Convert.ToString(cell.FormattedValue);
         }
 
-        private object GetRowCellValue(int rowHandle, string fieldName)
+        public object GetRowCellValue(int rowHandle, string fieldName)
         {
             if (rowHandle < 0 || rowHandle >= Rows.Count)
                 return null;
@@ -637,7 +637,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 table.Columns.Add(shown);
             }
             ApplyOptions();
+            Attached();
         }
+
+        partial void Attached();
 
         private void ApplyOptions()
         {

@@ -10,7 +10,6 @@ namespace RenbeTor {
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraVerticalGrid;
     using RenbeTor.Datasets;
     using RenbeTor.Datasets.DataSetQUARITIXAdvanceSendingOptionsTableAdapters;
     

@@ -1,0 +1,364 @@
+// Stand-in for DevExpress (not available here): the editors, containers, popup menu and validation
+// provider that the mass-mailing screens (009) use beyond the other files, each on the nearest
+// Windows Forms type. A button editor shows its buttons as small buttons beside the text box and
+// raises ButtonClick with the button; a popup menu shows its items as a context menu; the
+// validation provider checks each control's rule and shows the error text beside the control.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit
+    {
+        public bool ShowIcon { get; set; }
+    }
+
+    public partial class RepositoryItemCheckEdit
+    {
+        public CheckStyles CheckStyle { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum CheckStyles
+    {
+        Standard,
+        UserDefined
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum LineLocation
+    {
+        Default,
+        Center,
+        Bottom
+    }
+
+    public enum LabelLineOrientation
+    {
+        Default,
+        Horizontal,
+        Vertical
+    }
+
+    /// <summary>The line a label may draw is not drawn; its appearance sets the label's font and colour.</summary>
+    public partial class LabelControl
+    {
+        private readonly DevExpress.Utils.AppearanceObject appearance = new DevExpress.Utils.AppearanceObject();
+
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get { return appearance; }
+        }
+
+        public LineLocation LineLocation { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (appearance.Options.UseFont && appearance.Font != null)
+                Font = appearance.Font;
+            if (appearance.Options.UseForeColor)
+                ForeColor = appearance.ForeColor;
+        }
+    }
+
+    public class ButtonEdit : TextEdit
+    {
+        public event ButtonPressedEventHandler ButtonClick;
+
+        protected override RepositoryItemTextEdit CreateProperties()
+        {
+            return new RepositoryItemButtonEdit();
+        }
+
+        public new RepositoryItemButtonEdit Properties
+        {
+            get { return (RepositoryItemButtonEdit)base.Properties; }
+        }
+
+        /// <summary>Raises ButtonClick for the button at that place.</summary>
+        public void PerformClick(EditorButton button)
+        {
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+
+        /// <summary>Shows a small button at the right of the box for each button; the box narrows to make room.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Parent == null)
+                return;
+            Width -= 26 * Properties.Buttons.Count;
+            for (int i = 0; i < Properties.Buttons.Count; i++)
+            {
+                EditorButton pressed = Properties.Buttons[i];
+                Button button = new Button { Text = pressed.Kind == ButtonPredefines.Plus ? "+" : pressed.Kind == ButtonPredefines.Minus ? "-" : pressed.Kind == ButtonPredefines.Delete ? "x" : pressed.Kind == ButtonPredefines.Up ? "^" : "...", Padding = Padding.Empty };
+                button.SetBounds(Right + 2 + 26 * i, Top - 1, 24, Height + 2);
+                button.Click += delegate { PerformClick(pressed); };
+                Parent.Controls.Add(button);
+            }
+        }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+    }
+
+    public class ListBoxControl : ListBox
+    {
+    }
+
+    public class SplitContainerControl : SplitContainer
+    {
+        public bool Horizontal
+        {
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        }
+
+        public int SplitterPosition
+        {
+            get { return SplitterDistance; }
+            set { SplitterDistance = value; }
+        }
+
+        public string Text1 { get; set; }
+        public string Text2 { get; set; }
+    }
+
+    /// <summary>A button whose click and arrow show its menu.</summary>
+    public class DropDownButton : Button
+    {
+        public event EventHandler ArrowButtonClick;
+
+        public Component DropDownControl { get; set; }
+
+        public void PerformArrowClick()
+        {
+            ArrowButtonClick?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ConditionOperator
+    {
+        None,
+        IsNotBlank
+    }
+
+    public class ValidationRule
+    {
+        public string ErrorText { get; set; }
+
+        public virtual bool Validate(Control control, object value)
+        {
+            return true;
+        }
+    }
+
+    public class ConditionValidationRule : ValidationRule
+    {
+        public ConditionOperator ConditionOperator { get; set; }
+
+        public override bool Validate(Control control, object value)
+        {
+            return ConditionOperator != ConditionOperator.IsNotBlank || Convert.ToString(value).Trim() != "";
+        }
+    }
+
+    /// <summary>Checks the rule of each control it is given and shows the rule's error text beside those that fail.</summary>
+    public class DXValidationProvider : Component, ISupportInitialize
+    {
+        private readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
+        private readonly ErrorProvider errorProvider = new ErrorProvider();
+
+        public DXValidationProvider(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public void SetValidationRule(Control control, ValidationRule rule)
+        {
+            rules[control] = rule;
+        }
+
+        public bool Validate()
+        {
+            bool valid = true;
+            foreach (KeyValuePair<Control, ValidationRule> pair in rules)
+            {
+                bool ok = pair.Value.Validate(pair.Key, pair.Key.Text);
+                errorProvider.SetError(pair.Key, ok ? "" : pair.Value.ErrorText);
+                valid &= ok;
+            }
+            return valid;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A menu of bar items, shown as a context menu.</summary>
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        private readonly LinksInfo linksPersistInfo = new LinksInfo();
+
+        public PopupMenu(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public LinksInfo LinksPersistInfo
+        {
+            get { return linksPersistInfo; }
+        }
+
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+
+        public void ShowPopup(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (LinkPersistInfo link in linksPersistInfo)
+            {
+                link.Item.Manager = Manager;
+                menu.Items.Add(link.Item.Show(true));
+            }
+            menu.Show(point);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public partial class BarManager
+    {
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum
+    {
+        Default,
+        ShowAlways,
+        ShowForFocusedRow,
+        ShowOnlyInEditor
+    }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    using DevExpress.XtraGrid.Views.Base;
+
+    public partial class GridView
+    {
+        private BindingSource followedRows;
+        private GridControl followedGrid;
+        private int focusedRow = -1;
+
+        public event KeyEventHandler KeyDown;
+
+        public string PaintStyleName { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+
+        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            return Convert.ToString(GetRowCellValue(rowHandle, column));
+        }
+
+        public object GetFocusedRowCellValue(DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            return GetRowCellValue(FocusedRowHandle, column);
+        }
+
+        /// <summary>Ends the edit of the current cell, so its value reaches the row.</summary>
+        public void PostEditor()
+        {
+            GridControl.Table.EndEdit();
+        }
+
+        /// <summary>Shows the rows in the order of the list again.</summary>
+        public void ClearSorting()
+        {
+            GridControl.Rows.RemoveSort();
+        }
+
+        /// <summary>Raised when the current row of the grid's rows moves.</summary>
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+
+        partial void Attached()
+        {
+            if (followedGrid != GridControl)
+            {
+                followedGrid = GridControl;
+                followedGrid.KeyDown += delegate(object sender, KeyEventArgs e) { KeyDown?.Invoke(this, e); };
+            }
+            if (followedRows == GridControl.Rows)
+                return;
+            followedRows = GridControl.Rows;
+            followedRows.PositionChanged += delegate
+            {
+                int previous = focusedRow;
+                focusedRow = followedRows.Position;
+                if (previous != focusedRow)
+                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
+            };
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>The grid shows no group panel, indicator or lines of its own; these keep the designer's values.</summary>
+    public partial class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowIndicator { get; set; }
+        public bool ShowHorzLines { get; set; }
+        public bool ShowVertLines { get; set; }
+    }
+}
