@@ -111,7 +111,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckEdit : CheckBox
+    public partial class CheckEdit : CheckBox
     {
         private readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
 

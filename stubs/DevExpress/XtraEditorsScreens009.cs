@@ -73,6 +73,20 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A click raises Click before the box changes state, as the handlers of the screens expect.</summary>
+    public partial class CheckEdit
+    {
+        protected override void OnClick(EventArgs e)
+        {
+            bool autoCheck = AutoCheck;
+            AutoCheck = false;
+            base.OnClick(e);
+            AutoCheck = autoCheck;
+            if (autoCheck)
+                Checked = !Checked;
+        }
+    }
+
     public class ButtonEdit : TextEdit
     {
         public event ButtonPressedEventHandler ButtonClick;
@@ -115,8 +129,15 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class SplitContainerControl : SplitContainer
@@ -302,6 +323,37 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event KeyEventHandler KeyDown;
 
+        /// <summary>
+        /// Under Mono a BindingSource given a DataSet whose table is not added yet forgets its
+        /// member and stays on the DataSet's own view; the table that holds the grid's columns is
+        /// chosen again.
+        /// </summary>
+        private void ChooseMemberAgain()
+        {
+            BindingSource rows = GridControl.Rows;
+            System.Data.DataSet dataSet = rows.DataSource as System.Data.DataSet;
+            if (!(rows.List is System.Data.DataViewManager) || dataSet == null)
+                return;
+            foreach (System.Data.DataTable table in dataSet.Tables)
+            {
+                if (Columns.Count == 0 || table.Columns.Contains(Columns[0].FieldName))
+                {
+                    rows.DataMember = table.TableName;
+                    // Editors bound to the rows that showed the DataSet's own view are emptied.
+                    if (rows.Count == 0)
+                    {
+                        foreach (Binding binding in rows.CurrencyManager.Bindings)
+                        {
+                            PropertyDescriptor shown = TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName];
+                            if (shown != null)
+                                shown.SetValue(binding.Control, null);
+                        }
+                    }
+                    return;
+                }
+            }
+        }
+
         public string PaintStyleName { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
 
@@ -327,11 +379,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Rows.RemoveSort();
         }
 
-        /// <summary>Raised when the current row of the grid's rows moves.</summary>
+        /// <summary>Raised when the current row of the grid's data rows moves.</summary>
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         partial void Attached()
         {
+            if (followedGrid != GridControl)
+                GridControl.HandleCreated += delegate { ChooseMemberAgain(); };
+            ChooseMemberAgain();
             if (followedGrid != GridControl)
             {
                 followedGrid = GridControl;
@@ -344,7 +399,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 int previous = focusedRow;
                 focusedRow = followedRows.Position;
-                if (previous != focusedRow)
+                if (previous != focusedRow && followedRows.Current is System.Data.DataRowView)
                     FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
             };
         }

@@ -477,9 +477,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return GridControl.Table; }
         }
 
+        /// <summary>The data rows; a DataSet whose table is not chosen yet shows none.</summary>
         public int RowCount
         {
-            get { return Rows.Count; }
+            get { return Rows.List is DataViewManager ? 0 : Rows.Count; }
         }
 
         /// <summary>The focused row, which alone is then selected.</summary>
@@ -594,7 +595,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle < 0 || rowHandle >= Rows.Count)
                 return null;
             object row = Rows[rowHandle];
-            return row is DataRowView ? ((DataRowView)row)[fieldName] : TypeDescriptor.GetProperties(row)[fieldName].GetValue(row);
+            return row is DataRowView ? ((DataRowView)row)[fieldName] : TypeDescriptor.GetProperties(row)[fieldName]?.GetValue(row);
         }
 
         /// <summary>Shows the visible columns in the grid's table and follows its events.</summary>

@@ -986,6 +986,7 @@ namespace RenbeTor {
             // 
             // aSOTotalToSendAt1PMSpinEdit
             // 
+            this.aSOTotalToSendAt1PMSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.quariTixAdvanceSendingOptionsBindingSource, "ASOTotalToSendAt1PM", true));
             resources.ApplyResources(this.aSOTotalToSendAt1PMSpinEdit, "aSOTotalToSendAt1PMSpinEdit");
             this.aSOTotalToSendAt1PMSpinEdit.Name = "aSOTotalToSendAt1PMSpinEdit";
             this.aSOTotalToSendAt1PMSpinEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

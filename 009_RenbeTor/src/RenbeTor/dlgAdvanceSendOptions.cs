@@ -369,7 +369,17 @@ namespace RenbeTor
         {
             try
             {
-                MessageBox.Show(this, Resources.ConfirmDeleteAdvanceSendingSelected, Resources.ConfirmDeleteAdvanceSendingTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                if (MessageBox.Show(this, Resources.ConfirmDeleteAdvanceSendingSelected, Resources.ConfirmDeleteAdvanceSendingTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                {
+                    // The report filter leaves the rows of the chosen day; they are removed and
+                    // the history file is written without them.
+                    btnVIewReport_Click(sender, e);
+                    while (quariTixAdvanceSendingOptionsBindingSource.Count > 0)
+                    {
+                        quariTixAdvanceSendingOptionsBindingSource.RemoveAt(0);
+                    }
+                    SaveAdvanceSettingsHistory();
+                }
             }
             catch (Exception ex)
             {

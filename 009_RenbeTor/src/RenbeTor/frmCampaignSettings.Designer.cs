@@ -967,7 +967,7 @@ namespace RenbeTor
             // 
             // txtCampaignOnlineServiceID
             // 
-            this.txtCampaignOnlineServiceID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "ColumnTotalEmails", true));
+            this.txtCampaignOnlineServiceID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "ColumnCampaignOnlineServiceID", true));
             resources.ApplyResources(this.txtCampaignOnlineServiceID, "txtCampaignOnlineServiceID");
             this.txtCampaignOnlineServiceID.Name = "txtCampaignOnlineServiceID";
             this.txtCampaignOnlineServiceID.Properties.AutoHeight = ((bool)(resources.GetObject("txtCampaignOnlineServiceID.Properties.AutoHeight")));
@@ -1543,7 +1543,7 @@ namespace RenbeTor
         {
             try
             {
-                string settingsFile = Application.CommonAppDataPath + "\\..\\..\\Fabrikam Mass Mailing News\\settings.xml";
+                string settingsFile = Application.CommonAppDataPath + Properties.Settings.Default.AppSettingsFileName;
                 if (File.Exists(settingsFile))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(EmailSender.ClassSettings));
@@ -1573,7 +1573,7 @@ namespace RenbeTor
             {
                 if (this.checkedListBoxControlTargetedGroup.Items[i].CheckState == CheckState.Checked)
                 {
-                    if (i == 0)
+                    if (i == 0 && this.checkedListBoxControlTargetedGroup.CheckedItems.Count > 1)
                     {
                         str = this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
                         num++;
@@ -1637,7 +1637,7 @@ namespace RenbeTor
             }
             this.checkedListBoxControlTargetedGroup.Items.Add(Resources.ContactGroupOther);
 
-            for (int i = 1; i < this.checkedListBoxControlTargetedGroup.Items.Count; i++)
+            for (int i = 0; i < this.checkedListBoxControlTargetedGroup.Items.Count; i++)
             {
                 int num2 = 0;
                 bool flag2 = false;

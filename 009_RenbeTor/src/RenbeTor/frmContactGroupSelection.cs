@@ -256,7 +256,7 @@ namespace RenbeTor
 			{
 				if(this.checkedListBoxControlTargetedGroup.Items[i].CheckState == CheckState.Checked)
 				{
-					if(i==0)
+					if(i==0 && this.checkedListBoxControlTargetedGroup.CheckedItems.Count > 1)
 					{
 						ContactGroup = this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
 						j++;

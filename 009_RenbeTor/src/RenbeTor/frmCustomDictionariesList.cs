@@ -166,7 +166,7 @@ namespace RenbeTor
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
                     DictionariesList tmpDictionary = new DictionariesList();
-                    tmpDictionary.DictionaryID = Editing + 1;
+                    tmpDictionary.DictionaryID = i + 1;
                     // Each change of focus raises gridView1_FocusedRowChanged, so the editors
                     // follow the row being read. After the loop the last row is focused.
                     gridView1.FocusedRowHandle = i;
@@ -186,6 +186,7 @@ namespace RenbeTor
                     tmpDictionary.DictionaryCulture = dataSet1.Tables[0].Rows[i]["DicCultureInfo"].ToString();
                     tmpDictionary.DicAlpphabethPath = dataSet1.Tables[0].Rows[i]["DicAlphabetPath"].ToString();
                     tmpDictionary.DicGrammarPath = dataSet1.Tables[0].Rows[i]["DicGrammarPath"].ToString();
+                    tmpDictionary.DictionaryEncoding = dataSet1.Tables[0].Rows[i]["DicEncodingInfo"].ToString();
    
                     MySettings.AddDictionary(tmpDictionary);
                 }
@@ -267,6 +268,8 @@ namespace RenbeTor
             {
                 Editing = -1;
                 gridView1.DeleteSelectedRows();
+                // Deleted rows leave the table, so its rows stay in step with the grid's.
+                dataSet1.Tables[0].AcceptChanges();
                 // Applies the deletion to MySettings at once. The file is written only by btnOk.
                 SaveEdit();
             }

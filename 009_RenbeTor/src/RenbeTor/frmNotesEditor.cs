@@ -164,7 +164,7 @@ namespace RenbeTor
             {
                 
                 string myfile;
-                myfile = Application.UserAppDataPath + Properties.Settings.Default.AppSettingsFileName;
+                myfile = Application.CommonAppDataPath + Properties.Settings.Default.AppSettingsFileName;
                 // A missing file gives an empty ClassSettings. A file that fails to parse only
                 // shows the message and leaves mySetting as it was.
                 if (File.Exists(myfile))

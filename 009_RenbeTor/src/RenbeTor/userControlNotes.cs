@@ -91,7 +91,7 @@ namespace RenbeTor
                                             note.NoteType,
                                             note.ByWho,
                                             note.ToWho,
-                                            note.NoteDate,
+                                            note.NoteDateReminder,
                                             note.NotePriority,
                                             note.NoteMessage,
                                             note.NoteDate, noteID, false);
@@ -108,8 +108,8 @@ namespace RenbeTor
         }
 
         /// <summary>
-        /// Reads the file again to carry over the note types. If the file cannot be read, including
-        /// when it does not exist yet, nothing is written.
+        /// Reads the file again to carry over the note types. If the file cannot be read, nothing is
+        /// written; when it does not exist yet, it is created.
         /// </summary>
         public void SaveNotes()
         {
@@ -120,8 +120,10 @@ namespace RenbeTor
                         Properties.Settings.Default.AppNotesSettings;
                 ns = new NotesSettings();
                 //Load first Note Types
-                NotesSettings tmpNoteTypes;
+                NotesSettings tmpNoteTypes = new NotesSettings();
                 var ser = new System.Xml.Serialization.XmlSerializer(typeof(NotesSettings));
+                // With no file yet, the first note is saved into a new one.
+                if (File.Exists(notesPathFile))
                 try
                 {
                     System.IO.TextReader rd = new System.IO.StreamReader(notesPathFile);
@@ -143,7 +145,7 @@ namespace RenbeTor
                 }
 
                 //Now store notes
-                for (int dsCount = 0; dsCount < dataSetQUARITIXNotes1.Tables[0].Rows.Count; dsCount++)
+                for (int dsCount = 0; dsCount < gridViewNotes.RowCount; dsCount++)
                 {
                     var Title = (string)GetSelectedNoteRowColumnValue(dsCount, "NoteSubject");
                     var type = (string)GetSelectedNoteRowColumnValue(dsCount, "NoteType");
