@@ -59,6 +59,7 @@ namespace DevExpress.XtraEditors
                 {
                     settingText = false;
                 }
+                EditorBinding.Post(this);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -137,6 +138,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
+            EditorBinding.Post(this);
             EditValueChanged?.Invoke(this, e);
         }
     }
@@ -181,6 +183,7 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            EditorBinding.Post(this);
             EditValueChanged?.Invoke(this, e);
         }
     }

@@ -97,7 +97,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// A date and time picker. EditValue is the picked DateTime, or null until one is given or picked.
     /// </summary>
-    public class DateEdit : DateTimePicker
+    public partial class DateEdit : DateTimePicker
     {
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
         private object editValue;
@@ -137,6 +137,7 @@ namespace DevExpress.XtraEditors
                         settingValue = false;
                     }
                 }
+                EditorBinding.Post(this);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }

@@ -73,6 +73,53 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// Hands an editor's new value to the row its EditValue is bound to, as ending the edit of the
+    /// rows does under .NET (Mono's CurrencyManager.EndCurrentEdit takes no value from the editors,
+    /// and Mono's bindings write none from an editor not shown yet). A value the row already holds
+    /// is not written again; an empty one is written as no value.
+    /// </summary>
+    internal static class EditorBinding
+    {
+        internal static void Post(Control editor)
+        {
+            foreach (Binding binding in editor.DataBindings)
+            {
+                BindingManagerBase rows = binding.BindingManagerBase;
+                if (binding.PropertyName != "EditValue" || rows == null || rows.Count == 0 || rows.Position < 0)
+                    continue;
+                PropertyDescriptor field = rows.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
+                object shown = TypeDescriptor.GetProperties(editor)["EditValue"].GetValue(editor);
+                if (field == null || Convert.ToString(field.GetValue(rows.Current)) == Convert.ToString(shown))
+                    continue;
+                try
+                {
+                    field.SetValue(rows.Current, shown == null || Convert.ToString(shown) == "" ? DBNull.Value : shown);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+    }
+
+    /// <summary>The text is that of the date shown, "" while no date is given; a text that is no date is not taken.</summary>
+    public partial class DateEdit
+    {
+        public override string Text
+        {
+            get { return Convert.ToString(EditValue); }
+            set
+            {
+                DateTime date;
+                if (string.IsNullOrEmpty(value))
+                    EditValue = null;
+                else if (DateTime.TryParse(value, out date))
+                    EditValue = date;
+            }
+        }
+    }
+
     /// <summary>A click raises Click before the box changes state, as the handlers of the screens expect.</summary>
     public partial class CheckEdit
     {
@@ -395,12 +442,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (followedRows == GridControl.Rows)
                 return;
             followedRows = GridControl.Rows;
+            // Under Mono AddNew leaves the current row where it was; as under .NET, the new row becomes current.
+            bool adding = false;
+            followedRows.AddingNew += delegate { adding = true; };
+            followedRows.ListChanged += delegate(object sender, ListChangedEventArgs e)
+            {
+                if (adding && e.ListChangedType == ListChangedType.ItemAdded)
+                {
+                    adding = false;
+                    followedRows.Position = e.NewIndex;
+                }
+            };
             followedRows.PositionChanged += delegate
             {
                 int previous = focusedRow;
                 focusedRow = followedRows.Position;
-                if (previous != focusedRow && followedRows.Current is System.Data.DataRowView)
-                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
+                if (previous == focusedRow || !(followedRows.Current is System.Data.DataRowView))
+                    return;
+                // The editors bound to the rows show the new row before the handlers run.
+                foreach (Binding binding in followedRows.CurrencyManager.Bindings)
+                    binding.ReadValue();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
             };
         }
     }

@@ -483,12 +483,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return Rows.List is DataViewManager ? 0 : Rows.Count; }
         }
 
-        /// <summary>The focused row, which alone is then selected.</summary>
+        /// <summary>The focused row, which alone is then selected; the row left ends its edit, a new row included.</summary>
         public int FocusedRowHandle
         {
             get { return Rows.Position; }
             set
             {
+                if (value != Rows.Position)
+                    Rows.EndEdit();
                 Rows.Position = value;
                 Table.ClearSelection();
                 if (value >= 0 && value < Table.Rows.Count)

@@ -16,10 +16,10 @@ namespace RenbeTor
         }
 
         /// <summary>
-        /// Reads the field display labels from the shared settings file and copies each one into
-        /// its box on the tabs.
+        /// Reads the field display labels from the shared settings file, or from the file given, and
+        /// copies each one into its box on the tabs.
         /// </summary>
-        private void LoadFieldsTextSettings()
+        private void LoadFieldsTextSettings(string fieldsTextSettingsFileName = null)
         {
             // If anything in this block throws, copying stops at that line. Boxes already filled
             // keep the new text, the rest keep what they had, and nothing is reported to the user.
@@ -28,7 +28,7 @@ namespace RenbeTor
                 // CommonAppDataPath is a folder shared by every user of the machine. The setting
                 // is appended with no separator added, so it has to begin with one for the file to
                 // land inside that folder.
-                string fileName = System.Windows.Forms.Application.CommonAppDataPath + RenbeTor.Properties.Settings.Default.AppFieldsTextFileName;
+                string fileName = fieldsTextSettingsFileName ?? System.Windows.Forms.Application.CommonAppDataPath + RenbeTor.Properties.Settings.Default.AppFieldsTextFileName;
                 FieldsAndTagsSettings fieldsAndTags = new FieldsAndTagsSettings();
                 // This object is kept in a field and reused when saving. Labels that have no box
                 // on this form still go back to disk with the values read here.
@@ -453,7 +453,7 @@ namespace RenbeTor
                 Application.DoEvents();
                 try
                 {
-                    LoadFieldsTagsSettings(openFileDialogLoadFile.FileName);
+                    LoadFieldsTextSettings(openFileDialogLoadFile.FileName);
                 }
                 catch (Exception ex)
                 {
