@@ -90,7 +90,8 @@ namespace DevExpress.XtraEditors.Controls
         Combo,
         Plus,
         Minus,
-        Glyph
+        Glyph,
+        Up
     }
 
     public enum BorderStyles
@@ -207,7 +208,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         private readonly MaskProperties mask = new MaskProperties();
         private char passwordChar;
@@ -247,7 +248,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    public partial class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
 

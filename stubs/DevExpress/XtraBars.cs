@@ -326,7 +326,7 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class BarManager : Component, ISupportInitialize
+    public partial class BarManager : Component, ISupportInitialize
     {
         private readonly Bars bars = new Bars();
         private readonly BarItems items = new BarItems();

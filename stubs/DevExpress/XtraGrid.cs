@@ -410,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         internal Action Changed;
         private bool columnAutoWidth = true;
@@ -426,7 +426,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class GridView : BaseView
+    public partial class GridView : BaseView
     {
         private readonly GridColumnCollection columns;
         private readonly GridOptionsBehavior optionsBehavior = new GridOptionsBehavior();
@@ -624,6 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
                 };
             }
+            AttachMore();
             PropertyDescriptorCollection fields = Rows.GetItemProperties(null);
             table.Columns.Clear();
             foreach (GridColumn column in columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))

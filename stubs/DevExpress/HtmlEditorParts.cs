@@ -1,0 +1,320 @@
+// Stand-in for DevExpress (not available here): the editors, containers, popup menu and grid events
+// that the HTML editor's dialogs and style panels (011) use beyond the other files, each on the nearest
+// Windows Forms type. A colour editor holds a Color as its EditValue and opens the colour dialog from
+// its button; a popup menu is a context menu of its items.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.Data.Filtering
+{
+    /// <summary>The namespace of the grid's filter criteria, which the code imports and does not use.</summary>
+    public class CriteriaOperator
+    {
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public class SuperToolTip
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind, Image image, SuperToolTip superTip)
+        {
+            Kind = kind;
+            Image = image;
+        }
+
+        public Image Image { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemTextEdit
+    {
+        private readonly AppearanceObject appearanceFocused = new AppearanceObject();
+
+        public AppearanceObject AppearanceFocused
+        {
+            get { return appearanceFocused; }
+        }
+    }
+
+    public partial class RepositoryItemComboBox
+    {
+        public int RecentlyUsedItemCount { get; set; }
+    }
+
+    public class RepositoryItemColorEdit : RepositoryItemButtonEdit
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraUserControl : UserControl
+    {
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class DropDownButton : SimpleButton
+    {
+    }
+
+    public class SplitContainerControl : SplitContainer
+    {
+        public int SplitterPosition
+        {
+            get { return SplitterDistance; }
+            set { SplitterDistance = value; }
+        }
+    }
+
+    /// <summary>A text box with buttons; a button at its right raises ButtonClick with the button.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        public event ButtonPressedEventHandler ButtonClick;
+
+        protected override RepositoryItemTextEdit CreateProperties()
+        {
+            return new RepositoryItemButtonEdit();
+        }
+
+        public new RepositoryItemButtonEdit Properties
+        {
+            get { return (RepositoryItemButtonEdit)base.Properties; }
+        }
+
+        protected virtual void OnButtonClick(EditorButton button)
+        {
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            foreach (EditorButton editorButton in Properties.Buttons)
+            {
+                if (Parent == null)
+                    continue;
+                EditorButton pressed = editorButton;
+                Button button = new Button { Text = editorButton.Image == null ? "..." : "", Image = editorButton.Image, Padding = Padding.Empty };
+                Width -= 28;
+                button.SetBounds(Right + 2, Top - 1, 26, Height + 2);
+                button.Click += delegate { OnButtonClick(pressed); };
+                Parent.Controls.Add(button);
+            }
+        }
+    }
+
+    /// <summary>A colour box: EditValue is the Color, the text its name; the button opens the colour dialog.</summary>
+    public class ColorEdit : ButtonEdit
+    {
+        protected override RepositoryItemTextEdit CreateProperties()
+        {
+            return new RepositoryItemColorEdit();
+        }
+
+        public new RepositoryItemColorEdit Properties
+        {
+            get { return (RepositoryItemColorEdit)base.Properties; }
+        }
+
+        public Color Color
+        {
+            get { return EditValue is Color ? (Color)EditValue : Color.Empty; }
+            set { EditValue = value; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            BackColor = Color.IsEmpty ? SystemColors.Window : Color;
+        }
+
+        protected override object ParseText(string text)
+        {
+            try
+            {
+                return ColorTranslator.FromHtml(text.Trim());
+            }
+            catch (Exception)
+            {
+                return Color.Empty;
+            }
+        }
+
+        protected override void OnButtonClick(EditorButton button)
+        {
+            using (ColorDialog dialog = new ColorDialog { Color = Color })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    Color = dialog.Color;
+            }
+            base.OnButtonClick(button);
+        }
+    }
+
+    /// <summary>A list of the installed font families.</summary>
+    public class FontEdit : ComboBoxEdit
+    {
+        public FontEdit()
+        {
+            Properties.Items.AddRange(FontFamily.Families.Select(f => (object)f.Name).ToArray());
+        }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A context menu of its items.</summary>
+    public class PopupMenu : Component
+    {
+        private readonly LinksInfo linksPersistInfo = new LinksInfo();
+        private readonly ContextMenuStrip menu = new ContextMenuStrip();
+
+        public PopupMenu(IContainer container)
+        {
+            container.Add(this);
+            menu.Opening += delegate
+            {
+                if (menu.Items.Count > 0)
+                    return;
+                foreach (LinkPersistInfo link in linksPersistInfo)
+                {
+                    if (link.BeginGroup && menu.Items.Count > 0)
+                        menu.Items.Add(new ToolStripSeparator());
+                    link.Item.Manager = Manager;
+                    menu.Items.Add(link.Item.Show(true));
+                }
+            };
+        }
+
+        public LinksInfo LinksPersistInfo
+        {
+            get { return linksPersistInfo; }
+        }
+
+        public BarManager Manager { get; set; }
+
+        internal ContextMenuStrip Menu
+        {
+            get { return menu; }
+        }
+
+        public void ShowPopup(Point screenPoint)
+        {
+            Menu.Show(screenPoint);
+        }
+    }
+
+    public partial class BarManager
+    {
+        public bool AllowCustomization { get; set; }
+        public bool AllowMoveBarOnToolbar { get; set; }
+        public bool AllowQuickCustomization { get; set; }
+
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            control.ContextMenuStrip = menu.Menu;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowHorzLines { get; set; }
+        public bool ShowIndicator { get; set; }
+        public bool ShowVertLines { get; set; }
+    }
+
+    public partial class GridView
+    {
+        private DataGridView keysFollowed;
+        private BindingSource rowsFollowed;
+        private int focusedRow = -1;
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event KeyEventHandler KeyDown;
+
+        public Rectangle CustomizationFormBounds { get; set; }
+
+        /// <summary>This view does not sort, so there is no sorting to clear.</summary>
+        public void ClearSorting()
+        {
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column)
+        {
+            return GetFocusedRowCellValue(column.FieldName);
+        }
+
+        partial void AttachMore();
+
+        /// <summary>Follows the keys of the grid's table and the position in its rows.</summary>
+        partial void AttachMore()
+        {
+            if (keysFollowed != GridControl.Table)
+            {
+                keysFollowed = GridControl.Table;
+                keysFollowed.KeyDown += delegate(object sender, KeyEventArgs e) { KeyDown?.Invoke(this, e); };
+            }
+            if (rowsFollowed != GridControl.Rows)
+            {
+                rowsFollowed = GridControl.Rows;
+                rowsFollowed.PositionChanged += delegate(object sender, EventArgs e)
+                {
+                    if (sender != rowsFollowed || rowsFollowed.Position == focusedRow)
+                        return;
+                    int previous = focusedRow;
+                    focusedRow = rowsFollowed.Position;
+                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
+                };
+            }
+        }
+    }
+}
