@@ -54,6 +54,11 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
+    public partial class RepositoryItemSpinEdit
+    {
+        public decimal Increment { get; set; }
+    }
+
     public partial class RepositoryItemComboBox
     {
         public int RecentlyUsedItemCount { get; set; }
@@ -68,6 +73,30 @@ namespace DevExpress.XtraEditors
 {
     public class XtraUserControl : UserControl
     {
+    }
+
+    public partial class TextEdit
+    {
+        /// <summary>The bar manager whose menus the editor's context menu would show.</summary>
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+    }
+
+    /// <summary>A label whose Appearance colour is its own.</summary>
+    public partial class LabelControl
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+
+        public AppearanceObject Appearance
+        {
+            get { return appearance; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (appearance.Options.UseForeColor)
+                ForeColor = appearance.ForeColor;
+            base.OnPaint(e);
+        }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
@@ -220,6 +249,7 @@ namespace DevExpress.XtraBars
         }
 
         public BarManager Manager { get; set; }
+        public string Name { get; set; }
 
         internal ContextMenuStrip Menu
         {
@@ -229,6 +259,15 @@ namespace DevExpress.XtraBars
         public void ShowPopup(Point screenPoint)
         {
             Menu.Show(screenPoint);
+        }
+    }
+
+    public partial class BarSubItem
+    {
+        /// <summary>The links of the sub menu, each with its item.</summary>
+        public LinksInfo ItemLinks
+        {
+            get { return LinksPersistInfo; }
         }
     }
 

@@ -258,7 +258,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarItem
     {
         private readonly LinksInfo linksPersistInfo = new LinksInfo();
 

@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public class TextEdit : TextBox
+    public partial class TextEdit : TextBox
     {
         private readonly RepositoryItemTextEdit properties;
         private object editValue;

@@ -149,7 +149,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
     }
 
