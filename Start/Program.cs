@@ -37,9 +37,54 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 011: the hyperlink dialog, as the image dialog opens it for a link it holds: with
+                // the tag names of the settings and the link's address.
+                case "frmAddAndEditLink":
+                    LanriZo.Forms.frmAddAndEditLink link = new LanriZo.Forms.frmAddAndEditLink("", new EmailSender.FieldsAndTagsSettings().LoadTagsTextSettings(null));
+                    link.URL = "http://www.example.com/";
+                    return link;
+                // 011: the link library; it shows the links of the settings.
+                case "frmAddAndEditLinkLibrary":
+                    return new LanriZo.Forms.frmAddAndEditLinkLibrary("", new EmailSender.FieldsAndTagsSettings().LoadTagsTextSettings(null));
+                // 011: the table-cell dialog with the values of a new cell.
+                case "TableCellProperty":
+                    return new LanriZo.TableCellProperty { TableCellProperties = new ZalriTro.HtmlTableCellProperty(false) };
+                // 011: the style panels, each on a plain form, on an element made with the mshtml
+                // stand-in; its inline style is the CSS text of the second argument, if any.
+                case "UCFontStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.UCFontStyleSettings(Element()), name);
+                case "userControlBackgroundSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBackgroundSettings(Element()), name);
+                case "userControlBlockStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBlockStyleSettings(Element()), name);
+                case "userControlPositionStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlPositionStyleSettings(Element()), name);
+                case "userControlLayoutSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlLayoutSettings(Element()), name);
+                case "userControlBorderSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBorderSettings(Element()), name);
+                case "userControlBoxSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBoxSettings(Element()), name);
                 default:
                     return null;
             }
+        }
+
+        static mshtml.IHTMLElement Element()
+        {
+            mshtml.HTMLElementClass element = new mshtml.HTMLElementClass("DIV");
+            string[] args = Environment.GetCommandLineArgs();
+            if (args.Length > 2)
+                element.style.cssText = args[2];
+            return element;
+        }
+
+        static Form Hosted(Control control, string title)
+        {
+            Form form = new Form { Text = title, ClientSize = control.Size };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            return form;
         }
     }
 }

@@ -114,12 +114,40 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public class SplitContainerControl : SplitContainer
+    /// <summary>Two panels side by side; the first keeps its width (SplitterPosition) when the control is resized.</summary>
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        private int splitterPosition;
+
+        public SplitContainerControl()
+        {
+            FixedPanel = FixedPanel.Panel1;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public int SplitterPosition
         {
-            get { return SplitterDistance; }
-            set { SplitterDistance = value; }
+            get { return splitterPosition; }
+            set
+            {
+                splitterPosition = value;
+                if (value < Width - SplitterWidth)
+                    SplitterDistance = value;
+            }
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (splitterPosition > 0 && splitterPosition < Width - SplitterWidth)
+                SplitterDistance = splitterPosition;
         }
     }
 
@@ -160,7 +188,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A colour box: EditValue is the Color, the text its name; the button opens the colour dialog.</summary>
+    /// <summary>
+    /// A colour box: EditValue is the Color (a colour name or HTML code given instead is read as that
+    /// colour), the text its HTML code; the button opens the colour dialog.
+    /// </summary>
     public class ColorEdit : ButtonEdit
     {
         protected override RepositoryItemTextEdit CreateProperties()
@@ -175,14 +206,23 @@ namespace DevExpress.XtraEditors
 
         public Color Color
         {
-            get { return EditValue is Color ? (Color)EditValue : Color.Empty; }
+            get
+            {
+                object value = EditValue is string ? ParseText((string)EditValue) : EditValue;
+                return value is Color ? (Color)value : Color.Empty;
+            }
             set { EditValue = value; }
+        }
+
+        protected override string FormatValue(object value)
+        {
+            return value is Color ? ColorTranslator.ToHtml((Color)value) : base.FormatValue(value);
         }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            BackColor = Color.IsEmpty ? SystemColors.Window : Color;
+            BackColor = Color.A < 255 ? SystemColors.Window : Color;
         }
 
         protected override object ParseText(string text)
@@ -193,7 +233,7 @@ namespace DevExpress.XtraEditors
             }
             catch (Exception)
             {
-                return Color.Empty;
+                return text;
             }
         }
 
@@ -221,7 +261,7 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraBars
 {
     /// <summary>A context menu of its items.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private readonly LinksInfo linksPersistInfo = new LinksInfo();
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
@@ -259,6 +299,14 @@ namespace DevExpress.XtraBars
         public void ShowPopup(Point screenPoint)
         {
             Menu.Show(screenPoint);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 
@@ -347,7 +395,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 rowsFollowed = GridControl.Rows;
                 rowsFollowed.PositionChanged += delegate(object sender, EventArgs e)
                 {
-                    if (sender != rowsFollowed || rowsFollowed.Position == focusedRow)
+                    // A data source still being set up (its list not yet the rows of the columns) has no focused row to tell.
+                    if (sender != rowsFollowed || rowsFollowed.Position == focusedRow || (Columns.Count > 0 && rowsFollowed.GetItemProperties(null).Find(Columns[0].FieldName, false) == null))
                         return;
                     int previous = focusedRow;
                     focusedRow = rowsFollowed.Position;

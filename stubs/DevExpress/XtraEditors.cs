@@ -53,7 +53,7 @@ namespace DevExpress.XtraEditors
                 settingText = true;
                 try
                 {
-                    Text = Convert.ToString(value);
+                    Text = FormatValue(value);
                 }
                 finally
                 {
@@ -61,6 +61,12 @@ namespace DevExpress.XtraEditors
                 }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>The text the editor shows for a value.</summary>
+        protected virtual string FormatValue(object value)
+        {
+            return Convert.ToString(value);
         }
 
         /// <summary>The value the editor holds for a text the user typed.</summary>

@@ -170,8 +170,8 @@ namespace LanriZo.Forms
       // 
       // bindingSource1
       // 
-      this.bindingSource1.DataMember = "Table1";
       this.bindingSource1.DataSource = this.dataSet1;
+      this.bindingSource1.DataMember = "Table1";
       // 
       // dataSet1
       // 
