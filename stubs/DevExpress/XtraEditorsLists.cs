@@ -140,8 +140,4 @@ namespace DevExpress.XtraEditors
                 ItemCheck(this, new ItemCheckEventArgs(ice.Index, ice.NewValue));
         }
     }
-
-    public class GroupControl : GroupBox
-    {
-    }
 }
