@@ -55,7 +55,7 @@ namespace mshtml
 
     public enum _SELECTION_TYPE { SELECTION_TYPE_None, SELECTION_TYPE_Text, SELECTION_TYPE_Control }
 
-    public enum _ELEMENT_ADJACENCY { ELEM_ADJ_BeforeBegin, ELEM_ADJ_AfterEnd }
+    public enum _ELEMENT_ADJACENCY { ELEM_ADJ_BeforeBegin, ELEM_ADJ_AfterEnd, ELEMENT_ADJACENCY_BeforeBegin = ELEM_ADJ_BeforeBegin, ELEMENT_ADJACENCY_AfterEnd = ELEM_ADJ_AfterEnd }
 
     public enum _ELEMENT_TAG_ID { TAGID_TBODY, TAGID_TR }
 
