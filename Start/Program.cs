@@ -37,6 +37,10 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 011: the image dialog on a new IMG element of the mshtml stand-in; its link dialog uses
+                // the tracking service on this machine (the setting's default).
+                case "AddImageDialog":
+                    return new ZalriTro.AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
                 default:
                     return null;
             }

@@ -1,8 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 using ZalriTro;
 
 namespace Tests
 {
+    public class AddImageDialogTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "addimage-" + Guid.NewGuid().ToString("N"));
+        private readonly AddImageDialog dialog;
+
+        public AddImageDialogTests()
+        {
+            Directory.CreateDirectory(folder);
+            dialog = new AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
+            dialog.Show();
+        }
+
+        public void Dispose()
+        {
+            dialog.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c))
+                    yield return inner;
+            }
+        }
+
+        /// <summary>Answers a file dialog: types the file name and presses its Save or Open button.</summary>
+        private static Action<Form> FileName(string path)
+        {
+            return form =>
+            {
+                All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(form).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+            };
+        }
+
+        private T Get<T>(string name)
+        {
+            return Ui.Field<T>(dialog, name);
+        }
+
+        [Fact]
+        public void ResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
+        {
+            string source = Path.Combine(folder, "source.png");
+            using (Bitmap image = new Bitmap(40, 20))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                    g.Clear(Color.Red);
+                image.Save(source);
+            }
+            Get<RadioGroup>("radioGroupImageLocation").SelectedIndex = 0;
+            dialog.txtImageUrl.Text = source;
+            Assert.Equal("40x20", Get<Label>("lblOriginaleSize").Text);
+
+            Get<CheckEdit>("chkResize").Checked = true;
+            Get<CheckEdit>("checkEditKeepAsapectRatio").Checked = true;
+            Get<SpinEdit>("textBoxWidth").Text = "80";
+            Assert.Equal("40", Get<SpinEdit>("textBoxHeight").Text);
+            Get<CheckEdit>("checkEditRotateAndFlip").Checked = true;
+            Get<SpinEdit>("txtRotateAngle").Text = "90";
+            Get<CheckEdit>("chkAddShadow").Checked = true;
+            Get<SpinEdit>("txtShadowOpacity").Text = "50";
+            Get<SpinEdit>("txtShadowDistance").Text = "4";
+            Get<SpinEdit>("txtShadowAngle").Text = "0";
+            dialog.txtALTText.Text = "logo";
+            Get<CheckEdit>("chkLinkTo").Checked = true;
+            using (new ModalAnswers(ModalAnswers.Click("btnOK", new KeyValuePair<string, string>("textEditURL", "http://example.com/"))))
+                Ui.Invoke(dialog, "txtLinkTo_ButtonClick", dialog.txtLinkTo, null);
+            Assert.Equal("http://example.com/", dialog.txtLinkTo.Text);
+
+            string saved = Path.Combine(folder, "saved.png");
+            string html;
+            using (new ModalAnswers(FileName(saved)))
+                html = dialog.HtmlImageString;
+
+            Assert.Equal("<A href=\"http://example.com/\"><img style=\"width:80px; height:40px\"  alt=\"logo\" hspace=\"\" vspace=\"\"   src=\"" + saved + "\" border=\"0\"/></A>".Replace("hspace=\"\" vspace=\"\" ", " "), html);
+            using (Image result = Image.FromFile(saved))
+                Assert.Equal(new Size(44, 80), result.Size);   // turned a quarter, 4 px of shadow to the right
+            Get<SimpleButton>("btnOk").PerformClick();
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal("width: 80; height: 40", dialog.element1.style.cssText);
+        }
+    }
+
     public class CharsetsListTests
     {
         [Fact]

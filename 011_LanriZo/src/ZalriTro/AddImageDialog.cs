@@ -342,7 +342,7 @@ namespace ZalriTro
 				}
 				else
 				{
-                    grahpics.DrawImage(this.pictureBox.Image, 0, 0, intOriginalWidth, intOriginalWidth);
+                    grahpics.DrawImage(this.pictureBox.Image, 0, 0, intOriginalWidth, intOriginalHeight);
 				}
 
 			}
@@ -412,22 +412,19 @@ namespace ZalriTro
 				{
 					altHtml = " alt=\"" + this.txtALTText.Text + "\" ";
 				}
-				string heightAndwith = "";
-				if (imageSizeWidth == 0)
+				string heightAndwith = altHtml + "hspace=\"" + this.txtHorizontaleSpacing.Text + "\" vspace=\"" + this.txtVerticaleSpacing.Text + "\" ";
+				// A size of 0 is not set and is left out of the style.
+				if (imageSizeWidth != 0 && imageSizeHeight != 0)
 				{
-					heightAndwith = "height=" + imageSizeHeight + "px\"" + altHtml + "hspace=\"" + this.txtHorizontaleSpacing.Text + "\" vspace=\"" + this.txtVerticaleSpacing.Text + "\" ";
+					heightAndwith = "style=\"width:" + imageSizeWidth + "px; height:" + imageSizeHeight + "px\" " + heightAndwith;
 				}
-				if (imageSizeHeight == 0)
+				else if (imageSizeWidth != 0)
 				{
-					heightAndwith = altHtml + "hspace=\"" + this.txtHorizontaleSpacing.Text + "\" vspace=\"" + this.txtVerticaleSpacing.Text + "\" ";
+					heightAndwith = "style=\"width:" + imageSizeWidth + "px\" " + heightAndwith;
 				}
-				if (imageSizeWidth == 0 || imageSizeHeight == 0)
+				else if (imageSizeHeight != 0)
 				{
-					heightAndwith = "style=\"" + heightAndwith;
-				}
-				else
-				{
-					heightAndwith = altHtml + "hspace=\"" + this.txtHorizontaleSpacing.Text + "\" vspace=\"" + this.txtVerticaleSpacing.Text + "\" ";
+					heightAndwith = "style=\"height:" + imageSizeHeight + "px\" " + heightAndwith;
 				}
 
 				// Index 0 and any index outside 1 to 9 emit no align attribute. The indexes follow
