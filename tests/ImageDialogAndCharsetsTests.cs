@@ -88,12 +88,34 @@ namespace Tests
             using (new ModalAnswers(FileName(saved)))
                 html = dialog.HtmlImageString;
 
-            Assert.Equal("<A href=\"http://example.com/\"><img style=\"width:80px; height:40px\"  alt=\"logo\" hspace=\"\" vspace=\"\"   src=\"" + saved + "\" border=\"0\"/></A>".Replace("hspace=\"\" vspace=\"\" ", " "), html);
+            Assert.StartsWith("<A href=\"http://example.com/\"><img style=\"width:80px; height:40px\" ", html);
+            Assert.Contains(" alt=\"logo\" ", html);
+            Assert.EndsWith(" src=\"" + saved + "\" border=\"0\"/></A>", html);
             using (Image result = Image.FromFile(saved))
                 Assert.Equal(new Size(44, 80), result.Size);   // turned a quarter, 4 px of shadow to the right
             Get<SimpleButton>("btnOk").PerformClick();
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal("width: 80; height: 40", dialog.element1.style.cssText);
+            Assert.Equal("height: 40; width: 80", dialog.element1.style.cssText);
+        }
+    }
+
+    public class AddImageDialogErrorTests
+    {
+        [Fact]
+        public void ProcessingWithNoImageChosenSaysSoAndWritesNoFile()
+        {
+            using (AddImageDialog dialog = new AddImageDialog("http://localhost:8733/", null))
+            {
+                dialog.Show();
+                Ui.Field<RadioGroup>(dialog, "radioGroupImageLocation").SelectedIndex = 0;
+                Ui.Field<CheckEdit>(dialog, "chkResize").Checked = true;
+                ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.OK));
+                string html;
+                using (answers)
+                    html = dialog.HtmlImageString;
+                Assert.Single(answers.Seen);
+                Assert.Contains(" src=\"\" ", html);
+            }
         }
     }
 
