@@ -54,10 +54,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
+        public void CroppedResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
         {
             string source = Path.Combine(folder, "source.png");
-            using (Bitmap image = new Bitmap(40, 20))
+            using (Bitmap image = new Bitmap(80, 40))
             {
                 using (Graphics g = Graphics.FromImage(image))
                     g.Clear(Color.Red);
@@ -65,6 +65,13 @@ namespace Tests
             }
             Get<RadioGroup>("radioGroupImageLocation").SelectedIndex = 0;
             dialog.txtImageUrl.Text = source;
+            Assert.Equal("80x40", Get<Label>("lblOriginaleSize").Text);
+            using (new ModalAnswers(form =>
+            {
+                ((QUARITIXImageLibrary.frmImageCrop)form).CropRectangle = new Rectangle(10, 10, 40, 20);
+                Ui.Field<Button>(form, "btnOk").PerformClick();
+            }))
+                Ui.Invoke(dialog, "btnCrop_Click", dialog, EventArgs.Empty);
             Assert.Equal("40x20", Get<Label>("lblOriginaleSize").Text);
 
             Get<CheckEdit>("chkResize").Checked = true;
