@@ -65,6 +65,10 @@ namespace Start
                     return Hosted(new LanriZo.StyleEditor.userControlBorderSettings(Element()), name);
                 case "userControlBoxSettings":
                     return Hosted(new LanriZo.StyleEditor.userControlBoxSettings(Element()), name);
+                // 011: the image dialog on a new IMG element of the mshtml stand-in; its link dialog uses
+                // the tracking service on this machine (the setting's default).
+                case "AddImageDialog":
+                    return new ZalriTro.AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
                 default:
                     return null;
             }
