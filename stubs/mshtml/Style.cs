@@ -64,6 +64,7 @@ namespace mshtml
         string visibility { get; set; }
         string display { get; set; }
         string clear { get; set; }
+        string styleFloat { get; set; }
         string cursor { get; set; }
         string overflow { get; set; }
         object left { get; set; }
@@ -178,6 +179,7 @@ namespace mshtml
         public string visibility { get { return Text("visibility"); } set { Set("visibility", value); } }
         public string display { get { return Text("display"); } set { Set("display", value); } }
         public string clear { get { return Text("clear"); } set { Set("clear", value); } }
+        public string styleFloat { get { return Text("float"); } set { Set("float", value); } }
         public string cursor { get { return Text("cursor"); } set { Set("cursor", value); } }
         public string overflow { get { return Text("overflow"); } set { Set("overflow", value); } }
         public object left { get { return Get("left"); } set { Set("left", value); } }

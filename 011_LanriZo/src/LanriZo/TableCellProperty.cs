@@ -87,17 +87,17 @@ namespace LanriZo
         tableCellProperties.BackgroundColorHtmlCode = System.Drawing.ColorTranslator.ToHtml((Color)colorEditBackgroundColor.EditValue);
         tableCellProperties.BorderColorLight = (Color)ColorEditLightBorder.EditValue;
         tableCellProperties.BorderColorLightHtmlCode = ColorHtmlCodeLight.Text;
-        // Each number is clamped to its spin limit before the cast, because converting a decimal
-        // that lies outside the target type's range throws.
-        this.tableCellProperties.CellHeight = (UInt16)Math.Min(numericUpDownHeight.Value, numericUpDownHeight.Properties.MaxValue);
+        // Each number is clamped to the dialog's limit before the cast, because converting a
+        // decimal that lies outside the target type's range throws.
+        this.tableCellProperties.CellHeight = (UInt16)Math.Min(numericUpDownHeight.Value, UInt16.MaxValue);
         // Height is always stored in pixels, whatever unit the width uses.
         tableCellProperties.CellHeightMeasurement = ZalriTro.MeasurementOption.Pixel;
         // The combo items must stay in the same order as the enum values, since the selected index
         // is cast straight to the enum. The setter maps back the same way.
         tableCellProperties.CellAlignment = (ZalriTro.HorizontalAlignOption)comboBoxEditHAlignment.SelectedIndex;
         tableCellProperties.CellTextVerticalAlignment = (ZalriTro.VerticalAlignOptionTableAndCell)comboBoxEditVAlign.SelectedIndex;
-        tableCellProperties.CellRows = (Byte)Math.Min(this.numericRows.Value, numericRows.Properties.MaxValue);
-        tableCellProperties.CellColumns = (Byte)Math.Min(this.numericColumns.Value, numericColumns.Properties.MaxValue);
+        tableCellProperties.CellRows = (Byte)Math.Min(this.numericRows.Value, MAXIMUM_CELL_ROW);
+        tableCellProperties.CellColumns = (Byte)Math.Min(this.numericColumns.Value, MAXIMUM_CELL_COL);
         tableCellProperties.CellWidth = (UInt16)(Math.Min(numericTableWidth.Value, numericTableWidth.Properties.MaxValue));
         tableCellProperties.cellWidthMeasurement = MeasurementType();
         return tableCellProperties;
@@ -111,11 +111,12 @@ namespace LanriZo
         tableCellProperties = value;
         txtBackgroundImage.Text = tableCellProperties.CellBackgroundImage;
         colorEditBackgroundColor.EditValue = tableCellProperties.BackgroundColor;
+        ColorEditLightBorder.EditValue = tableCellProperties.BorderColorLight;
+        ColorHtmlCodeLight.Text = tableCellProperties.BorderColorLightHtmlCode;
         numericUpDownHeight.Value = tableCellProperties.CellHeight;
         comboBoxEditHAlignment.SelectedIndex = (int)tableCellProperties.CellAlignment;
         comboBoxEditVAlign.SelectedIndex = (int)tableCellProperties.CellTextVerticalAlignment;
-        // Rows and columns are limited here by the class constants, not by the spin limits the
-        // getter uses.
+        // Rows and columns are limited by the class constants, here and in the getter.
         numericRows.Value = Math.Min(tableCellProperties.CellRows, MAXIMUM_CELL_ROW);
         numericColumns.Value = Math.Min(tableCellProperties.CellColumns, MAXIMUM_CELL_COL);
         // The unit is set before the width so that the index-changed handler has already switched

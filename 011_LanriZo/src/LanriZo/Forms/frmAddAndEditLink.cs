@@ -342,7 +342,6 @@ namespace LanriZo.Forms
             // LinksLists[n].
             foreach (EmailSender.LinksList LL in mySetting.LinksLists)
             {
-                mySetting.AddLink(LL);
                 comboBoxEditLinksList.Properties.Items.Add((string)LL.LinkName);
             }
 
@@ -462,7 +461,7 @@ namespace LanriZo.Forms
                     textEditURL.Text = textEditURL.Text.Replace("ftp://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("file://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("gopher://", "news:");
-                    textEditURL.Text = textEditURL.Text.Replace("https:////", "news:");
+                    textEditURL.Text = textEditURL.Text.Replace("https://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("http:", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("mailto:", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("telnet:", "news:");

@@ -300,7 +300,7 @@ namespace LanriZo.Forms
             {
               textEditURL.Text = "news:";
             }
-            textEditURL.Text = textEditURL.Text.Replace("ftp://", "news:").Replace("file://", "news:").Replace("gopher://", "news:").Replace("https:////", "news:").Replace("http:", "news:").Replace("mailto:", "news:").Replace("telnet:", "news:").Replace("wais:", "news:");
+            textEditURL.Text = textEditURL.Text.Replace("ftp://", "news:").Replace("file://", "news:").Replace("gopher://", "news:").Replace("https://", "news:").Replace("http:", "news:").Replace("mailto:", "news:").Replace("telnet:", "news:").Replace("wais:", "news:");
             break;
           }
         case 8:

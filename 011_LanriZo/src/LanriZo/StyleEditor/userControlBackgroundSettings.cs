@@ -111,8 +111,8 @@ namespace LanriZo.StyleEditor
                     element1.style.backgroundPosition = this.cbBGYPosition.Text;
                 }
             }
-            else
-                left.Append(strBgXPos);
+            else if (strBgXPos != "")
+                left.Append(strBgXPos + ";");
 
             #endregion
 
@@ -168,11 +168,13 @@ namespace LanriZo.StyleEditor
             {
                 strBGPos = " background-position: " + intBgPos + this.cbBGXPositionMesure.Text;
                 this.spinEditX.EditValue = this.cbBGXPosition.EditValue;
+                element1.style.backgroundPositionX = intBgPos + this.cbBGXPositionMesure.Text;
             }
 
             else if (this.cbBGXPosition.Text.Trim() != "" && this.cbBGXPosition.Text != "(Custom Value)")
             {
                 strBGPos = " background-position: " + this.cbBGXPosition.Text;
+                element1.style.backgroundPositionX = this.cbBGXPosition.EditValue;
             }
 
             return strBGPos;

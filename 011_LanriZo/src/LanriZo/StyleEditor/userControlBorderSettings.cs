@@ -1107,6 +1107,10 @@ namespace LanriZo.StyleEditor
                 strColors = strColors + " " + txtColorHtmlCodeLeft.Text + ";";
 
                 sbCssStyles.Append(strColors);
+                element1.style.borderTopColor = txtColorHtmlCodeTop.EditValue;
+                element1.style.borderRightColor = txtColorHtmlCodeRight.EditValue;
+                element1.style.borderBottomColor = txtColorHtmlCodeBottom.EditValue;
+                element1.style.borderLeftColor = txtColorHtmlCodeLeft.EditValue;
             }
             else
             {

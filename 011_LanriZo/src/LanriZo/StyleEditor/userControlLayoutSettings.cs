@@ -556,6 +556,7 @@ namespace LanriZo.StyleEditor
             if (this.cbLayoutFloat.Text.Trim() != "")
             {
                 builder.Append(" float:  " + this.cbLayoutFloat.Text + ";");
+                this.element1.style.styleFloat = this.cbLayoutFloat.Text;
             }
             if (this.cbLayoutClear.Text.Trim() != "")
             {
@@ -699,7 +700,7 @@ namespace LanriZo.StyleEditor
         {
             // Left and top are variants, so each is checked for null before ToString. The other
             // values are compared as strings.
-            return ((((((this.element1.style.borderBottom != "") || ((this.element1.style.left != null) && (this.element1.style.left.ToString() != ""))) || ((this.element1.style.top != null) && (this.element1.style.top.ToString() != ""))) || (this.element1.style.clear != "")) || (this.element1.style.cursor != "")) || (this.element1.style.display != "")) || ((this.element1.style.overflow != "") || (this.element1.style.visibility != ""));
+            return ((((((this.element1.style.styleFloat != "") || ((this.element1.style.left != null) && (this.element1.style.left.ToString() != ""))) || ((this.element1.style.top != null) && (this.element1.style.top.ToString() != ""))) || (this.element1.style.clear != "")) || (this.element1.style.cursor != "")) || (this.element1.style.display != "")) || ((this.element1.style.overflow != "") || (this.element1.style.visibility != ""));
         }
 
         public void SetStyle()
