@@ -4,6 +4,7 @@
 // its button; a popup menu is a context menu of its items.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -393,6 +394,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowsFollowed != GridControl.Rows)
             {
                 rowsFollowed = GridControl.Rows;
+                // .NET moves a BindingSource to the row its AddNew adds; Mono's leaves it where it was.
+                rowsFollowed.ListChanged += delegate(object sender, ListChangedEventArgs e)
+                {
+                    BindingSource rows = (BindingSource)sender;
+                    if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex < rows.Count && rows[e.NewIndex] is DataRowView && ((DataRowView)rows[e.NewIndex]).IsNew)
+                        rows.Position = e.NewIndex;
+                };
                 rowsFollowed.PositionChanged += delegate(object sender, EventArgs e)
                 {
                     // A data source still being set up (its list not yet the rows of the columns) has no focused row to tell.

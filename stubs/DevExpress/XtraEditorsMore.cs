@@ -85,12 +85,54 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// A text box of several lines. As in the real editor, the text is typed in an inner box, so a
+    /// form's ActiveControl is that box and its Parent is the editor; Text and SelectedText follow it.
+    /// </summary>
     public class MemoEdit : TextEdit
     {
+        private readonly TextBox inner = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, BorderStyle = BorderStyle.None };
+        private bool syncing;
+
         public MemoEdit()
         {
             Multiline = true;
-            ScrollBars = ScrollBars.Vertical;
+            Controls.Add(inner);
+            inner.TextChanged += delegate { Sync(() => Text = inner.Text); };
+            inner.MouseClick += delegate(object sender, MouseEventArgs e) { OnMouseClick(e); };
+        }
+
+        public new string SelectedText
+        {
+            get { return inner.SelectedText; }
+            set { inner.SelectedText = value; }
+        }
+
+        private void Sync(Action action)
+        {
+            if (syncing)
+                return;
+            syncing = true;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            Sync(() => inner.Text = Text);
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            inner.Focus();
         }
     }
 
