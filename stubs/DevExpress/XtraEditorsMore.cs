@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A text box of several lines. As in the real editor, the text is typed in an inner box, so a
-    /// form's ActiveControl is that box and its Parent is the editor; Text and SelectedText follow it.
+    /// form's ActiveControl is that box and its Parent is the editor; Text, SelectedText, clicks and the context menu follow it.
     /// </summary>
     public class MemoEdit : TextEdit
     {
@@ -133,6 +133,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             inner.Focus();
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            inner.ContextMenuStrip = ContextMenuStrip;
         }
     }
 

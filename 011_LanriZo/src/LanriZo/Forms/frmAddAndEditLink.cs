@@ -1003,6 +1003,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.textEditURL, "textEditURL");
             this.textEditURL.BackgroundImage = null;
             this.textEditURL.Name = "textEditURL";
+            this.textEditURL.MouseClick += new System.Windows.Forms.MouseEventHandler(this.textEditURL_MouseClick);
             this.barManager1.SetPopupContextMenu(this.textEditURL, this.popupMenu1);
             this.textEditURL.Properties.AccessibleDescription = null;
             this.textEditURL.Properties.AccessibleName = null;
@@ -1564,6 +1565,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.iFieldToMergeCF10, "iFieldToMergeCF10");
             this.iFieldToMergeCF10.Id = 56;
             this.iFieldToMergeCF10.Name = "iFieldToMergeCF10";
+            this.iFieldToMergeCF10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
             // 
             // barSubItem2
             // 
@@ -1653,6 +1655,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.iFieldToMergeCMReplyEmail, "iFieldToMergeCMReplyEmail");
             this.iFieldToMergeCMReplyEmail.Id = 67;
             this.iFieldToMergeCMReplyEmail.Name = "iFieldToMergeCMReplyEmail";
+            this.iFieldToMergeCMReplyEmail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
             // 
             // iFieldToMergeCMMobile
             // 

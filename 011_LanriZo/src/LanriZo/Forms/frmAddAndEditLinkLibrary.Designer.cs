@@ -888,6 +888,7 @@ namespace LanriZo.Forms
       resources.ApplyResources(this.iFieldToMergeCF10, "iFieldToMergeCF10");
       this.iFieldToMergeCF10.Id = 56;
       this.iFieldToMergeCF10.Name = "iFieldToMergeCF10";
+      this.iFieldToMergeCF10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
       // 
       // barSubItem2
       // 
@@ -959,6 +960,7 @@ namespace LanriZo.Forms
       resources.ApplyResources(this.iFieldToMergeCMReplyEmail, "iFieldToMergeCMReplyEmail");
       this.iFieldToMergeCMReplyEmail.Id = 67;
       this.iFieldToMergeCMReplyEmail.Name = "iFieldToMergeCMReplyEmail";
+      this.iFieldToMergeCMReplyEmail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
       // 
       // iFieldToMergeCMMobile
       // 
