@@ -151,8 +151,8 @@ namespace ZalriTro
 			private void PrehandleResizingMouseup(mshtml.IHTMLEventObj pIEventObj)
 			{
 				// Everything done on mouse-up, including the nested ResizeColumn and
-				// ResizeRowHeight units, is grouped under one COLUMNWIDTH undo unit.
-				StartUndoUnit(UNDOTYPE.COLUMNWIDTH);
+				// ResizeRowHeight units, goes into the undo unit the drag opened
+				// (ResizeLeftOrRight, ResizeTopOrBottom), which ends here.
 
 				container.execCommand(EXECCOMMAND.SHOWNONPRINTING, false, false, true);
 				// Calling DrawResizingMarker again with the same rectangle removes the marker
@@ -181,12 +181,12 @@ namespace ZalriTro
 				if(mouseIsOnRightBorder && mousePos.X != resizingStart.X)
 				{
 					// When the native document window reports that it has already applied the
-					// width change, the flags are cleared and nothing else happens. This return
-					// skips EndUndoUnit, so the undo unit opened above stays open.
+					// width change, the flags are cleared and nothing else happens.
 					if(container.mNativeDocWindow != null && container.mNativeDocWindow.widthResized)
 					{
 						container.mNativeDocWindow.widthResized = false;
 						container.mNativeDocWindow.initialDeltaWidth = null;
+						EndUndoUnit();
 						return;
 					}
 					else
@@ -234,6 +234,7 @@ namespace ZalriTro
 					{
 						container.mNativeDocWindow.widthResized = false;
 						container.mNativeDocWindow.initialDeltaWidth = null;
+						EndUndoUnit();
 						return;
 					}
 					else
@@ -1040,8 +1041,8 @@ namespace ZalriTro
 						mshtml.IHTMLElement newcellelement = (mshtml.IHTMLElement)currentrow.insertCell(index);
 						if(container.mLayoutView)
 							UpdateTableLayoutView(currentTableElement as mshtml.IHTMLTable);
-					    EndUndoUnit();
 					}
+					EndUndoUnit();
 				}
 			}
 			#endregion ROWCOLINSERTION

@@ -246,8 +246,7 @@ namespace ZalriTro
 					int row_index = ((IHTMLTableRow)firstCell.parentElement).rowIndex;
 
 					// A selected column counts toward the colspan only if some row outside the
-					// selected rows still has a cell of its own in it. The lookup is offset by
-					// startCellIndex, not by col_index.
+					// selected rows still has a cell of its own in it.
 					for (int i = currentColSpan - 1; i > 0; i--)
 					{
 						bool columnHasOtherCells = false;
@@ -256,7 +255,7 @@ namespace ZalriTro
 							if ((j >= row_index) && (j <= row_index + currentRowSpan - 1))
 								continue;
 							System.Collections.ArrayList followingCol = (System.Collections.ArrayList)rowsCollection[j];
-							if (followingCol[i + startCellIndex] != null)
+							if (followingCol[i + col_index] != null)
 							{
 								columnHasOtherCells = true;
 								break;
@@ -275,9 +274,9 @@ namespace ZalriTro
 							if ((j >= row_index) && (j <= row_index + currentRowSpan - 1))
 								continue;
 							System.Collections.ArrayList followingCol = (System.Collections.ArrayList)rowsCollection[j];
-							if (followingCol[i + startCellIndex] == null)
+							if (followingCol[i + col_index] == null)
 							{
-								for (int k = i + startCellIndex - 1; k >= 0; k--)
+								for (int k = i + col_index - 1; k >= 0; k--)
 								{
 									if (followingCol[k] != null)
 									{
@@ -324,6 +323,8 @@ namespace ZalriTro
 				}
 				((IHTMLTableCell)firstCell).colSpan = existing_colspan;
 				((IHTMLTableCell)firstCell).rowSpan = existing_rowspan;
+				if (cell_content != "")
+					firstCell.innerHTML = cell_content;
 
 				IHTMLTableRow parentRow;
 				for (int i = 0; i < selectedElementsCollection.Count; i++)
@@ -463,7 +464,7 @@ namespace ZalriTro
 							if ((j >= row_index) && (j <= row_index + currentRowSpan - 1))
 								continue;
 							System.Collections.ArrayList followingCol = (System.Collections.ArrayList)rowsCollection[j];
-							if (followingCol[i + startCellIndex] != null)
+							if (followingCol[i + col_index] != null)
 							{
 								columnHasOtherCells = true;
 								break;
@@ -480,9 +481,9 @@ namespace ZalriTro
 							if ((j >= row_index) && (j <= row_index + currentRowSpan - 1))
 								continue;
 							System.Collections.ArrayList followingCol = (System.Collections.ArrayList)rowsCollection[j];
-							if (followingCol[i + startCellIndex] == null)
+							if (followingCol[i + col_index] == null)
 							{
-								for (int k = i + startCellIndex - 1; k >= 0; k--)
+								for (int k = i + col_index - 1; k >= 0; k--)
 								{
 									if (followingCol[k] != null)
 									{
@@ -518,6 +519,8 @@ namespace ZalriTro
 				}
 				((IHTMLTableCell)firstCell).colSpan = existing_colspan;
 				((IHTMLTableCell)firstCell).rowSpan = existing_rowspan;
+				if (cell_content != "")
+					firstCell.innerHTML = cell_content;
 
 				IHTMLTableRow parentRow;
 				for (int i = 0; i < selectedElementsCollection.Count; i++)
@@ -927,7 +930,7 @@ namespace ZalriTro
 		private void DoMatchedPaste(int startCellIndex, int endCellIndex, int startRowIndex, int endRowIndex)
         {
 			// The copied range is merged into one cell and then split again to match the copied
-			// row count, all inside one undo unit. The undo unit is not closed here.
+			// row count, all inside one undo unit.
 			StartUndoUnit(1008);
 			IHTMLElement firstCell = null;
 			for (int i = startRowIndex; i <= endRowIndex; i++)
@@ -969,6 +972,7 @@ namespace ZalriTro
 			// layout.
 			ExtractRowsCollection((GetParentTable(firstCell)) as IHTMLTable);
 			DoUnMatchedPaste(startCellIndex,	endCellIndex, startRowIndex, endRowIndex);
+			EndUndoUnit();
 		}
 
 		// because of interfaces, we must turn off the following warning

@@ -246,7 +246,7 @@ namespace ZalriTro {
 						|| el.tagName == "TH5"
 						|| el.tagName == "TH6"
 						|| el.parentElement.tagName == TABLE_CELL_TAG) {
-						currentTableCellElement = el;
+						currentTableCellElement = el.parentElement.tagName == TABLE_CELL_TAG ? el.parentElement : el;
 						return true;
 					}
 				}

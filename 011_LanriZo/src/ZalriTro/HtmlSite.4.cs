@@ -401,11 +401,8 @@ namespace ZalriTro
                 {
                     IHTMLTableRow r = (IHTMLTableRow)al[i];
                     table.deleteRow(r.rowIndex);
-                    // Each removed empty row is immediately followed by container.Undo(). Rows are
-                    // gathered first and deleted in reverse order, so earlier rowIndex values are
-                    // not shifted by later deletions.
-                    container.Undo();
-                    
+                    // Rows are gathered first and deleted in reverse order, so earlier rowIndex
+                    // values are not shifted by later deletions.
                 }
             }
         }
@@ -418,7 +415,7 @@ namespace ZalriTro
                 // the same element may be different objects.
                 if ((selectedElementsCollection[i] as IHTMLElement).sourceIndex == cell.sourceIndex)
                 {
-                    selectedElementsCollection.RemoveAt(i);
+                    selectedElementsCollection.RemoveAt(i--);
                 }
             }
         }

@@ -232,7 +232,7 @@ namespace ZalriTro
 				bResizingCells = true;
 
 				// The undo unit is opened here and stays open across the drag, so the whole resize
-				// undoes as one step. Something else has to end it.
+				// undoes as one step. PrehandleResizingMouseup ends it.
 				StartUndoUnit(19 + 225);
 			}
 			catch (Exception er)

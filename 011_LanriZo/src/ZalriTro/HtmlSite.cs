@@ -28,6 +28,7 @@ namespace ZalriTro
             mouseIsMouving=false;
             try
             {
+                container.InvokeHtmlEvent(pIEventObj);
                 switch (inEvtDispID)
                 {
                     case -607://mouseup
@@ -67,7 +68,7 @@ namespace ZalriTro
                             bResizingCells=false;
                             // The resize mouseup is consumed so MSHTML does not also place the
                             // caret or change the selection.
-                            return 1;
+                            return 0;
                         }
 
                         // Inside a table with Ctrl held, the arrow cursor stays to signal cell
