@@ -275,6 +275,16 @@ namespace ZalriTro
 			site.DeleteColumn();
 		}
 
+		public void CopyCells()
+		{
+			site.CopySelectedCells();
+		}
+
+		public void PasteCells()
+		{
+			site.PasteCells();
+		}
+
 		public void InsertTag(string html)
 		{
 			site.InsertTag(html);
