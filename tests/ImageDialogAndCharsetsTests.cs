@@ -90,7 +90,7 @@ namespace Tests
                 Ui.Invoke(dialog, "txtLinkTo_ButtonClick", dialog.txtLinkTo, null);
             Assert.Equal("http://example.com/", dialog.txtLinkTo.Text);
 
-            string saved = Path.Combine(folder, "saved.png");
+            string saved = Path.Combine(folder, "saved.jpg");
             string html;
             using (new ModalAnswers(FileName(saved)))
                 html = dialog.HtmlImageString;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using mshtml;
 
@@ -106,8 +105,8 @@ namespace ZalriTro
 		}
 
 		/// <summary>
-		/// Hands the site the document: the site becomes its edit designer and hears its events,
-		/// the selection services are taken from it and its changes are reported.
+		/// Hands the site the document: the site becomes its edit designer (and so sees each of its
+		/// events first), the selection services are taken from it and its changes are reported.
 		/// </summary>
 		public void SetDocument(IHTMLDocument2 doc)
 		{
@@ -123,11 +122,6 @@ namespace ZalriTro
 				editServices.AddDesigner(site);
 				editServices.GetSelectionServices(doc, out iss);
 			}
-			IConnectionPoint connectionPoint;
-			int cookie;
-			Guid events = typeof(HTMLDocumentEvents2).GUID;
-			((IConnectionPointContainer)doc).FindConnectionPoint(ref events, out connectionPoint);
-			connectionPoint.Advise(site, out cookie);
 			changeMonitor = new ChangeMonitor(this);
 			((IMarkupContainer2)doc).RegisterForDirtyRange(changeMonitor, out changeCookie);
 		}
