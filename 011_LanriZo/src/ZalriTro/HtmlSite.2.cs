@@ -612,7 +612,7 @@ namespace ZalriTro
 			{
 				// The row is matched by comparing the first cell's offsetTop with the found
 				// cell's. This works only when cells in the same row share a top offset.
-				IHTMLElement firstCell = tr.cells.item(null, 1) as IHTMLElement;
+				IHTMLElement firstCell = tr.cells.item(0, 0) as IHTMLElement;
 				if (firstCell.offsetTop == el.offsetTop)
 				{
 					return tr;

@@ -176,9 +176,8 @@ namespace ZalriTro {
 						if (container.SnapRectOn) {
 							int offset = 0;
 							int offsetScrollTop = body.scrollTop;
+							m_iSnap = container.GridSpacing;
 							if (container.RulerOn == false) {
-								// m_iSnap is set only in the vertical-border branch, so horizontal
-								// snapping uses the value left from an earlier vertical resize.
 								offset = ((p.Y - ((DispHTMLDocument)container.Document).body.offsetTop) + offsetScrollTop) % m_iSnap;
 								if ((m_iSnap - offset) <= 5)
 									pt.Y += (m_iSnap - offset);
