@@ -166,8 +166,13 @@ namespace ZalriTro
 			currentBody2 = doc.body as IHTMLElement2;
 		}
 
+		/// <summary>Lets go of the editor's events and the document.</summary>
 		public void Dispose()
 		{
+			container.HtmlEvent -= new HtmlEventHandler(container_HtmlEvent);
+			container.MouseUp -= new MouseEventHandler(container_MouseUp);
+			m_document = null;
+			document = null;
 		}
 
 		#region Selection checks and helpers of the table commands
