@@ -4,7 +4,6 @@
 // its button; a popup menu is a context menu of its items.
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -82,23 +81,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
     }
 
-    /// <summary>A label whose Appearance colour is its own.</summary>
-    public partial class LabelControl
-    {
-        private readonly AppearanceObject appearance = new AppearanceObject();
-
-        public AppearanceObject Appearance
-        {
-            get { return appearance; }
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            if (appearance.Options.UseForeColor)
-                ForeColor = appearance.ForeColor;
-            base.OnPaint(e);
-        }
-    }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
@@ -111,8 +93,17 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A button whose click and arrow show its menu.</summary>
     public class DropDownButton : SimpleButton
     {
+        public event EventHandler ArrowButtonClick;
+
+        public Component DropDownControl { get; set; }
+
+        public void PerformArrowClick()
+        {
+            ArrowButtonClick?.Invoke(this, EventArgs.Empty);
+        }
     }
 
     /// <summary>Two panels side by side; the first keeps its width (SplitterPosition) when the control is resized.</summary>
@@ -132,6 +123,15 @@ namespace DevExpress.XtraEditors
         public void EndInit()
         {
         }
+
+        public bool Horizontal
+        {
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        }
+
+        public string Text1 { get; set; }
+        public string Text2 { get; set; }
 
         public int SplitterPosition
         {
@@ -167,6 +167,12 @@ namespace DevExpress.XtraEditors
             get { return (RepositoryItemButtonEdit)base.Properties; }
         }
 
+        /// <summary>Does what a click on that button does.</summary>
+        public void PerformClick(EditorButton button)
+        {
+            OnButtonClick(button);
+        }
+
         protected virtual void OnButtonClick(EditorButton button)
         {
             ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
@@ -180,7 +186,7 @@ namespace DevExpress.XtraEditors
                 if (Parent == null)
                     continue;
                 EditorButton pressed = editorButton;
-                Button button = new Button { Text = editorButton.Image == null ? "..." : "", Image = editorButton.Image, Padding = Padding.Empty };
+                Button button = new Button { Text = editorButton.Image != null ? "" : editorButton.Kind == ButtonPredefines.Plus ? "+" : editorButton.Kind == ButtonPredefines.Minus ? "-" : editorButton.Kind == ButtonPredefines.Delete ? "x" : editorButton.Kind == ButtonPredefines.Up ? "^" : "...", Image = editorButton.Image, Padding = Padding.Empty };
                 Width -= 28;
                 button.SetBounds(Right + 2, Top - 1, 26, Height + 2);
                 button.Click += delegate { OnButtonClick(pressed); };
@@ -333,84 +339,11 @@ namespace DevExpress.XtraBars
     }
 }
 
-namespace DevExpress.XtraGrid.Views.Base
-{
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; private set; }
-        public int FocusedRowHandle { get; private set; }
-    }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-}
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public partial class GridOptionsView
-    {
-        public bool ShowGroupPanel { get; set; }
-        public bool ShowHorzLines { get; set; }
-        public bool ShowIndicator { get; set; }
-        public bool ShowVertLines { get; set; }
-    }
-
     public partial class GridView
     {
-        private DataGridView keysFollowed;
-        private BindingSource rowsFollowed;
-        private int focusedRow = -1;
-
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event KeyEventHandler KeyDown;
-
         public Rectangle CustomizationFormBounds { get; set; }
-
-        /// <summary>This view does not sort, so there is no sorting to clear.</summary>
-        public void ClearSorting()
-        {
-        }
-
-        public object GetFocusedRowCellValue(GridColumn column)
-        {
-            return GetFocusedRowCellValue(column.FieldName);
-        }
-
-        partial void AttachMore();
-
-        /// <summary>Follows the keys of the grid's table and the position in its rows.</summary>
-        partial void AttachMore()
-        {
-            if (keysFollowed != GridControl.Table)
-            {
-                keysFollowed = GridControl.Table;
-                keysFollowed.KeyDown += delegate(object sender, KeyEventArgs e) { KeyDown?.Invoke(this, e); };
-            }
-            if (rowsFollowed != GridControl.Rows)
-            {
-                rowsFollowed = GridControl.Rows;
-                // .NET moves a BindingSource to the row its AddNew adds; Mono's leaves it where it was.
-                rowsFollowed.ListChanged += delegate(object sender, ListChangedEventArgs e)
-                {
-                    BindingSource rows = (BindingSource)sender;
-                    if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex < rows.Count && rows[e.NewIndex] is DataRowView && ((DataRowView)rows[e.NewIndex]).IsNew)
-                        rows.Position = e.NewIndex;
-                };
-                rowsFollowed.PositionChanged += delegate(object sender, EventArgs e)
-                {
-                    // A data source still being set up (its list not yet the rows of the columns) has no focused row to tell.
-                    if (sender != rowsFollowed || rowsFollowed.Position == focusedRow || (Columns.Count > 0 && rowsFollowed.GetItemProperties(null).Find(Columns[0].FieldName, false) == null))
-                        return;
-                    int previous = focusedRow;
-                    focusedRow = rowsFollowed.Position;
-                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
-                };
-            }
-        }
     }
 }
