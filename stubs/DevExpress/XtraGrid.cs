@@ -589,7 +589,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return cell == null ? "" : Convert.ToString(cell.FormattedValue);
         }
 
-        private object GetRowCellValue(int rowHandle, string fieldName)
+        public object GetRowCellValue(int rowHandle, string fieldName)
         {
             if (rowHandle < 0 || rowHandle >= Rows.Count)
                 return null;
@@ -624,7 +624,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                         CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
                 };
             }
-            AttachMore();
             PropertyDescriptorCollection fields = Rows.GetItemProperties(null);
             table.Columns.Clear();
             foreach (GridColumn column in columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
@@ -638,7 +637,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 table.Columns.Add(shown);
             }
             ApplyOptions();
+            Attached();
         }
+
+        partial void Attached();
 
         private void ApplyOptions()
         {
