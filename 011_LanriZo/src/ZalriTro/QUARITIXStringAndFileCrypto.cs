@@ -37,6 +37,18 @@ namespace ZalriTro
             }
         }
 
+        /// <summary>
+        /// The form in which a password goes to the online services instead of the typed text: the
+        /// SHA-256 hash of its UTF-8 bytes, as base64.
+        /// </summary>
+        public static string GetProtectedPassword(string password)
+        {
+            using (SHA256 sha = SHA256.Create())
+            {
+                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(password)));
+            }
+        }
+
         private static SymmetricAlgorithm CreateAlgorithm(string password)
         {
             Rfc2898DeriveBytes keyBytes = new Rfc2898DeriveBytes(password, Salt, 1000);
