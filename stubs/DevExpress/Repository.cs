@@ -91,6 +91,8 @@ namespace DevExpress.XtraEditors.Controls
         Plus,
         Minus,
         Glyph,
+        Delete,
+        Left,
         Up
     }
 
@@ -258,7 +260,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         private string caption;
 

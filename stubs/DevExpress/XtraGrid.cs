@@ -589,7 +589,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return cell == null ? "" : Convert.ToString(cell.FormattedValue);
         }
 
-        private object GetRowCellValue(int rowHandle, string fieldName)
+        public object GetRowCellValue(int rowHandle, string fieldName)
         {
             if (rowHandle < 0 || rowHandle >= Rows.Count)
                 return null;
@@ -638,7 +638,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 table.Columns.Add(shown);
             }
             ApplyOptions();
+            Attached();
         }
+
+        partial void Attached();
 
         private void ApplyOptions()
         {
