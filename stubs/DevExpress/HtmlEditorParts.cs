@@ -110,11 +110,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class DropDownButton : SimpleButton
+    public partial class DropDownButton : SimpleButton
     {
     }
 
-    public class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl : SplitContainer
     {
         public int SplitterPosition
         {
@@ -124,7 +124,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text box with buttons; a button at its right raises ButtonClick with the button.</summary>
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         public event ButtonPressedEventHandler ButtonClick;
 
@@ -221,7 +221,7 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraBars
 {
     /// <summary>A context menu of its items.</summary>
-    public class PopupMenu : Component
+    public partial class PopupMenu : Component
     {
         private readonly LinksInfo linksPersistInfo = new LinksInfo();
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
@@ -321,11 +321,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event KeyEventHandler KeyDown;
 
         public Rectangle CustomizationFormBounds { get; set; }
-
-        /// <summary>This view does not sort, so there is no sorting to clear.</summary>
-        public void ClearSorting()
-        {
-        }
 
         public object GetFocusedRowCellValue(GridColumn column)
         {

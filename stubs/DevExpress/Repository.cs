@@ -31,7 +31,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
     }
 
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         private readonly AppearanceOptions options = new AppearanceOptions();
 

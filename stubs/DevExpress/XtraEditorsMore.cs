@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl()
         {

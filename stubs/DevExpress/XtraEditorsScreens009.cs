@@ -39,7 +39,10 @@ namespace DevExpress.XtraEditors
     {
         Default,
         Center,
-        Bottom
+        Bottom,
+        Left,
+        Right,
+        Top
     }
 
     public enum LabelLineOrientation
@@ -52,13 +55,6 @@ namespace DevExpress.XtraEditors
     /// <summary>The line a label may draw is not drawn; its appearance sets the label's font and colour.</summary>
     public partial class LabelControl
     {
-        private readonly DevExpress.Utils.AppearanceObject appearance = new DevExpress.Utils.AppearanceObject();
-
-        public DevExpress.Utils.AppearanceObject Appearance
-        {
-            get { return appearance; }
-        }
-
         public LineLocation LineLocation { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public bool LineVisible { get; set; }
@@ -66,60 +62,34 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (appearance.Options.UseFont && appearance.Font != null)
-                Font = appearance.Font;
-            if (appearance.Options.UseForeColor)
-                ForeColor = appearance.ForeColor;
+            if (Appearance.Options.UseFont && Appearance.Font != null)
+                Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor)
+                ForeColor = Appearance.ForeColor;
         }
     }
 
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit
     {
-        public event ButtonPressedEventHandler ButtonClick;
-
-        protected override RepositoryItemTextEdit CreateProperties()
-        {
-            return new RepositoryItemButtonEdit();
-        }
-
-        public new RepositoryItemButtonEdit Properties
-        {
-            get { return (RepositoryItemButtonEdit)base.Properties; }
-        }
-
         /// <summary>Raises ButtonClick for the button at that place.</summary>
         public void PerformClick(EditorButton button)
         {
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+            OnButtonClick(button);
         }
+    }
 
-        /// <summary>Shows a small button at the right of the box for each button; the box narrows to make room.</summary>
-        protected override void OnCreateControl()
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public void BeginInit()
         {
-            base.OnCreateControl();
-            if (Parent == null)
-                return;
-            Width -= 26 * Properties.Buttons.Count;
-            for (int i = 0; i < Properties.Buttons.Count; i++)
-            {
-                EditorButton pressed = Properties.Buttons[i];
-                Button button = new Button { Text = pressed.Kind == ButtonPredefines.Plus ? "+" : pressed.Kind == ButtonPredefines.Minus ? "-" : pressed.Kind == ButtonPredefines.Delete ? "x" : pressed.Kind == ButtonPredefines.Up ? "^" : "...", Padding = Padding.Empty };
-                button.SetBounds(Right + 2 + 26 * i, Top - 1, 24, Height + 2);
-                button.Click += delegate { PerformClick(pressed); };
-                Parent.Controls.Add(button);
-            }
+        }
+
+        public void EndInit()
+        {
         }
     }
 
-    public class XtraUserControl : UserControl
-    {
-    }
-
-    public class ListBoxControl : ListBox
-    {
-    }
-
-    public class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl
     {
         public bool Horizontal
         {
@@ -127,18 +97,12 @@ namespace DevExpress.XtraEditors
             set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         }
 
-        public int SplitterPosition
-        {
-            get { return SplitterDistance; }
-            set { SplitterDistance = value; }
-        }
-
         public string Text1 { get; set; }
         public string Text2 { get; set; }
     }
 
     /// <summary>A button whose click and arrow show its menu.</summary>
-    public class DropDownButton : Button
+    public partial class DropDownButton
     {
         public event EventHandler ArrowButtonClick;
 
@@ -219,47 +183,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
 namespace DevExpress.XtraBars
 {
-    /// <summary>A menu of bar items, shown as a context menu.</summary>
-    public class PopupMenu : Component, ISupportInitialize
+    public partial class PopupMenu : ISupportInitialize
     {
-        private readonly LinksInfo linksPersistInfo = new LinksInfo();
-
-        public PopupMenu(IContainer container)
-        {
-            container.Add(this);
-        }
-
-        public LinksInfo LinksPersistInfo
-        {
-            get { return linksPersistInfo; }
-        }
-
-        public BarManager Manager { get; set; }
-        public string Name { get; set; }
-
-        public void ShowPopup(Point point)
-        {
-            ContextMenuStrip menu = new ContextMenuStrip();
-            foreach (LinkPersistInfo link in linksPersistInfo)
-            {
-                link.Item.Manager = Manager;
-                menu.Items.Add(link.Item.Show(true));
-            }
-            menu.Show(point);
-        }
-
         public void BeginInit()
         {
         }
 
         public void EndInit()
-        {
-        }
-    }
-
-    public partial class BarManager
-    {
-        public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
         }
     }
@@ -274,20 +204,6 @@ namespace DevExpress.XtraGrid.Views.Base
         ShowForFocusedRow,
         ShowOnlyInEditor
     }
-
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; private set; }
-        public int FocusedRowHandle { get; private set; }
-    }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -296,23 +212,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridView
     {
-        private BindingSource followedRows;
-        private GridControl followedGrid;
-        private int focusedRow = -1;
-
-        public event KeyEventHandler KeyDown;
-
         public string PaintStyleName { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
 
         public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
         {
             return Convert.ToString(GetRowCellValue(rowHandle, column));
-        }
-
-        public object GetFocusedRowCellValue(DevExpress.XtraGrid.Columns.GridColumn column)
-        {
-            return GetRowCellValue(FocusedRowHandle, column);
         }
 
         /// <summary>Ends the edit of the current cell, so its value reaches the row.</summary>
@@ -326,39 +231,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             GridControl.Rows.RemoveSort();
         }
-
-        /// <summary>Raised when the current row of the grid's rows moves.</summary>
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
-
-        partial void Attached()
-        {
-            if (followedGrid != GridControl)
-            {
-                followedGrid = GridControl;
-                followedGrid.KeyDown += delegate(object sender, KeyEventArgs e) { KeyDown?.Invoke(this, e); };
-            }
-            if (followedRows == GridControl.Rows)
-                return;
-            followedRows = GridControl.Rows;
-            followedRows.PositionChanged += delegate
-            {
-                int previous = focusedRow;
-                focusedRow = followedRows.Position;
-                if (previous != focusedRow)
-                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRow));
-            };
-        }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid
-{
-    /// <summary>The grid shows no group panel, indicator or lines of its own; these keep the designer's values.</summary>
-    public partial class GridOptionsView
-    {
-        public bool ShowGroupPanel { get; set; }
-        public bool ShowIndicator { get; set; }
-        public bool ShowHorzLines { get; set; }
-        public bool ShowVertLines { get; set; }
     }
 }
