@@ -37,6 +37,15 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 009: the mass-mailing options, opened on their general page.
+                case "FrmOptionsForValdiation":
+                    return new EmailSender.FrmOptionsForValdiation(EmailSender.ENUMOptionstabToView.OPTIONS_GENERAL);
+                // 009: the contact properties of the mass-mailing program; with no licence it is the free edition.
+                case "FrmProperties":
+                    return new EmailSender.FrmProperties(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+                // 009: the contact list and database picker, free edition.
+                case "frmDatabaseSelectionBox":
+                    return new EmailSender.frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
                 default:
                     return null;
             }

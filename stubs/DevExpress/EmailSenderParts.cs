@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (not available here): what the options, contact properties and database
 // picker screens of the mass-mailing program (009) use beyond the rest of the stand-in: a panel's
-// appearance (its back colour is applied when the panel is created; the gradient is not drawn) and
-// the data row behind a grid row.
+// appearance (its back colour is applied when the panel is created; the gradient is not drawn), the
+// checked list's initialization and the data row behind a grid row.
 using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -17,6 +17,17 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraEditors
 {
+    public partial class CheckedListBoxControl : System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
     public partial class PanelControl
     {
         private readonly DevExpress.Utils.AppearanceObject appearance = new DevExpress.Utils.AppearanceObject();

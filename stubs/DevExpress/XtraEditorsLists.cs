@@ -99,7 +99,7 @@ namespace DevExpress.XtraEditors
 {
     using DevExpress.XtraEditors.Controls;
 
-    public class CheckedListBoxControl : CheckedListBox
+    public partial class CheckedListBoxControl : CheckedListBox
     {
         private readonly CheckedListBoxItemCollection items;
 

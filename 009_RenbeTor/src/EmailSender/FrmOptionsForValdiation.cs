@@ -157,6 +157,7 @@ namespace EmailSender
 			InitializeComponent();
 			// This picks the first server type until LoadSetting applies the stored one.
 			cbServerType.SelectedIndex = 0;
+			SelectedTab(tabToView);
 		}
         string ComputerID = "";
         RenbeTor.ENUMAppEditions_MassMailingNews APP_CURRENT_VERSION = RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION;
@@ -165,34 +166,34 @@ namespace EmailSender
 			switch (tabToView)
 			{
                 case ENUMOptionstabToView.OPTIONS_GENERAL:
-					xtraTabControl1.SelectedTabPageIndex = 0;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
 				case ENUMOptionstabToView.OPTIONS_SMTP_SERVER:
-					xtraTabControl1.SelectedTabPageIndex = 1;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
 				case ENUMOptionstabToView.OPTIONS_EMAIL_HEADER:
-					xtraTabControl1.SelectedTabPageIndex = 2;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
 				case ENUMOptionstabToView.OPTIONS_OPTIN_AND_OUT:
-					xtraTabControl1.SelectedTabPageIndex = 4;
+					xtraTabControl1.SelectedTabPage = xtraTabPageOptInOut;
 					break;
 				case ENUMOptionstabToView.OPTIONS_BOUNCE_BACK:
-					xtraTabControl1.SelectedTabPageIndex = 5;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
 				case ENUMOptionstabToView.OPTIONS_SPELL_CHECK:
-					xtraTabControl1.SelectedTabPageIndex = 7;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
                 case ENUMOptionstabToView.OPTIONS_ONLINE_SERVICES:
-                    xtraTabControl1.SelectedTabPageIndex = 8;
+                    xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
 				case ENUMOptionstabToView.OPTIONS_URL_SETTINGS:
-					xtraTabControl1.SelectedTabPageIndex = 3;
+					xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
 					break;
                 case ENUMOptionstabToView.OPTIONS_PARKAGE_FILE:
-                    xtraTabControl1.SelectedTabPageIndex = 9;
+                    xtraTabControl1.SelectedTabPage = xtraTabPageGeneral;
                     break;
                 case ENUMOptionstabToView.OPTIONS_WORKSPACELAYOUT:
-                    xtraTabControl1.SelectedTabPageIndex = 10;
+                    xtraTabControl1.SelectedTabPage = xtraTabPage4;
                     break;
 			}
 		}
@@ -1300,10 +1301,10 @@ namespace EmailSender
                 numericUpDownTotalSendToSave.Value = mySetting.AutoSaveWhileSendingAfterTotalSent;
                 checkBox6AutoSaveAfterSend.Checked = mySetting._ifAutoSaveAfterSend;
                 
-				// Intervals under 15 are raised to 15 before they are shown.
-				if (mySetting._autoSaveInterval < 15)
+				// Intervals under the control's Minimum of 30 are raised to 30 before they are shown.
+				if (mySetting._autoSaveInterval < 30)
 				{
-					mySetting._autoSaveInterval = 15;
+					mySetting._autoSaveInterval = 30;
 				}
 				numericUpDown1.Value = (decimal)mySetting._autoSaveInterval;
 
@@ -1343,6 +1344,9 @@ namespace EmailSender
                 checkBoxSaveContactFilterCode.Checked = mySetting.SaveContactListFilterCode;
                 checkBoxSaveNoteFilterCode.Checked = mySetting.SaveNoteListFilterCode;
                 checkBoxAutoApplyFilterCode.Checked = mySetting.AutoLoadFilterCode;
+                radioButtonUseSystemContactListWorkspace.Checked = mySetting.UseSystemContactListWorkspace;
+                radioButtonUseCustomContactListWorkspace.Checked = mySetting.UseCustomContactListWorkspace;
+                txtWorkSpacelaoutForContactList.Text = mySetting.CustomContactListWorkspaceFilePath;
 
                 // The list is cleared first because LoadSetting also runs after an import or after
                 // the dictionary dialog. Without the clear, subjects would be listed twice.
@@ -1425,7 +1429,7 @@ namespace EmailSender
             // or whitespace-only text blocks the OK.
             if (!radioButtonValidatioNDefaultURL.Checked && txtCustomValidationURL.Text.Trim() == string.Empty)
             {
-                MessageBox.Show(this, StringResource.XMailerCanotBeEmpy, StringResource.CustomURLCannotBeEmpty);
+                MessageBox.Show(this, StringResource.CustomURLCannotBeEmpty, this.Text);
                 return; 
             }
 
@@ -1505,7 +1509,11 @@ namespace EmailSender
                 mySetting.AutoLoadFilterCode = checkBoxAutoApplyFilterCode.Checked;
 
                 // The stored subjects are replaced wholesale, in list box order, and duplicates
-                // are kept.
+                // are kept. A settings file without subjects leaves the collection null.
+                if (mySetting.OptInOutSubjects == null)
+                {
+                    mySetting.OptInOutSubjects = new ArrayList();
+                }
                 mySetting.OptInOutSubjects.Clear();
                 foreach (string item in listBoxSubjectList.Items)
                 {
@@ -1949,7 +1957,8 @@ namespace EmailSender
             // The password is passed through GetProtectedPassword before it is sent, not as typed.
             string passwordAsClear = QUARITIXStringAndFileCrypto.GetProtectedPassword(txtPassword.Text);
 
-            emailTracking.ValidateUserAccountAsync(txtUserName.Text, passwordAsClear, txtEmailTrackindAccount.Text, ifActivated);
+            // The proxy itself is the call's user state, so that Stop can cancel it.
+            emailTracking.ValidateUserAccountAsync(txtUserName.Text, passwordAsClear, txtEmailTrackindAccount.Text, ifActivated, emailTracking);
             pictureBox1.Visible = true;
             lblValidatingEmailtarckingAccount.Visible = true; 
         }
@@ -2027,7 +2036,7 @@ namespace EmailSender
             btnValidateAccount.Enabled = true;
             // Cancelling still raises the completed event with Cancelled set, which resets the
             // remaining UI state.
-            emailTracking.CancelAsync(false);
+            emailTracking.CancelAsync(emailTracking);
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -2176,14 +2185,8 @@ namespace EmailSender
                  if (file.ShowDialog() == DialogResult.OK)
                  {
                      Application.DoEvents();
-                     string bkFileName = Application.CommonAppDataPath + @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
-                     // The current settings.xml is deleted before the import is read. If the
-                     // chosen file cannot be read, defaults are loaded instead, and nothing is
-                     // written back until OK or export.
-                     if (File.Exists(bkFileName))
-                     {
-                         File.Delete(bkFileName);
-                     }
+                     // If the chosen file cannot be read, defaults are loaded instead, and nothing
+                     // is written back until OK or export.
                      // The workspace choice and path belong to this machine, so they are kept from
                      // before the import and put back into the controls.
                      string bkCustomContactListWorkspaceFilePath = mySetting.CustomContactListWorkspaceFilePath;
