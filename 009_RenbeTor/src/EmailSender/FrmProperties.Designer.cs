@@ -2151,7 +2151,7 @@ namespace EmailSender
 
                     foreach (string sincluded in arrIncluded)
                     {
-                        if (contactGroups.IndexOf(sincluded) != -1)
+                        if (Array.IndexOf(contactGroups.Split(new char[] { char.Parse("|") }), sincluded) != -1)
                         {
                             this.listBoxControlSelectedCampaign.Items.Add(campaign.CampaignName);
                             break;
@@ -2548,8 +2548,8 @@ namespace EmailSender
                         try
                         {
                             SaveSettings();
-                            cbManagerFullName.SelectedIndex = 1;
                             LoadManagersList();
+                            cbManagerFullName.SelectedIndex = 1;
                         }
                         catch (Exception)
                         {
@@ -2580,7 +2580,7 @@ namespace EmailSender
         private void cbManagerFullName_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mySetting != null)
-                if (!isSTarting)
+                if (!isSTarting && cbManagerFullName.SelectedIndex != -1)
                 {
                     int index = cbManagerFullName.SelectedIndex;
                     txtManagerMobile.Text = mySetting.ManagersLists[index].ManagerMobile;
@@ -2603,6 +2603,7 @@ namespace EmailSender
                     if (mySetting != null)
                     {
                         mySetting.Templates = frm.MySettings.Templates;
+                        SaveSettings();
                     }
                     LoadTemplatesList();
                 }
