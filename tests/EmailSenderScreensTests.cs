@@ -133,5 +133,123 @@ namespace Tests
             Assert.Equal(new[] { "Email tracking cancelled: Online services account validation canceled" }, stopped);
             Assert.True(enabled);
         }
+
+        private static FrmProperties OpenProperties(string groups)
+        {
+            FrmProperties properties = new FrmProperties(RenbeTor.ENUMAppEditions_MassMailingNews.MASSMAILINGNEWS_PROFESIONAL);
+            properties.ContactGroups = groups;
+            return Open(properties);
+        }
+
+        private static object[] Items(FrmProperties properties, string combo)
+        {
+            return Ui.Field<ComboBoxEdit>(properties, combo).Properties.Items.Cast<object>().ToArray();
+        }
+
+        private static void PressPlus(FrmProperties properties, string combo, Action<Form> inDialog)
+        {
+            using (new ModalAnswers(inDialog))
+                Ui.Invoke(properties, combo + "_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(Ui.Field<ComboBoxEdit>(properties, combo).Properties.Buttons[1]));
+        }
+
+        [Fact]
+        public void ContactPropertiesShowGroupsCampaignsManagersAndTemplatesFromTheSettingsAndSaveTheirLists()
+        {
+            ClassSettings settings = new ClassSettings();
+            settings.AddContactGroup(new ContactGroup { GroupName = "Friends" });
+            settings.AddCampaign(new CampaignsList { CampaignName = "Spring", CampaignTargetedGroup = "Friends" });
+            settings.AddCampaign(new CampaignsList { CampaignName = "Summer", CampaignTargetedGroup = "Friend" });
+            settings.AddManager(new ManagersList { ManagerID = 1, ManagerName = "Ann" });
+            settings.Templates = new[] { new TemplateMSGList { TemplateID = 1, TemplateName = "Newsletter" } };
+            Write(settings);
+
+            FrmProperties properties = OpenProperties("Friends");
+            CheckedListBoxControl groups = Ui.Field<CheckedListBoxControl>(properties, "checkedListBoxControlTargetedGroup");
+            string[] ticked = Enumerable.Range(0, groups.Items.Count).Where(i => groups.Items[i].CheckState == CheckState.Checked).Select(i => groups.Items[i].Value.ToString()).ToArray();
+            object[] campaigns = Ui.Field<ListBoxControl>(properties, "listBoxControlSelectedCampaign").Items.Cast<object>().ToArray();
+            object[] managers = Items(properties, "cbManagerFullName");
+            object[] templates = Items(properties, "cbSelectCustomTemplate");
+            PressPlus(properties, "cbManagerFullName", form =>
+            {
+                Ui.Field<TextBox>(form, "txtManagerName").Text = "Bob";
+                Ui.Field<Button>(form, "btnAdd").PerformClick();
+                Ui.Field<Button>(form, "btnOK").PerformClick();
+            });
+            object[] managersShown = Items(properties, "cbManagerFullName");
+            PressPlus(properties, "cbSelectCustomTemplate", form =>
+            {
+                Ui.Field<ListBox>(form, "listTemplates").SelectedIndex = 0;
+                Ui.Field<Button>(form, "btnRemove").PerformClick();
+                Ui.Field<Button>(form, "btnOK").PerformClick();
+            });
+            properties.Close();
+            properties = OpenProperties("");
+            object[] managersAfter = Items(properties, "cbManagerFullName");
+            object[] templatesAfter = Items(properties, "cbSelectCustomTemplate");
+            properties.Close();
+            File.Delete(SettingsFile);
+
+            Assert.Equal(new[] { "Friends" }, ticked);
+            Assert.Equal(new object[] { "Spring" }, campaigns);
+            Assert.Equal(new object[] { "Ann" }, managers);
+            Assert.Equal(new object[] { "Newsletter" }, templates);
+            Assert.Equal(new object[] { "Ann", "Bob" }, managersShown);
+            Assert.Equal(new object[] { "Ann", "Bob" }, managersAfter);
+            Assert.Empty(templatesAfter);
+        }
+
+        [Fact]
+        public void ContactPropertiesBlockGroupEditingOnTheFreeEditionAndHideTheAutoCallTabs()
+        {
+            if (File.Exists(SettingsFile))
+                File.Delete(SettingsFile);
+            FrmProperties free = Open(new FrmProperties(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION));
+            List<string> seen;
+            using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.No)))
+            {
+                Ui.Invoke(free, "linkLabelAddAdnEditContactGroup_LinkClicked", null, null);
+                seen = answers.Seen;
+            }
+            free.Close();
+            FrmProperties autoCall = Open(new FrmProperties(RenbeTor.ENUMAppEditions_QUARITIXAutoCall.MWSAUTOCALL_FREE));
+            string[] pages = Ui.Field<XtraTabControl>(autoCall, "xtraTabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+            autoCall.Close();
+
+            Assert.Equal(new[] { "Feature Not Available: This feature is not available in free edition. Try the full version for free for 30 days by clicking buy / free trials in the top menu." }, seen);
+            Assert.Equal(new[] { "General", "Addresses", "CC / BCC" }, pages);
+        }
+
+        /// <summary>
+        /// The recent list lives in an Access file (OleDb, which ends the process under Mono), so the
+        /// rows are put in the picker's own data set as its adapter's Fill would.
+        /// </summary>
+        [Fact]
+        public void DatabasePickerOpensAContactListFileAndRefusesADatabaseOnTheFreeEdition()
+        {
+            frmDatabaseSelectionBox picker = Open(new frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION));
+            bool openEnabledWhenEmpty = Ui.Field<SimpleButton>(picker, "ButtonOpen").Enabled;
+            RenbeTor.Datasets.DataSetContactManagerList list = Ui.Field<RenbeTor.Datasets.DataSetContactManagerList>(picker, "dataSetContactManagerList");
+            list.QUARITIXRecentOpenedDB.Rows.Add(null, "Customers", "SQL Server", DateTime.Now, "server", "", "Server=server;Database=customers");
+            list.QUARITIXRecentOpenedDB.Rows.Add(null, "Friends", "Contact list file (ecl)", DateTime.Now, "/tmp/friends.ecl", "", "/tmp/friends.ecl");
+            DevExpress.XtraGrid.Views.Grid.GridView grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
+            Application.DoEvents();
+            List<string> seen;
+            grid.FocusedRowHandle = 0;
+            using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.OK)))
+            {
+                Ui.Invoke(picker, "OpenSelectedDB");
+                seen = answers.Seen;
+            }
+            DialogResult refused = picker.DialogResult;
+            grid.FocusedRowHandle = 1;
+            Ui.Invoke(picker, "OpenSelectedDB");
+
+            Assert.False(openEnabledWhenEmpty);
+            Assert.Equal(new[] { "Mailing Manager: Not available on Mailing Manager Free Edition.\nTo use the feature, please upgrade to a paid version.\nClick Help, Buy Now for more information about this feature." }, seen.Select(m => m.Replace("\r", "")));
+            Assert.Equal(DialogResult.None, refused);
+            Assert.Equal(DialogResult.OK, picker.DialogResult);
+            Assert.Equal("/tmp/friends.ecl", picker.MySelectedBDConnection);
+            Assert.Equal("Friends", picker.MySelectedBDList);
+        }
     }
 }
