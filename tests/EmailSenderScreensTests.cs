@@ -96,6 +96,68 @@ namespace Tests
         }
 
         [Fact]
+        public void OptionsDefaultsResetTheOptionsButKeepTheAccounts()
+        {
+            ClassSettings settings = new ClassSettings();
+            settings._ifAutoSave = true;
+            settings.EmailTrackingUserName = "tracker";
+            settings._optInEmail = "optin@example.test";
+            Write(settings);
+
+            FrmOptionsForValdiation options = OpenOptions();
+            using (new ModalAnswers(ModalAnswers.Answer(DialogResult.Yes)))
+                Ui.Invoke(options, "btnDefault_Click", null, EventArgs.Empty);
+            bool autoSave = Ui.Field<CheckBox>(options, "checkBox3").Checked;
+            string kept = Ui.Field<TextBox>(options, "txtUserName").Text + " " + Ui.Field<TextBox>(options, "txtOptInEmail").Text;
+            options.Close();
+            File.Delete(SettingsFile);
+
+            Assert.False(autoSave);
+            Assert.Equal("tracker optin@example.test", kept);
+        }
+
+        /// <summary>Types the path into Mono's file dialog and presses its Open or Save button.</summary>
+        private static Action<Form> ChooseFile(string path)
+        {
+            return form =>
+            {
+                form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                form.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void OptionsImportLoadsTheChosenFileKeepingSettingsUntilOKAndExportWritesACopy()
+        {
+            ClassSettings current = new ClassSettings();
+            current._optInEmail = "current@example.test";
+            Write(current);
+            ClassSettings imported = new ClassSettings();
+            imported._optInEmail = "imported@example.test";
+            string importFile = Path.Combine(Path.GetTempPath(), "import" + Guid.NewGuid().ToString("N") + ".xml");
+            string exportFile = Path.Combine(Path.GetTempPath(), "export" + Guid.NewGuid().ToString("N") + ".xml");
+            using (StreamWriter writer = new StreamWriter(importFile))
+                new XmlSerializer(typeof(ClassSettings)).Serialize(writer, imported);
+
+            FrmOptionsForValdiation options = OpenOptions();
+            using (new ModalAnswers(ChooseFile(importFile), ModalAnswers.Answer(DialogResult.OK)))
+                Ui.Invoke(options, "btnImport_Click", null, EventArgs.Empty);
+            string shown = Ui.Field<TextBox>(options, "txtOptInEmail").Text;
+            string kept = Read(SettingsFile)._optInEmail;
+            using (new ModalAnswers(ChooseFile(exportFile), ModalAnswers.Answer(DialogResult.OK)))
+                Ui.Invoke(options, "btnExport_Click", null, EventArgs.Empty);
+            options.Close();
+            string exported = Read(exportFile)._optInEmail;
+            File.Delete(SettingsFile);
+            File.Delete(importFile);
+            File.Delete(exportFile);
+
+            Assert.Equal("imported@example.test", shown);
+            Assert.Equal("current@example.test", kept);
+            Assert.Equal("imported@example.test", exported);
+        }
+
+        [Fact]
         public void TrackingAccountCheckAnswersThatTheAccountDoesNotExistAndStopCancelsIt()
         {
             if (File.Exists(SettingsFile))
