@@ -181,20 +181,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 }
 
-namespace DevExpress.XtraBars
-{
-    public partial class PopupMenu : ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-}
-
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowButtonModeEnum
