@@ -37,6 +37,10 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 009: the test e-mail screen, through the SMTP servers of settings.xml
+                // ("frmSendTestEmail pickup": through its pickup folders).
+                case "frmSendTestEmail":
+                    return new RenbeTor.frmSendTestEmail(Array.IndexOf(Environment.GetCommandLineArgs(), "pickup") > 0);
                 default:
                     return null;
             }

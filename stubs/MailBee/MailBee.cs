@@ -11,13 +11,17 @@ namespace MailBee
         SaslLogin,
         SaslCramMD5,
         SaslNtlm,
-        SaslDigestMD5
+        SaslDigestMD5,
+        SaslMsn,
+        SaslOAuth2
     }
 
     public enum AuthenticationOptions
     {
         None,
-        TryUnsupportedMethods
+        TryUnsupportedMethods,
+        /// <summary>Falls back to the simple LOGIN method when the server offers none of the chosen ones.</summary>
+        UseSimpleLogin
     }
 
     /// <summary>
@@ -36,6 +40,44 @@ namespace MailBee
         {
             get { return errorCode; }
         }
+    }
+
+    /// <summary>The server could not be reached, or the connection to it failed.</summary>
+    public class MailBeeConnectionException : MailBeeException
+    {
+        public MailBeeConnectionException(string message, Exception inner) : base(message, 0, inner)
+        {
+        }
+    }
+
+    public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
+
+    public class ErrorEventArgs : EventArgs
+    {
+        public ErrorEventArgs(MailBeeException reason)
+        {
+            Reason = reason;
+        }
+
+        public MailBeeException Reason { get; private set; }
+    }
+}
+
+namespace MailBee.Proxy
+{
+    public enum ProxyProtocol
+    {
+        Http
+    }
+
+    /// <summary>A proxy the SMTP connection goes through; none while Name is empty.</summary>
+    public class ProxyServer
+    {
+        public string Name = "";
+        public int Port;
+        public string AccountName;
+        public string Password;
+        public ProxyProtocol Protocol;
     }
 }
 

@@ -470,8 +470,8 @@ namespace RenbeTor
 
 
         /// <summary>
-        /// Setting index 1 raises SelectedIndexChanged, which fills cbSendMethodList with pickup
-        /// folders. The list is filled only when the radio selection changes.
+        /// Selecting the mode raises SelectedIndexChanged, which fills cbSendMethodList with the
+        /// SMTP servers (index 0) or the pickup folders (index 1).
         /// </summary>
         public frmSendTestEmail(bool sendToPickUpFolder)
         {
@@ -480,10 +480,7 @@ namespace RenbeTor
             //
             InitializeComponent();
             this.SendToPickUpFolder = sendToPickUpFolder;
-            if (this.SendToPickUpFolder == true)
-            {
-                this.radioGroupSendMethod.SelectedIndex = 1;
-            }
+            this.radioGroupSendMethod.SelectedIndex = this.SendToPickUpFolder ? 1 : 0;
         }
 
 
@@ -1244,7 +1241,8 @@ namespace RenbeTor
 
             int senderID = int.Parse((string)mailer.JobsRunning[0].Tag);
 
-            progressBarControl1.EditValue = overallPercentComplete;
+            // Raised on the sending thread; the bar is set on the form's own thread.
+            this.Invoke(new MethodInvoker(delegate { progressBarControl1.EditValue = overallPercentComplete; }));
         }
 
         private void mailer_MessageNotSent(object sender,

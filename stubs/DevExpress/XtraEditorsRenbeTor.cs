@@ -1,0 +1,45 @@
+// Stand-in for DevExpress (not available here): the group box and progress bar the test e-mail
+// screen uses, on the nearest Windows Forms controls.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>A progress bar from 0 to 100; EditValue is the position.</summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        private readonly RepositoryItemProgressBar properties = new RepositoryItemProgressBar();
+
+        public RepositoryItemProgressBar Properties
+        {
+            get { return properties; }
+        }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+    }
+}
