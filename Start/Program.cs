@@ -78,6 +78,10 @@ namespace Start
                 // the tracking service on this machine (the setting's default).
                 case "AddImageDialog":
                     return new ZalriTro.AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
+                // 009: the test e-mail screen, through the SMTP servers of settings.xml
+                // ("frmSendTestEmail pickup": through its pickup folders).
+                case "frmSendTestEmail":
+                    return new RenbeTor.frmSendTestEmail(Array.IndexOf(Environment.GetCommandLineArgs(), "pickup") > 0);
                 default:
                     return null;
             }
