@@ -37,6 +37,15 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 009: the mass-mailing options, opened on their general page.
+                case "FrmOptionsForValdiation":
+                    return new EmailSender.FrmOptionsForValdiation(EmailSender.ENUMOptionstabToView.OPTIONS_GENERAL);
+                // 009: the contact properties of the mass-mailing program; with no licence it is the free edition.
+                case "FrmProperties":
+                    return new EmailSender.FrmProperties(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+                // 009: the contact list and database picker, free edition.
+                case "frmDatabaseSelectionBox":
+                    return new EmailSender.frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
                 // 011: the hyperlink dialog, as the image dialog opens it for a link it holds: with
                 // the tag names of the settings and the link's address.
                 case "frmAddAndEditLink":
@@ -69,6 +78,10 @@ namespace Start
                 // the tracking service on this machine (the setting's default).
                 case "AddImageDialog":
                     return new ZalriTro.AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
+                // 009: the test e-mail screen, through the SMTP servers of settings.xml
+                // ("frmSendTestEmail pickup": through its pickup folders).
+                case "frmSendTestEmail":
+                    return new RenbeTor.frmSendTestEmail(Array.IndexOf(Environment.GetCommandLineArgs(), "pickup") > 0);
                 default:
                     return null;
             }

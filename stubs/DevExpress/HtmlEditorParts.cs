@@ -107,7 +107,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Two panels side by side; the first keeps its width (SplitterPosition) when the control is resized.</summary>
-    public class SplitContainerControl : SplitContainer, ISupportInitialize
+    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         private int splitterPosition;
 
@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text box with buttons; a button at its right raises ButtonClick with the button.</summary>
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         public event ButtonPressedEventHandler ButtonClick;
 
@@ -268,7 +268,7 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraBars
 {
     /// <summary>A context menu of its items.</summary>
-    public class PopupMenu : Component, ISupportInitialize
+    public partial class PopupMenu : Component, ISupportInitialize
     {
         private readonly LinksInfo linksPersistInfo = new LinksInfo();
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
