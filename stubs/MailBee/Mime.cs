@@ -211,11 +211,16 @@ namespace MailBee.Mime
             }
         }
 
+        /// <summary>The size while the message is being sent, when its data can't be written a second time.</summary>
+        internal int SendingSize;
+
         /// <summary>The size of the message as it is written, in bytes.</summary>
         public int Size
         {
             get
             {
+                if (SendingSize > 0)
+                    return SendingSize;
                 using (MeasuringStream measure = new MeasuringStream())
                 {
                     mime.WriteTo(measure);

@@ -198,7 +198,6 @@ namespace MailBee.SmtpMail
         {
             public Smtp Owner;
             public MailMessage Message;
-            public int Size;
             private long sent;
 
             public void Report(long bytesTransferred, long totalSize)
@@ -211,7 +210,7 @@ namespace MailBee.SmtpMail
                 int chunk = (int)(bytesTransferred - sent);
                 sent = bytesTransferred;
                 if (Owner.RaiseEvents && Owner.MessageDataChunkSent != null)
-                    Owner.MessageDataChunkSent(Owner, new SmtpMessageDataChunkSentEventArgs(Message, chunk, (int)bytesTransferred, Size));
+                    Owner.MessageDataChunkSent(Owner, new SmtpMessageDataChunkSentEventArgs(Message, chunk, (int)bytesTransferred, Message.Size));
             }
         }
 
@@ -434,7 +433,15 @@ namespace MailBee.SmtpMail
                                 client = Open(SmtpServers[0]);
                                 sentOnConnection = 0;
                             }
-                            client.Send(FormatOptions.Default, mime, sender, recipients, cancel, new Progress { Owner = this, Message = job.Message, Size = job.Message.Size });
+                            job.Message.SendingSize = job.Message.Size;
+                            try
+                            {
+                                client.Send(FormatOptions.Default, mime, sender, recipients, cancel, new Progress { Owner = this, Message = job.Message });
+                            }
+                            finally
+                            {
+                                job.Message.SendingSize = 0;
+                            }
                             sentOnConnection++;
                             Thread.Sleep(SmtpServers[0].PauseInterval);
                         }
