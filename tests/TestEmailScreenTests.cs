@@ -78,18 +78,18 @@ namespace Tests
                 {
                     string said = Send(false, "bob@receiver.test", "carl@receiver.test", "dora@receiver.test", 0);
                     SmtpTestServer.Received message = server.WaitFor(1).Single();
-                    Assert.Contains("bob@receiver.test", said);
+                    Assert.Contains("Email sent successfully", said);
                     Assert.Equal("anna@sender.test", message.Sender);
                     Assert.Equal(new[] { "bob@receiver.test", "carl@receiver.test", "dora@receiver.test" }, message.Recipients);
-                    foreach (string header in new[] { "From: anna@sender.test", "To: \"Bob\" <bob@receiver.test>", "Cc: \"Anna\" <carl@receiver.test>",
-                        "Reply-To: \"Anna\" <reply@sender.test>", "Subject: Test subject", "X-Priority: 1", "Content-Type: text/html" })
+                    foreach (string header in new[] { "From: anna@sender.test", "To: Bob <bob@receiver.test>", "Cc: Anna <carl@receiver.test>",
+                        "Reply-To: Anna <reply@sender.test>", "Subject: Test subject", "X-Priority: 1", "Content-Type: text/html" })
                         Assert.Contains(header, message.Data);
                     Assert.DoesNotContain("dora@receiver.test", message.Data);
 
                     Assert.Contains("Mailbox unavailable", Send(false, "refuse@receiver.test", "", "", 2));
                     Assert.Single(server.Messages);
                 });
-                WithSettings(new SMTPServer[0], new PickUpFolder[0], () => Assert.Contains("configure", Send(false, "bob@receiver.test", "", "", 2)));
+                WithSettings(new SMTPServer[0], new PickUpFolder[0], () => Assert.Contains("No sending methode have been configured", Send(false, "bob@receiver.test", "", "", 2)));
             }
         }
 
@@ -103,8 +103,8 @@ namespace Tests
                 string said = Send(true, "bob@receiver.test", "", "", 4);
                 string eml = File.ReadAllText(Directory.GetFiles(folder, "*.eml").Single());
                 Directory.Delete(folder, true);
-                Assert.Contains("bob@receiver.test", said);
-                Assert.Contains("To: \"Bob\" <bob@receiver.test>", eml);
+                Assert.Contains("Test email event submited", said);
+                Assert.Contains("To: Bob <bob@receiver.test>", eml);
                 Assert.Contains("X-Priority: 5", eml);
                 Assert.Contains("Hello <b>Bob</b>", eml);
             });

@@ -146,7 +146,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox
+    public partial class GroupControl : GroupBox
     {
     }
 }

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class GroupControl : GroupBox, ISupportInitialize
+    public partial class GroupControl : ISupportInitialize
     {
         public void BeginInit()
         {

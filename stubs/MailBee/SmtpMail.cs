@@ -436,7 +436,7 @@ namespace MailBee.SmtpMail
                             job.Message.SendingSize = job.Message.Size;
                             try
                             {
-                                client.Send(FormatOptions.Default, mime, sender, recipients, cancel, new Progress { Owner = this, Message = job.Message });
+                                client.Send(mime, sender, recipients, cancel, new Progress { Owner = this, Message = job.Message });
                             }
                             finally
                             {
