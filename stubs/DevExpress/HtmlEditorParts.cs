@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (not available here): the editors, containers, popup menu and grid events
+// Stand-in for DevExpress (not available here): the editors, containers, popup menu and grid setting
 // that the HTML editor's dialogs and style panels (011) use beyond the other files, each on the nearest
 // Windows Forms type. A colour editor holds a Color as its EditValue and opens the colour dialog from
 // its button; a popup menu is a context menu of its items.
