@@ -39,7 +39,10 @@ namespace DevExpress.XtraEditors
     {
         Default,
         Center,
-        Bottom
+        Bottom,
+        Left,
+        Right,
+        Top
     }
 
     public enum LabelLineOrientation
@@ -66,15 +69,22 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (appearance.Options.UseFont && appearance.Font != null)
-                Font = appearance.Font;
-            if (appearance.Options.UseForeColor)
-                ForeColor = appearance.ForeColor;
+            if (Appearance.Options.UseFont && Appearance.Font != null)
+                Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor)
+                ForeColor = Appearance.ForeColor;
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }
 
