@@ -31,7 +31,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
     }
 
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         private readonly AppearanceOptions options = new AppearanceOptions();
 
@@ -210,7 +210,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         private readonly MaskProperties mask = new MaskProperties();
         private char passwordChar;
@@ -244,13 +244,13 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MaxValue { get; set; }
         public decimal MinValue { get; set; }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    public partial class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
 

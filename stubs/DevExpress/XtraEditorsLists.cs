@@ -99,7 +99,7 @@ namespace DevExpress.XtraEditors
 {
     using DevExpress.XtraEditors.Controls;
 
-    public class CheckedListBoxControl : CheckedListBox
+    public partial class CheckedListBoxControl : CheckedListBox
     {
         private readonly CheckedListBoxItemCollection items;
 
@@ -144,9 +144,5 @@ namespace DevExpress.XtraEditors
             if (ItemCheck != null)
                 ItemCheck(this, new ItemCheckEventArgs(ice.Index, ice.NewValue));
         }
-    }
-
-    public partial class GroupControl : GroupBox
-    {
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress (not available here): the group box and progress bar the test e-mail
-// screen uses, on the nearest Windows Forms controls.
+// Stand-in for DevExpress (not available here): the progress bar the test e-mail screen uses, on
+// the nearest Windows Forms control (its group box is the GroupControl of the 011 parts).
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -7,17 +7,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public partial class GroupControl : ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
     /// <summary>A progress bar from 0 to 100; EditValue is the position.</summary>
     public class ProgressBarControl : ProgressBar
     {

@@ -624,6 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
                 };
             }
+            AttachMore();
             PropertyDescriptorCollection fields = Rows.GetItemProperties(null);
             table.Columns.Clear();
             foreach (GridColumn column in columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
