@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace Start
 {
@@ -82,6 +84,18 @@ namespace Start
                 // ("frmSendTestEmail pickup": through its pickup folders).
                 case "frmSendTestEmail":
                     return new RenbeTor.frmSendTestEmail(Array.IndexOf(Environment.GetCommandLineArgs(), "pickup") > 0);
+                // 009: the opt-out database settings on the settings of settings.xml; OK saves them
+                // there, as the options screen that would open it does with its own.
+                case "dlgOptOutSettings":
+                    return OptOutSettings();
+                // 009: the opt-out list viewer, empty until its caller hands it a database.
+                case "userControlOptOuDatabaseViewer":
+                    return Hosted(new RenbeTor.userControlOptOuDatabaseViewer(), name);
+                // 009: the security levels editor, ready for a new level.
+                case "frmContactManagerSecuritySettings":
+                    RenbeTor.frmContactManagerSecuritySettings security = new RenbeTor.frmContactManagerSecuritySettings();
+                    security.AdNewSecurityLevel();
+                    return security;
                 default:
                     return null;
             }
@@ -94,6 +108,24 @@ namespace Start
             if (args.Length > 2)
                 element.style.cssText = args[2];
             return element;
+        }
+
+        static Form OptOutSettings()
+        {
+            const string file = @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
+            EmailSender.ClassSettings settings = new EmailSender.ClassSettings();
+            if (File.Exists(Application.CommonAppDataPath + file))
+            {
+                using (StreamReader reader = new StreamReader(Application.CommonAppDataPath + file))
+                    settings = (EmailSender.ClassSettings)new XmlSerializer(typeof(EmailSender.ClassSettings)).Deserialize(reader);
+            }
+            RenbeTor.dlgOptOutSettings dialog = new RenbeTor.dlgOptOutSettings(settings);
+            dialog.FormClosed += delegate
+            {
+                if (dialog.DialogResult == DialogResult.OK)
+                    new RenbeTor.SaveApplicationSettings().SaveSettings(settings, file);
+            };
+            return dialog;
         }
 
         static Form Hosted(Control control, string title)

@@ -263,6 +263,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool ShowInCustomizationForm { get; set; }
         public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
     }
 
     public class GridColumn : Component

@@ -63,6 +63,43 @@ namespace MailBee
     }
 }
 
+// Namespaces of the library that the security levels screen imports but takes nothing from; a
+// namespace with no type in it would not reach the assemblies that import it.
+namespace MailBee.AntiSpamObjects
+{
+    internal class NamespaceMarker
+    {
+    }
+}
+
+namespace MailBee.Global
+{
+    internal class NamespaceMarker
+    {
+    }
+}
+
+namespace MailBee.ImapMail
+{
+    internal class NamespaceMarker
+    {
+    }
+}
+
+namespace MailBee.Pop3Mail
+{
+    internal class NamespaceMarker
+    {
+    }
+}
+
+namespace MailBee.NewsMail
+{
+    internal class NamespaceMarker
+    {
+    }
+}
+
 namespace MailBee.Proxy
 {
     public enum ProxyProtocol

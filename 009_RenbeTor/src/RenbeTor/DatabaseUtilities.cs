@@ -55,7 +55,7 @@ namespace RenbeTor
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "Error");
-				return true;
+				return false;
 			}
 		}
 

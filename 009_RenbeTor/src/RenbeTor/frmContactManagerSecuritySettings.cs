@@ -908,22 +908,6 @@ namespace RenbeTor
 
                 if (!isNew)
                 {
-                    if (editorRowEnableEditingOption.Tag != null)
-                        settingID = (int)editorRowEnableEditingOption.Tag;
-                    else
-                        currentFeatureISNew = true;
-                }
-
-                if (editorRowEnableEditingOption.Properties.Value != null)
-                    isEnable = Boolean.Parse(editorRowEnableEditingOption.Properties.Value.ToString());
-                else
-                    isEnable = true;
-
-                InsertNewSecurityLevelToDB(securityLevelName, 51, isEnable, isEnable, securityLevelTableAdapter, isNew, settingID, currentFeatureISNew);
-                currentFeatureISNew = false;
-
-                if (!isNew)
-                {
                     if (editorRowCanEditAccountServices.Tag != null)
                         settingID = (int)editorRowCanEditAccountServices.Tag;
                     else

@@ -175,7 +175,6 @@ namespace RenbeTor
                 if (dr == DialogResult.Yes)
                 {
                     quariTixUsersListBindingSource.RemoveCurrent();
-                    dataSetQUARITIXUsersList.QUARITIXUsersList.AcceptChanges();
                     SaveChange();
                     
                 }

@@ -24,10 +24,10 @@ namespace RenbeTor
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                quariTixOptOutContactListTableAdapter.Connection.ConnectionString = databaseConnectionString;
                 // The adapter clears the table before each fill, so pending edits are saved first,
-                // to the database the new connection string names, or they would be lost.
+                // to the database they came from, or they would be lost.
                 SaveChanges();
+                quariTixOptOutContactListTableAdapter.Connection.ConnectionString = databaseConnectionString;
                 quariTixOptOutContactListTableAdapter.FillBy(dataSetQUARITIXOptOutContactList1.QUARITIXOptOutContactList);
 
                 Cursor.Current = Cursors.Default;

@@ -75,7 +75,7 @@ WHERE     (EmailID = ?)";
                       ESSelectedTemplateName, ESContactIsPartOfCampaigns, InformationToUseForTheInboxTo, UseContactSenderInfo, ContactFromEmail, 
                       ContactReplyEmail, ContactManagerName, ContactManagerMobile, ContactManagerPhone, ContactManagerPhoneExt, ContactIsEnable, DateAdd, 
                       LastSendDate, TotalSend, TotalViews, TotalClicks, SendCCTo, EnableSendCC, EnableSendBCC, SendBCCTo, EmailID, EmailIsFromBlackList, 
-                      EmailIsFromNoSendList, EmailDomainIsFromBlackList)
+                      EmailIsFromNoSendList)
 VALUES     (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 
                       ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
