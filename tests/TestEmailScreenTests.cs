@@ -94,7 +94,7 @@ namespace Tests
         }
 
         [Fact]
-        public void WritesTheMessageIntoThePickupFolder()
+        public void WritesTheMessageIntoThePickupFolderAndReportsAMissingFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "pickup " + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -108,6 +108,8 @@ namespace Tests
                 Assert.Contains("X-Priority: 5", eml);
                 Assert.Contains("Hello <b>Bob</b>", eml);
             });
+            WithSettings(new SMTPServer[0], new[] { new PickUpFolder { FolderPath = folder, pickUpFolderDescriptiveName = "Removed folder" } },
+                () => Assert.Contains("Folder not exist", Send(true, "bob@receiver.test", "", "", 2)));
         }
     }
 }
