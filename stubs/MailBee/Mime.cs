@@ -51,14 +51,15 @@ namespace MailBee.Mime
             }
         }
 
-        /// <summary>The address as text ("Name &lt;a@b&gt;" or "a@b"); setting it replaces the list's address.</summary>
+        /// <summary>The address as text ("Name &lt;a@b&gt;" or "a@b"); setting it replaces the list's address (blank: none).</summary>
         public string AsString
         {
             get { return list == null ? email : list.ToString(); }
             set
             {
                 list.Clear();
-                list.AddRange(InternetAddressList.Parse(value));
+                if (!string.IsNullOrWhiteSpace(value))
+                    list.AddRange(InternetAddressList.Parse(value));
             }
         }
     }
@@ -82,9 +83,11 @@ namespace MailBee.Mime
             get { return list.Count; }
         }
 
+        /// <summary>Adds the addresses of the text (one or a list); a blank text adds none.</summary>
         public void Add(string email)
         {
-            list.AddRange(InternetAddressList.Parse(email));
+            if (!string.IsNullOrWhiteSpace(email))
+                list.AddRange(InternetAddressList.Parse(email));
         }
 
         public void Add(string email, string displayName)

@@ -455,8 +455,8 @@ namespace MailBee.SmtpMail
                     catch (Exception ex)
                     {
                         SmtpCommandException command = ex as SmtpCommandException;
-                        MailBeeException reason = command != null || ex is SmtpProtocolException ? new MailBeeException(ex.Message, command == null ? 0 : (int)command.StatusCode, ex)
-                            : new MailBeeConnectionException(ex.Message, ex);
+                        MailBeeException reason = ex is System.Net.Sockets.SocketException || ex is System.IO.IOException || ex is SslHandshakeException
+                            ? new MailBeeConnectionException(ex.Message, ex) : new MailBeeException(ex.Message, command == null ? 0 : (int)command.StatusCode, ex);
                         if (RaiseEvents && !cancel.IsCancellationRequested)
                             MessageNotSent?.Invoke(this, new SmtpMessageNotSentEventArgs((string)job.Tag, job.Message, sender == null ? "" : sender.Address, reason));
                     }
