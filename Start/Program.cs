@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace Start
 {
@@ -37,6 +39,63 @@ namespace Start
                 // 006: the task editor of the scheduler; its new-task dialog opens from it.
                 case "frmEditScheduling":
                     return new DalvoRia.frmEditScheduling();
+                // 009: the mass-mailing options, opened on their general page.
+                case "FrmOptionsForValdiation":
+                    return new EmailSender.FrmOptionsForValdiation(EmailSender.ENUMOptionstabToView.OPTIONS_GENERAL);
+                // 009: the contact properties of the mass-mailing program; with no licence it is the free edition.
+                case "FrmProperties":
+                    return new EmailSender.FrmProperties(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+                // 009: the contact list and database picker, free edition.
+                case "frmDatabaseSelectionBox":
+                    return new EmailSender.frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+                // 011: the hyperlink dialog, as the image dialog opens it for a link it holds: with
+                // the tag names of the settings and the link's address.
+                case "frmAddAndEditLink":
+                    LanriZo.Forms.frmAddAndEditLink link = new LanriZo.Forms.frmAddAndEditLink("", new EmailSender.FieldsAndTagsSettings().LoadTagsTextSettings(null));
+                    link.URL = "http://www.example.com/";
+                    return link;
+                // 011: the link library; it shows the links of the settings.
+                case "frmAddAndEditLinkLibrary":
+                    return new LanriZo.Forms.frmAddAndEditLinkLibrary("", new EmailSender.FieldsAndTagsSettings().LoadTagsTextSettings(null));
+                // 011: the table-cell dialog with the values of a new cell.
+                case "TableCellProperty":
+                    return new LanriZo.TableCellProperty { TableCellProperties = new ZalriTro.HtmlTableCellProperty(false) };
+                // 011: the style panels, each on a plain form, on an element made with the mshtml
+                // stand-in; its inline style is the CSS text of the second argument, if any.
+                case "UCFontStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.UCFontStyleSettings(Element()), name);
+                case "userControlBackgroundSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBackgroundSettings(Element()), name);
+                case "userControlBlockStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBlockStyleSettings(Element()), name);
+                case "userControlPositionStyleSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlPositionStyleSettings(Element()), name);
+                case "userControlLayoutSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlLayoutSettings(Element()), name);
+                case "userControlBorderSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBorderSettings(Element()), name);
+                case "userControlBoxSettings":
+                    return Hosted(new LanriZo.StyleEditor.userControlBoxSettings(Element()), name);
+                // 011: the image dialog on a new IMG element of the mshtml stand-in; its link dialog uses
+                // the tracking service on this machine (the setting's default).
+                case "AddImageDialog":
+                    return new ZalriTro.AddImageDialog("http://localhost:8733/", new mshtml.HTMLElementClass("IMG"));
+                // 009: the test e-mail screen, through the SMTP servers of settings.xml
+                // ("frmSendTestEmail pickup": through its pickup folders).
+                case "frmSendTestEmail":
+                    return new RenbeTor.frmSendTestEmail(Array.IndexOf(Environment.GetCommandLineArgs(), "pickup") > 0);
+                // 009: the opt-out database settings on the settings of settings.xml; OK saves them
+                // there, as the options screen that would open it does with its own.
+                case "dlgOptOutSettings":
+                    return OptOutSettings();
+                // 009: the opt-out list viewer, empty until its caller hands it a database.
+                case "userControlOptOuDatabaseViewer":
+                    return Hosted(new RenbeTor.userControlOptOuDatabaseViewer(), name);
+                // 009: the security levels editor, ready for a new level.
+                case "frmContactManagerSecuritySettings":
+                    RenbeTor.frmContactManagerSecuritySettings security = new RenbeTor.frmContactManagerSecuritySettings();
+                    security.AdNewSecurityLevel();
+                    return security;
                 // 009: advanced sending options of the mass-mailing program, feature off.
                 case "dlgAdvanceSendOptions":
                     return new RenbeTor.dlgAdvanceSendOptions(false, RenbeTor.ENUMAppName.MMN);
@@ -59,7 +118,7 @@ namespace Start
                 case "userControlNotes":
                     RenbeTor.userControlNotes notes = new RenbeTor.userControlNotes();
                     notes.LoadNotes();
-                    return OnForm(notes);
+                    return Hosted(notes, name);
                 // 009: the note editor that the notes list opens.
                 case "frmNotesEditor":
                     return new RenbeTor.frmNotesEditor();
@@ -86,16 +145,42 @@ namespace Start
         /// <summary>The settings as the screens' callers load them: from the file, or new when there is none.</summary>
         static EmailSender.ClassSettings LoadSettings()
         {
-            if (!System.IO.File.Exists(SettingsFile))
+            if (!File.Exists(SettingsFile))
                 return new EmailSender.ClassSettings();
-            using (System.IO.TextReader reader = new System.IO.StreamReader(SettingsFile))
-                return (EmailSender.ClassSettings)new System.Xml.Serialization.XmlSerializer(typeof(EmailSender.ClassSettings)).Deserialize(reader);
+            using (StreamReader reader = new StreamReader(SettingsFile))
+                return (EmailSender.ClassSettings)new XmlSerializer(typeof(EmailSender.ClassSettings)).Deserialize(reader);
         }
 
-        /// <summary>A user control on a plain form.</summary>
-        static Form OnForm(Control control)
+        static mshtml.IHTMLElement Element()
         {
-            Form form = new Form { Text = control.GetType().Name, ClientSize = control.Size };
+            mshtml.HTMLElementClass element = new mshtml.HTMLElementClass("DIV");
+            string[] args = Environment.GetCommandLineArgs();
+            if (args.Length > 2)
+                element.style.cssText = args[2];
+            return element;
+        }
+
+        static Form OptOutSettings()
+        {
+            const string file = @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
+            EmailSender.ClassSettings settings = new EmailSender.ClassSettings();
+            if (File.Exists(Application.CommonAppDataPath + file))
+            {
+                using (StreamReader reader = new StreamReader(Application.CommonAppDataPath + file))
+                    settings = (EmailSender.ClassSettings)new XmlSerializer(typeof(EmailSender.ClassSettings)).Deserialize(reader);
+            }
+            RenbeTor.dlgOptOutSettings dialog = new RenbeTor.dlgOptOutSettings(settings);
+            dialog.FormClosed += delegate
+            {
+                if (dialog.DialogResult == DialogResult.OK)
+                    new RenbeTor.SaveApplicationSettings().SaveSettings(settings, file);
+            };
+            return dialog;
+        }
+
+        static Form Hosted(Control control, string title)
+        {
+            Form form = new Form { Text = title, ClientSize = control.Size };
             control.Dock = DockStyle.Fill;
             form.Controls.Add(control);
             return form;

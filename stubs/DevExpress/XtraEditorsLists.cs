@@ -99,16 +99,8 @@ namespace DevExpress.XtraEditors
 {
     using DevExpress.XtraEditors.Controls;
 
-    public class CheckedListBoxControl : CheckedListBox, System.ComponentModel.ISupportInitialize
+    public partial class CheckedListBoxControl : CheckedListBox
     {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-
         private readonly CheckedListBoxItemCollection items;
 
         public CheckedListBoxControl()
@@ -151,17 +143,6 @@ namespace DevExpress.XtraEditors
             items[ice.Index].State = ice.NewValue;
             if (ItemCheck != null)
                 ItemCheck(this, new ItemCheckEventArgs(ice.Index, ice.NewValue));
-        }
-    }
-
-    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }

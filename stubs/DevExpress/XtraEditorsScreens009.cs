@@ -39,7 +39,10 @@ namespace DevExpress.XtraEditors
     {
         Default,
         Center,
-        Bottom
+        Bottom,
+        Left,
+        Right,
+        Top
     }
 
     public enum LabelLineOrientation
@@ -66,10 +69,10 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (appearance.Options.UseFont && appearance.Font != null)
-                Font = appearance.Font;
-            if (appearance.Options.UseForeColor)
-                ForeColor = appearance.ForeColor;
+            if (Appearance.Options.UseFont && Appearance.Font != null)
+                Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor)
+                ForeColor = Appearance.ForeColor;
         }
     }
 
@@ -134,48 +137,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ButtonEdit : TextEdit
-    {
-        public event ButtonPressedEventHandler ButtonClick;
-
-        protected override RepositoryItemTextEdit CreateProperties()
-        {
-            return new RepositoryItemButtonEdit();
-        }
-
-        public new RepositoryItemButtonEdit Properties
-        {
-            get { return (RepositoryItemButtonEdit)base.Properties; }
-        }
-
-        /// <summary>Raises ButtonClick for the button at that place.</summary>
-        public void PerformClick(EditorButton button)
-        {
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
-        }
-
-        /// <summary>Shows a small button at the right of the box for each button; the box narrows to make room.</summary>
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            if (Parent == null)
-                return;
-            Width -= 26 * Properties.Buttons.Count;
-            for (int i = 0; i < Properties.Buttons.Count; i++)
-            {
-                EditorButton pressed = Properties.Buttons[i];
-                Button button = new Button { Text = pressed.Kind == ButtonPredefines.Plus ? "+" : pressed.Kind == ButtonPredefines.Minus ? "-" : pressed.Kind == ButtonPredefines.Delete ? "x" : pressed.Kind == ButtonPredefines.Up ? "^" : "...", Padding = Padding.Empty };
-                button.SetBounds(Right + 2 + 26 * i, Top - 1, 24, Height + 2);
-                button.Click += delegate { PerformClick(pressed); };
-                Parent.Controls.Add(button);
-            }
-        }
-    }
-
-    public class XtraUserControl : UserControl
-    {
-    }
-
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         public void BeginInit()
@@ -184,37 +145,6 @@ namespace DevExpress.XtraEditors
 
         public void EndInit()
         {
-        }
-    }
-
-    public class SplitContainerControl : SplitContainer
-    {
-        public bool Horizontal
-        {
-            get { return Orientation == Orientation.Vertical; }
-            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        }
-
-        public int SplitterPosition
-        {
-            get { return SplitterDistance; }
-            set { SplitterDistance = value; }
-        }
-
-        public string Text1 { get; set; }
-        public string Text2 { get; set; }
-    }
-
-    /// <summary>A button whose click and arrow show its menu.</summary>
-    public class DropDownButton : Button
-    {
-        public event EventHandler ArrowButtonClick;
-
-        public Component DropDownControl { get; set; }
-
-        public void PerformArrowClick()
-        {
-            ArrowButtonClick?.Invoke(this, EventArgs.Empty);
         }
     }
 }
@@ -280,54 +210,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
 
         public void EndInit()
-        {
-        }
-    }
-}
-
-namespace DevExpress.XtraBars
-{
-    /// <summary>A menu of bar items, shown as a context menu.</summary>
-    public class PopupMenu : Component, ISupportInitialize
-    {
-        private readonly LinksInfo linksPersistInfo = new LinksInfo();
-
-        public PopupMenu(IContainer container)
-        {
-            container.Add(this);
-        }
-
-        public LinksInfo LinksPersistInfo
-        {
-            get { return linksPersistInfo; }
-        }
-
-        public BarManager Manager { get; set; }
-        public string Name { get; set; }
-
-        public void ShowPopup(Point point)
-        {
-            ContextMenuStrip menu = new ContextMenuStrip();
-            foreach (LinkPersistInfo link in linksPersistInfo)
-            {
-                link.Item.Manager = Manager;
-                menu.Items.Add(link.Item.Show(true));
-            }
-            menu.Show(point);
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
-    public partial class BarManager
-    {
-        public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
         }
     }
@@ -426,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Rows.RemoveSort();
         }
 
-        /// <summary>Raised when the current row of the grid's data rows moves.</summary>
+        /// <summary>Raised when the current row of the grid's rows moves.</summary>
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         partial void Attached()
@@ -442,22 +324,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (followedRows == GridControl.Rows)
                 return;
             followedRows = GridControl.Rows;
-            // Under Mono AddNew leaves the current row where it was; as under .NET, the new row becomes current.
-            bool adding = false;
-            followedRows.AddingNew += delegate { adding = true; };
+            // .NET moves a BindingSource to the row its AddNew adds; Mono's leaves it where it was.
             followedRows.ListChanged += delegate(object sender, ListChangedEventArgs e)
             {
-                if (adding && e.ListChangedType == ListChangedType.ItemAdded)
-                {
-                    adding = false;
-                    followedRows.Position = e.NewIndex;
-                }
+                BindingSource rows = (BindingSource)sender;
+                if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex < rows.Count && rows[e.NewIndex] is System.Data.DataRowView && ((System.Data.DataRowView)rows[e.NewIndex]).IsNew)
+                    rows.Position = e.NewIndex;
             };
-            followedRows.PositionChanged += delegate
+            followedRows.PositionChanged += delegate(object sender, EventArgs e)
             {
+                // A data source still being set up (its list not yet the rows of the columns) has no focused row to tell.
+                if (sender != followedRows || (Columns.Count > 0 && followedRows.GetItemProperties(null).Find(Columns[0].FieldName, false) == null))
+                    return;
                 int previous = focusedRow;
                 focusedRow = followedRows.Position;
-                if (previous == focusedRow || !(followedRows.Current is System.Data.DataRowView))
+                if (previous == focusedRow)
                     return;
                 // The editors bound to the rows show the new row before the handlers run.
                 foreach (Binding binding in followedRows.CurrencyManager.Bindings)

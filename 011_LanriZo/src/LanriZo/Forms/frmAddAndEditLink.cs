@@ -342,7 +342,6 @@ namespace LanriZo.Forms
             // LinksLists[n].
             foreach (EmailSender.LinksList LL in mySetting.LinksLists)
             {
-                mySetting.AddLink(LL);
                 comboBoxEditLinksList.Properties.Items.Add((string)LL.LinkName);
             }
 
@@ -462,7 +461,7 @@ namespace LanriZo.Forms
                     textEditURL.Text = textEditURL.Text.Replace("ftp://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("file://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("gopher://", "news:");
-                    textEditURL.Text = textEditURL.Text.Replace("https:////", "news:");
+                    textEditURL.Text = textEditURL.Text.Replace("https://", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("http:", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("mailto:", "news:");
                     textEditURL.Text = textEditURL.Text.Replace("telnet:", "news:");
@@ -1004,6 +1003,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.textEditURL, "textEditURL");
             this.textEditURL.BackgroundImage = null;
             this.textEditURL.Name = "textEditURL";
+            this.textEditURL.MouseClick += new System.Windows.Forms.MouseEventHandler(this.textEditURL_MouseClick);
             this.barManager1.SetPopupContextMenu(this.textEditURL, this.popupMenu1);
             this.textEditURL.Properties.AccessibleDescription = null;
             this.textEditURL.Properties.AccessibleName = null;
@@ -1565,6 +1565,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.iFieldToMergeCF10, "iFieldToMergeCF10");
             this.iFieldToMergeCF10.Id = 56;
             this.iFieldToMergeCF10.Name = "iFieldToMergeCF10";
+            this.iFieldToMergeCF10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
             // 
             // barSubItem2
             // 
@@ -1654,6 +1655,7 @@ namespace LanriZo.Forms
             resources.ApplyResources(this.iFieldToMergeCMReplyEmail, "iFieldToMergeCMReplyEmail");
             this.iFieldToMergeCMReplyEmail.Id = 67;
             this.iFieldToMergeCMReplyEmail.Name = "iFieldToMergeCMReplyEmail";
+            this.iFieldToMergeCMReplyEmail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iiEmail_ItemClick);
             // 
             // iFieldToMergeCMMobile
             // 
