@@ -78,6 +78,36 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void DeletingADayRemovesItsRowsFromTheHistory()
+        {
+            string history = Path.Combine(ProductFolder, "QUARITIXAdvanceSendingOptions.xml");
+            RenbeTor.Datasets.DataSetQUARITIXAdvanceSendingOptions rows = new RenbeTor.Datasets.DataSetQUARITIXAdvanceSendingOptions();
+            DateTime day = DateTime.Today.AddDays(-3);
+            foreach (DateTime sent in new[] { day.AddHours(10), day.AddDays(1).AddHours(10) })
+            {
+                System.Data.DataRow row = rows.QUARITIXAdvanceSendingOptions.NewRow();
+                row["AdvanceSendingOptionID"] = Guid.NewGuid().ToString();
+                row["SendDate"] = sent;
+                row["ASOSimpleMode"] = true;
+                rows.QUARITIXAdvanceSendingOptions.Rows.Add(row);
+            }
+            rows.QUARITIXAdvanceSendingOptions.WriteXml(history, System.Data.XmlWriteMode.IgnoreSchema);
+            using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.Yes)))
+            using (dlgAdvanceSendOptions dialog = new dlgAdvanceSendOptions(true, ENUMAppName.MMN))
+            {
+                dialog.Show();
+                Ui.PumpUntil(() => false, 1);
+                Ui.Field<ComboBoxEdit>(dialog, "comboBoxEdit1").SelectedIndex = 1;
+                Ui.Field<DateEdit>(dialog, "dateToView").EditValue = day;
+                Ui.Invoke(dialog, "btnDeleteThisDay_Click", null, EventArgs.Empty);
+                Assert.Single(answers.Seen);
+            }
+            RenbeTor.Datasets.DataSetQUARITIXAdvanceSendingOptions left = new RenbeTor.Datasets.DataSetQUARITIXAdvanceSendingOptions();
+            left.QUARITIXAdvanceSendingOptions.ReadXml(history);
+            Assert.Equal(day.AddDays(1).AddHours(10), (DateTime)left.QUARITIXAdvanceSendingOptions.Rows.Cast<System.Data.DataRow>().Single()["SendDate"]);
+        }
+
         /// <summary>A list editor's answer: adds the name and confirms.</summary>
         private static Action<Form> AddToList(string name)
         {
