@@ -201,8 +201,9 @@ namespace Tests
             SaveSettings(settings);
             using (frmContactGroupSelection picker = new frmContactGroupSelection(SettingsFile))
             {
+                picker.ContactGroups = "Family";
                 picker.Show();
-                picker.checkedListBoxControlTargetedGroup.Items[2].CheckState = CheckState.Checked;
+                Assert.Equal(CheckState.Checked, picker.checkedListBoxControlTargetedGroup.Items[2].CheckState);
                 picker.checkedListBoxControlTargetedGroup.Items[5].CheckState = CheckState.Checked;
                 picker.checkEditCLearGroup.Checked = true;
                 Ui.Invoke(picker, "simpleButton1_Click", null, EventArgs.Empty);

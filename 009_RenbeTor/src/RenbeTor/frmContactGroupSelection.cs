@@ -300,6 +300,14 @@ namespace RenbeTor
 				this.checkedListBoxControlTargetedGroup.Items.Add(cg.GroupName);
 			}
 			this.checkedListBoxControlTargetedGroup.Items.Add(Properties.Resources.ContactGroupOther);
+			// The groups a caller set in ContactGroups ("A|B") are ticked again.
+			foreach(DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.checkedListBoxControlTargetedGroup.Items)
+			{
+				if(Array.IndexOf(this.contactGroups.Split('|'), item.Value.ToString()) >= 0)
+				{
+					item.CheckState = CheckState.Checked;
+				}
+			}
 			Cursor.Current=Cursors.Default;
 		
 		}
