@@ -162,18 +162,12 @@ namespace Start
 
         static Form OptOutSettings()
         {
-            const string file = @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml";
-            EmailSender.ClassSettings settings = new EmailSender.ClassSettings();
-            if (File.Exists(Application.CommonAppDataPath + file))
-            {
-                using (StreamReader reader = new StreamReader(Application.CommonAppDataPath + file))
-                    settings = (EmailSender.ClassSettings)new XmlSerializer(typeof(EmailSender.ClassSettings)).Deserialize(reader);
-            }
+            EmailSender.ClassSettings settings = LoadSettings();
             RenbeTor.dlgOptOutSettings dialog = new RenbeTor.dlgOptOutSettings(settings);
             dialog.FormClosed += delegate
             {
                 if (dialog.DialogResult == DialogResult.OK)
-                    new RenbeTor.SaveApplicationSettings().SaveSettings(settings, file);
+                    new RenbeTor.SaveApplicationSettings().SaveSettings(settings, @"\..\..\VeltaRa Solutions Mass Mailing News\settings.xml");
             };
             return dialog;
         }
