@@ -233,14 +233,14 @@ namespace Tests
             object[] templates = Items(properties, "cbSelectCustomTemplate");
             PressPlus(properties, "cbManagerFullName", form =>
             {
-                Ui.Field<TextBox>(form, "txtManagerName").Text = "Bob";
+                Ui.Field<TextBox>(form, "txtItemName").Text = "Bob";
                 Ui.Field<Button>(form, "btnAdd").PerformClick();
                 Ui.Field<Button>(form, "btnOK").PerformClick();
             });
             object[] managersShown = Items(properties, "cbManagerFullName");
             PressPlus(properties, "cbSelectCustomTemplate", form =>
             {
-                Ui.Field<ListBox>(form, "listTemplates").SelectedIndex = 0;
+                Ui.Field<ListBox>(form, "listItems").SelectedIndex = 0;
                 Ui.Field<Button>(form, "btnRemove").PerformClick();
                 Ui.Field<Button>(form, "btnOK").PerformClick();
             });

@@ -1,7 +1,4 @@
-using System;
 using System.Collections;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace EmailSender
 {
@@ -9,78 +6,30 @@ namespace EmailSender
     /// Edits the list of contact groups. Callers put the current ContactGroups entries in
     /// m_contactgroups, show the dialog, and on OK replace the stored list with m_contactgroups.
     /// </summary>
-    public class frmContactGroupList : Form
+    public class frmContactGroupList : NamedListForm
     {
         public ArrayList m_contactgroups = new ArrayList();
 
-        private ListBox listItems = new ListBox();
-        private TextBox txtItemName = new TextBox();
-        private Button btnAdd = new Button();
-        private Button btnRemove = new Button();
-        private Button btnOK = new Button();
-        private Button btnCancel = new Button();
-
         public frmContactGroupList()
+            : base("Contact groups")
         {
-            Text = "Contact groups";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(360, 250);
-            listItems.SetBounds(12, 12, 240, 186);
-            txtItemName.SetBounds(12, 212, 240, 24);
-            btnAdd.SetBounds(264, 210, 84, 26);
-            btnAdd.Text = "Add";
-            btnRemove.SetBounds(264, 12, 84, 26);
-            btnRemove.Text = "Remove";
-            btnOK.SetBounds(264, 140, 84, 26);
-            btnOK.Text = "OK";
-            btnOK.DialogResult = DialogResult.OK;
-            btnCancel.SetBounds(264, 172, 84, 26);
-            btnCancel.Text = "Cancel";
-            btnCancel.DialogResult = DialogResult.Cancel;
-            AcceptButton = btnOK;
-            CancelButton = btnCancel;
-            btnAdd.Click += new EventHandler(btnAdd_Click);
-            btnRemove.Click += new EventHandler(btnRemove_Click);
-            Controls.AddRange(new Control[] { listItems, txtItemName, btnAdd, btnRemove, btnOK, btnCancel });
-            Load += delegate { RefreshList(); };
         }
 
-        private void RefreshList()
+        protected override ArrayList Entries
         {
-            listItems.Items.Clear();
-            foreach (ContactGroup entry in m_contactgroups)
-            {
-                listItems.Items.Add(entry.GroupName);
-            }
+            get { return m_contactgroups; }
         }
 
-        /// <summary>
-        /// An empty name is ignored.
-        /// </summary>
-        private void btnAdd_Click(object sender, EventArgs e)
+        protected override string NameOf(object entry)
         {
-            if (txtItemName.Text.Trim() == string.Empty)
-            {
-                return;
-            }
+            return ((ContactGroup)entry).GroupName;
+        }
+
+        protected override object NewEntry(string name)
+        {
             ContactGroup entry = new ContactGroup();
-            entry.GroupName = txtItemName.Text.Trim();
-            m_contactgroups.Add(entry);
-            txtItemName.Text = "";
-            RefreshList();
-        }
-
-        private void btnRemove_Click(object sender, EventArgs e)
-        {
-            if (listItems.SelectedIndex >= 0)
-            {
-                m_contactgroups.RemoveAt(listItems.SelectedIndex);
-                RefreshList();
-            }
+            entry.GroupName = name;
+            return entry;
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Drawing;
 using System.Windows.Forms;
 using EmailSender;
 
@@ -10,46 +9,22 @@ namespace ZalriTro
     /// Edits the list of message templates of the settings: a template has a name and the HTML
     /// file it is made from. After OK, MySettings holds the settings with the edited list.
     /// </summary>
-    public class frmTemplatesList : Form
+    public class frmTemplatesList : NamedListForm
     {
         private ClassSettings mySettings;
         private ArrayList templates = new ArrayList();
-        private ListBox listTemplates = new ListBox();
-        private TextBox txtTemplateName = new TextBox();
-        private Button btnAdd = new Button();
-        private Button btnRemove = new Button();
-        private Button btnOK = new Button();
-        private Button btnCancel = new Button();
 
         public frmTemplatesList(ClassSettings settings)
+            : base("Templates")
         {
             mySettings = settings;
             if (settings != null)
             {
                 templates.AddRange(settings.Templates);
             }
-            Text = "Templates";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(360, 250);
-            listTemplates.SetBounds(12, 12, 240, 186);
-            txtTemplateName.SetBounds(12, 212, 240, 24);
-            btnAdd.SetBounds(264, 210, 84, 26);
-            btnAdd.Text = "Add...";
-            btnRemove.SetBounds(264, 12, 84, 26);
-            btnRemove.Text = "Remove";
-            btnOK.SetBounds(264, 140, 84, 26);
-            btnOK.Text = "OK";
-            btnOK.DialogResult = DialogResult.OK;
-            btnCancel.SetBounds(264, 172, 84, 26);
-            btnCancel.Text = "Cancel";
-            btnCancel.DialogResult = DialogResult.Cancel;
-            CancelButton = btnCancel;
-            btnAdd.Click += new EventHandler(btnAdd_Click);
-            btnRemove.Click += new EventHandler(btnRemove_Click);
+            AddCaption = "Add...";
+            // Enter in the name box does not close the list.
+            AcceptButton = null;
             btnOK.Click += delegate
             {
                 if (mySettings != null)
@@ -57,8 +32,6 @@ namespace ZalriTro
                     mySettings.Templates = (TemplateMSGList[])templates.ToArray(typeof(TemplateMSGList));
                 }
             };
-            Controls.AddRange(new Control[] { listTemplates, txtTemplateName, btnAdd, btnRemove, btnOK, btnCancel });
-            RefreshList();
         }
 
         /// <summary>The settings given, with the edited templates after OK.</summary>
@@ -67,54 +40,35 @@ namespace ZalriTro
             get { return mySettings; }
         }
 
-        private void RefreshList()
+        protected override ArrayList Entries
         {
-            listTemplates.Items.Clear();
-            foreach (TemplateMSGList template in templates)
-            {
-                listTemplates.Items.Add(template.TemplateName);
-            }
+            get { return templates; }
+        }
+
+        protected override string NameOf(object entry)
+        {
+            return ((TemplateMSGList)entry).TemplateName;
         }
 
         /// <summary>
-        /// Adds a template of the typed name from an HTML file; it gets the next ID after the
-        /// highest one. An empty name is ignored.
+        /// A template of the typed name from an HTML file; it gets the next ID after the highest
+        /// one. None when no file is chosen.
         /// </summary>
-        private void btnAdd_Click(object sender, EventArgs e)
+        protected override object NewEntry(string name)
         {
-            if (txtTemplateName.Text.Trim() == string.Empty)
-            {
-                return;
-            }
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = "HTML (*.htm;*.html)|*.htm;*.html";
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                 {
-                    return;
-                }
-                int id = 0;
-                foreach (TemplateMSGList template in templates)
-                {
-                    id = Math.Max(id, template.TemplateID);
+                    return null;
                 }
                 TemplateMSGList newTemplate = new TemplateMSGList();
-                newTemplate.TemplateID = id + 1;
-                newTemplate.TemplateName = txtTemplateName.Text.Trim();
+                newTemplate.TemplateID = NextID(delegate(object template) { return ((TemplateMSGList)template).TemplateID; });
+                newTemplate.TemplateName = name;
                 newTemplate.TemplateLocalLink = dialog.FileName;
                 newTemplate.TemplateHTMLCode = System.IO.File.ReadAllText(dialog.FileName);
-                templates.Add(newTemplate);
-            }
-            txtTemplateName.Text = "";
-            RefreshList();
-        }
-
-        private void btnRemove_Click(object sender, EventArgs e)
-        {
-            if (listTemplates.SelectedIndex != -1)
-            {
-                templates.RemoveAt(listTemplates.SelectedIndex);
-                RefreshList();
+                return newTemplate;
             }
         }
     }
