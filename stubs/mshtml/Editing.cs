@@ -159,6 +159,7 @@ namespace mshtml
     public partial interface IHTMLTxtRange
     {
         string text { get; set; }
+        IHTMLElement parentElement();
         void pasteHTML(string html);
     }
 

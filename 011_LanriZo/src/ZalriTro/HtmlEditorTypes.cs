@@ -55,7 +55,7 @@ namespace ZalriTro
 
 		public void OnChangeType(_SELECTION_TYPE eType, ISelectionServicesListener pIListener)
 		{
-			container.InvokeUpdateUI(container.CurrentElement);
+			container.InvokeUpdateUI(container.site.GetSelectedElement());
 		}
 
 		public void GetTypeDetail(out string pTypeDetail)

@@ -307,6 +307,20 @@ namespace ZalriTro
 			prevSourceIndex = cell.sourceIndex;
 		}
 
+		/// <summary>
+		/// The element of the selection: the selected control, or the parent element of the text
+		/// range (the caret is an empty one); none before the site has its document.
+		/// </summary>
+		internal IHTMLElement GetSelectedElement()
+		{
+			if (document == null)
+				return null;
+			IHTMLSelectionObject selection = ((DispHTMLDocument)document).selection;
+			if (IsStatedTag(selection.type, SELECT_TYPE_CONTROL))
+				return GetFirstControl();
+			return ((IHTMLTxtRange)selection.createRange()).parentElement();
+		}
+
 		/// <summary>Selects the element as a control (with its sizing handles), as a click on it does.</summary>
 		private void SelectControlElement(IHTMLElement el)
 		{
@@ -650,8 +664,10 @@ namespace ZalriTro
 			return S_OK;
 		}
 
+		/// <summary>The caret or the selection changed: the editor's current element follows it.</summary>
 		public int UpdateUI()
 		{
+			container.InvokeUpdateUI(GetSelectedElement());
 			return S_OK;
 		}
 
