@@ -49,6 +49,8 @@ namespace ZalriTro
 		internal ISelectionServices iss;
 		internal IHTMLEditServices editServices;
 		internal NativeDocWindow mNativeDocWindow = new NativeDocWindow();
+		/// <summary>The document's view, activated in the editor by the site (ActivateMe).</summary>
+		internal IOleDocumentView documentView;
 		private ChangeMonitor changeMonitor;
 		private uint changeCookie;
 
@@ -225,6 +227,22 @@ namespace ZalriTro
 		{
 			if (ContentChanged != null)
 				ContentChanged(this, EventArgs.Empty);
+		}
+
+		/// <summary>The document's view fills the editor's client area.</summary>
+		internal void FitDocumentView()
+		{
+			TA.COM.RECT rect = new TA.COM.RECT();
+			rect.right = ClientRectangle.Width;
+			rect.bottom = ClientRectangle.Height;
+			documentView.SetRect(ref rect);
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			if (documentView != null)
+				FitDocumentView();
 		}
 
 		#region Table commands and views

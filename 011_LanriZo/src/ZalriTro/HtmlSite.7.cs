@@ -454,9 +454,17 @@ namespace ZalriTro
 			return S_OK;
 		}
 
-		/// <summary>The document asks to be shown: it is activated in place in the editor.</summary>
-		public int ActivateMe(object pViewToActivate)
+		/// <summary>
+		/// The document asks to be shown: its view is activated in place in the editor, fills the
+		/// editor's client area and is shown.
+		/// </summary>
+		public int ActivateMe(IOleDocumentView pViewToActivate)
 		{
+			pViewToActivate.SetInPlaceSite(this);
+			pViewToActivate.UIActivate(true);
+			container.documentView = pViewToActivate;
+			container.FitDocumentView();
+			pViewToActivate.Show(true);
 			return S_OK;
 		}
 

@@ -127,7 +127,23 @@ namespace ZalriTro
 	[ComImport, Guid("B722BCC7-4E68-101B-A2BC-00AA00404770"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IOleDocumentSite
 	{
-		[PreserveSig] int ActivateMe(object pViewToActivate);
+		[PreserveSig] int ActivateMe(IOleDocumentView pViewToActivate);
+	}
+
+	/// <summary>
+	/// A view of the document object: the methods up to UIActivate, in their vtable order.
+	/// </summary>
+	[ComImport, Guid("B722BCC6-4E68-101B-A2BC-00AA00404770"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	public interface IOleDocumentView
+	{
+		[PreserveSig] int SetInPlaceSite(IOleInPlaceSite pIPSite);
+		[PreserveSig] int GetInPlaceSite(out IOleInPlaceSite ppIPSite);
+		[PreserveSig] int GetDocument([MarshalAs(UnmanagedType.IUnknown)] out object ppunk);
+		[PreserveSig] int SetRect(ref RECT prcView);
+		[PreserveSig] int GetRect(out RECT prcView);
+		[PreserveSig] int SetRectComplex(ref RECT prcView, ref RECT prcHScroll, ref RECT prcVScroll, ref RECT prcSizeBox);
+		[PreserveSig] int Show([MarshalAs(UnmanagedType.Bool)] bool fShow);
+		[PreserveSig] int UIActivate([MarshalAs(UnmanagedType.Bool)] bool fUIActivate);
 	}
 
 	[ComImport, Guid("0000010F-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
