@@ -185,8 +185,21 @@ namespace ZalriTro
 		{
 			if (selectedElementsCollection.Count < 2)
 				return false;
+			int top, left, bottom, right, area;
+			int found = GetSelectedGridArea(out top, out left, out bottom, out right, out area);
+			return found == selectedElementsCollection.Count && area == (bottom - top + 1) * (right - left + 1);
+		}
+
+		/// <summary>
+		/// Lays the selected cells out on their table's grid (rowsCollection) and gives the grid
+		/// rows and columns they cover, their spans included, and the grid slots they fill; returns
+		/// how many selected cells are on the grid.
+		/// </summary>
+		private int GetSelectedGridArea(out int top, out int left, out int bottom, out int right, out int area)
+		{
 			ExtractRowsCollection(GetParentTable((IHTMLElement)selectedElementsCollection[0]) as IHTMLTable);
-			int top = int.MaxValue, left = int.MaxValue, bottom = -1, right = -1, area = 0, found = 0;
+			top = int.MaxValue; left = int.MaxValue; bottom = -1; right = -1; area = 0;
+			int found = 0;
 			for (int r = 0; r < rowsCollection.Count; r++)
 			{
 				ArrayList row = (ArrayList)rowsCollection[r];
@@ -204,7 +217,7 @@ namespace ZalriTro
 					found++;
 				}
 			}
-			return found == selectedElementsCollection.Count && area == (bottom - top + 1) * (right - left + 1);
+			return found;
 		}
 
 		/// <summary>
@@ -335,22 +348,24 @@ namespace ZalriTro
 		}
 
 		/// <summary>
-		/// Copies the selected cells: a table of their copies (content, spans and cell attributes)
-		/// becomes copiedTableObject, and its cells, row by row on the selection's grid columns,
-		/// copiedCellsArray.
+		/// Copies the selected cells, however they were selected: a table of their copies (content,
+		/// spans and cell attributes) becomes copiedTableObject, and its cells, row by row on the
+		/// grid rows and columns the selection covers, copiedCellsArray.
 		/// </summary>
 		internal void CopySelectedCells()
 		{
 			if (selectedElementsCollection.Count == 0)
 				return;
+			int top, left, bottom, right, area;
+			GetSelectedGridArea(out top, out left, out bottom, out right, out area);
 			IHTMLTable copy = (IHTMLTable)((IHTMLDocument2)container.Document).createElement(TABLE_TAG);
 			copiedCellsArray = new ArrayList();
-			for (int i = startrowIndex; i <= endrowIndex; i++)
+			for (int i = top; i <= bottom; i++)
 			{
-				ArrayList gridRow = (ArrayList)rowsCollectionX[i];
+				ArrayList gridRow = (ArrayList)rowsCollection[i];
 				IHTMLTableRow row = (IHTMLTableRow)copy.insertRow(-1);
 				ArrayList copiedRow = new ArrayList();
-				for (int j = startcellIndex; j <= endcellIndex; j++)
+				for (int j = left; j <= right; j++)
 				{
 					IHTMLElement source = j < gridRow.Count ? gridRow[j] as IHTMLElement : null;
 					if (source == null || !IsSelected(source))
