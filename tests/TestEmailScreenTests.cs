@@ -76,17 +76,18 @@ namespace Tests
             {
                 WithSettings(new[] { new SMTPServer { Host = "127.0.0.1", Port = server.Port } }, new PickUpFolder[0], () =>
                 {
-                    string said = Send(false, "bob@receiver.test", "carl@receiver.test", "dora@receiver.test", 0);
+                    string said = Send(false, "bob@receiver.test", "carl@receiver.test, cleo@receiver.test", "dora@receiver.test", 0);
                     SmtpTestServer.Received message = server.WaitFor(1).Single();
                     Assert.Contains("Email sent successfully", said);
                     Assert.Equal("anna@sender.test", message.Sender);
-                    Assert.Equal(new[] { "bob@receiver.test", "carl@receiver.test", "dora@receiver.test" }, message.Recipients);
-                    foreach (string header in new[] { "From: anna@sender.test", "To: Bob <bob@receiver.test>", "Cc: Anna <carl@receiver.test>",
+                    Assert.Equal(new[] { "bob@receiver.test", "carl@receiver.test", "cleo@receiver.test", "dora@receiver.test" }, message.Recipients);
+                    foreach (string header in new[] { "From: anna@sender.test", "To: Bob <bob@receiver.test>", "Cc: Anna <carl@receiver.test>, Anna <cleo@receiver.test>",
                         "Reply-To: Anna <reply@sender.test>", "Subject: Test subject", "X-Priority: 1", "Content-Type: text/html" })
                         Assert.Contains(header, message.Data);
                     Assert.DoesNotContain("dora@receiver.test", message.Data);
 
                     Assert.Contains("Mailbox unavailable", Send(false, "refuse@receiver.test", "", "", 2));
+                    Assert.Contains("Invalid e-mail address: bob", Send(false, "bob", "", "", 2));
                     Assert.Single(server.Messages);
                 });
                 WithSettings(new SMTPServer[0], new PickUpFolder[0], () => Assert.Contains("No sending methode have been configured", Send(false, "bob@receiver.test", "", "", 2)));

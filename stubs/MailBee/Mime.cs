@@ -58,10 +58,20 @@ namespace MailBee.Mime
             set
             {
                 list.Clear();
-                if (!string.IsNullOrWhiteSpace(value))
-                    list.AddRange(InternetAddressList.Parse(value));
+                list.AddRange(EmailAddressCollection.Parse(value, null));
             }
         }
+    }
+
+    /// <summary>A text of an address list that no address can be made of, kept as it was given, so that sending fails on it.</summary>
+    internal class UnusableAddress : MailboxAddress
+    {
+        public UnusableAddress(string text) : base("", "")
+        {
+            Text = text;
+        }
+
+        public string Text { get; private set; }
     }
 
     /// <summary>An address list of a message (To, Cc, Bcc, Reply-To).</summary>
@@ -86,13 +96,32 @@ namespace MailBee.Mime
         /// <summary>Adds the addresses of the text (one or a list); a blank text adds none.</summary>
         public void Add(string email)
         {
-            if (!string.IsNullOrWhiteSpace(email))
-                list.AddRange(InternetAddressList.Parse(email));
+            list.AddRange(Parse(email, null));
         }
 
+        /// <summary>Adds the addresses of the text (one or a list), each with the name; a blank text adds none.</summary>
         public void Add(string email, string displayName)
         {
-            list.Add(new MailboxAddress(displayName, email));
+            list.AddRange(Parse(email, displayName));
+        }
+
+        /// <summary>
+        /// The addresses of the text, each with the name when one is given (null keeps the text's own);
+        /// a text that is no address list gives one UnusableAddress, a blank text none.
+        /// </summary>
+        internal static InternetAddressList Parse(string text, string name)
+        {
+            InternetAddressList parsed = new InternetAddressList();
+            if (string.IsNullOrWhiteSpace(text))
+                return parsed;
+            if (!InternetAddressList.TryParse(text, out parsed))
+                return new InternetAddressList { new UnusableAddress(text) };
+            if (name != null)
+            {
+                foreach (MailboxAddress mailbox in parsed.Mailboxes)
+                    mailbox.Name = name;
+            }
+            return parsed;
         }
 
         public override string ToString()

@@ -417,12 +417,17 @@ namespace MailBee.SmtpMail
                     lock (JobsRunning)
                         JobsRunning.Add(job);
                     MimeMessage mime = job.Message.MimeMessage;
-                    MailboxAddress sender = string.IsNullOrEmpty(job.SenderEmail) ? mime.From.Mailboxes.FirstOrDefault() : MailboxAddress.Parse(job.SenderEmail);
+                    MailboxAddress sender = string.IsNullOrEmpty(job.SenderEmail) ? mime.From.Mailboxes.FirstOrDefault()
+                        : EmailAddressCollection.Parse(job.SenderEmail, null).Mailboxes.FirstOrDefault();
                     try
                     {
                         List<MailboxAddress> recipients = job.Recipients == null
                             ? mime.To.Mailboxes.Concat(mime.Cc.Mailboxes).Concat(mime.Bcc.Mailboxes).ToList()
-                            : InternetAddressList.Parse(job.Recipients).Mailboxes.ToList();
+                            : EmailAddressCollection.Parse(job.Recipients, null).Mailboxes.ToList();
+                        // An address with no domain, or a text that is no address, can't be sent to.
+                        MailboxAddress unusable = recipients.Concat(new[] { sender }).FirstOrDefault(a => a != null && string.IsNullOrEmpty(a.Domain));
+                        if (unusable != null)
+                            throw new MailBeeException("Invalid e-mail address: " + (unusable is UnusableAddress ? ((UnusableAddress)unusable).Text : unusable.Address), 0, null);
                         if (SmtpServers.Count > 0)
                         {
                             int perSession = SmtpServers[0].MaxSendPerSessionCount;
