@@ -104,6 +104,37 @@ namespace Tests
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
             Assert.Equal("height: 40; width: 80", dialog.element1.style.cssText);
         }
+
+        [Fact]
+        public void FlippedImageHasItsBlockInTheOtherCorner()
+        {
+            string source = Path.Combine(folder, "block.png");
+            using (Bitmap image = new Bitmap(40, 40))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    g.FillRectangle(Brushes.Red, 0, 0, 20, 20);
+                }
+                image.Save(source);
+            }
+            Get<RadioGroup>("radioGroupImageLocation").SelectedIndex = 0;
+            dialog.txtImageUrl.Text = source;
+            Get<CheckEdit>("checkEditRotateAndFlip").Checked = true;
+            // Index 2 flips horizontally: the block goes top right; index 1 vertically: bottom left.
+            foreach (KeyValuePair<int, Point> flip in new Dictionary<int, Point> { { 2, new Point(30, 10) }, { 1, new Point(10, 30) } })
+            {
+                Get<RadioGroup>("radioGroupFlip").SelectedIndex = flip.Key;
+                string saved = Path.Combine(folder, "flipped" + flip.Key + ".jpg");
+                using (new ModalAnswers(FileName(saved)))
+                    Assert.Contains(" src=\"" + saved + "\" ", dialog.HtmlImageString);
+                using (Bitmap result = new Bitmap(saved))
+                {
+                    Assert.True(result.GetPixel(flip.Value.X, flip.Value.Y).G < 100);
+                    Assert.True(result.GetPixel(10, 10).G > 150);
+                }
+            }
+        }
     }
 
     public class AddImageDialogErrorTests

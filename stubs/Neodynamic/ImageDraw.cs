@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 
 namespace Neodynamic.SDK
 {
@@ -163,9 +164,22 @@ namespace Neodynamic.SDK
     {
         public FlipType Type { get; set; }
 
+        /// <summary>Moves the pixels themselves: Mono's libgdiplus leaves a 32 bpp ARGB bitmap unchanged on RotateFlip with a flip.</summary>
         internal override Bitmap Apply(Bitmap image)
         {
-            image.RotateFlip(Type == FlipType.Horizontal ? RotateFlipType.RotateNoneFlipX : RotateFlipType.RotateNoneFlipY);
+            int width = image.Width, height = image.Height;
+            BitmapData data = image.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            int[][] rows = new int[height][];
+            for (int y = 0; y < height; y++)
+            {
+                rows[y] = new int[width];
+                Marshal.Copy(data.Scan0 + y * data.Stride, rows[y], 0, width);
+                if (Type == FlipType.Horizontal)
+                    Array.Reverse(rows[y]);
+            }
+            for (int y = 0; y < height; y++)
+                Marshal.Copy(rows[Type == FlipType.Vertical ? height - 1 - y : y], 0, data.Scan0 + y * data.Stride, width);
+            image.UnlockBits(data);
             return image;
         }
     }
