@@ -162,8 +162,9 @@ namespace Tests
             settings.ClearCampaignList();
             settings.AddCampaign(new CampaignsList { CampaignID = 1, CampaignName = "Old", CampaignTargetedGroup = "Family" });
             settings.ClearCampaignTypeList();
+            settings.ClearManagersList();
             SaveSettings(settings);
-            using (ModalAnswers answers = new ModalAnswers(AddToList("Webinar")))
+            using (ModalAnswers answers = new ModalAnswers(AddToList("Webinar"), AddToList("Alice")))
             using (frmCampaignSettings screen = new frmCampaignSettings())
             {
                 screen.Show();
@@ -174,6 +175,10 @@ namespace Tests
                 ComboBoxEdit types = Ui.Field<ComboBoxEdit>(screen, "cbCampaignType");
                 types.SelectedIndex = types.Properties.Items.Count - 1;
                 Assert.True(Ui.PumpUntil(() => LoadSettings().CampaignTypeLists.Any(t => t.CampaignTypeName == "Webinar")));
+                Assert.Contains("Webinar", types.Properties.Items.Cast<object>());
+                ComboBoxEdit managers = Ui.Field<ComboBoxEdit>(screen, "cbCampaignManagerName");
+                Ui.Invoke(screen, "cbCampaignManagerName_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(managers.Properties.Buttons[1]));
+                Assert.Contains("Alice", managers.Properties.Items.Cast<object>());
                 Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Spring";
                 groups.Items[0].CheckState = CheckState.Checked;
                 Ui.Field<SpinEdit>(screen, "txtCampaignOnlineServiceID").Text = "42";
@@ -326,12 +331,17 @@ namespace Tests
         {
             string notesFile = Application.UserAppDataPath + "/QUARITIXNotes.xml";
             File.Delete(notesFile);
-            using (ModalAnswers answers = new ModalAnswers(AddToList("Visit")))
+            ClassSettings settings = LoadSettings();
+            settings.ClearManagersList();
+            SaveSettings(settings);
+            using (ModalAnswers answers = new ModalAnswers(AddToList("Visit"), AddToList("Bob")))
             using (frmNotesEditor editor = new frmNotesEditor())
             {
                 editor.Show();
                 Ui.Invoke(editor, "comboBoxContactGroup_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editor.comboBoxContactGroup.Properties.Buttons[1]));
                 Assert.Contains("Visit", editor.comboBoxContactGroup.Properties.Items.Cast<object>());
+                Ui.Invoke(editor, "TXTAuthorName_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editor.TXTAuthorName.Properties.Buttons[1]));
+                Assert.Contains("Bob", editor.TXTAuthorName.Properties.Items.Cast<object>());
             }
         }
 

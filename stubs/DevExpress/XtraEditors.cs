@@ -178,6 +178,13 @@ namespace DevExpress.XtraEditors
             set { Text = Convert.ToString(value); }
         }
 
+        /// <summary>An index outside the items selects nothing and empties the box, as in the real editor.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             if (SelectedIndex == selectedIndex)
