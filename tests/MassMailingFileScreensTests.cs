@@ -182,11 +182,14 @@ namespace Tests
                 Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Spring";
                 groups.Items[0].CheckState = CheckState.Checked;
                 Ui.Field<SpinEdit>(screen, "txtCampaignOnlineServiceID").Text = "42";
+                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Summer";
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 CampaignsList spring = screen.CampaignArrayList.Cast<CampaignsList>().Single(c => c.CampaignName == "Spring");
                 Assert.Equal("Coworker", spring.CampaignTargetedGroup);
                 Assert.Equal("42", spring.CampaignOnlineServiceID);
-                Assert.Equal(2, screen.CampaignArrayList.Count);
+                Assert.Equal("", screen.CampaignArrayList.Cast<CampaignsList>().Single(c => c.CampaignName == "Summer").CampaignEmailType);
+                Assert.Equal(3, screen.CampaignArrayList.Count);
             }
             Assert.Equal("Partners", LoadSettings().ContactGroups.Single().GroupName);
         }

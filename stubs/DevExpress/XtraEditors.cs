@@ -153,6 +153,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
         private int selectedIndex = -1;
+        private bool keepingText;
 
         public event EventHandler EditValueChanged;
 
@@ -187,17 +188,42 @@ namespace DevExpress.XtraEditors
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            if (SelectedIndex == selectedIndex)
+            if (keepingText || SelectedIndex == selectedIndex)
                 return;
             selectedIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
         }
 
+        /// <summary>
+        /// A text that is not the selected item's (typed, or set by code) leaves no item selected:
+        /// the editor then holds that text, as the real editor does.
+        /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
+            if (keepingText)
+                return;
+            if (SelectedIndex >= 0 && GetItemText(SelectedItem) != Text)
+            {
+                // Mono empties the box as it unselects; the text and caret are put back.
+                string text = Text;
+                int caret = SelectionStart;
+                keepingText = true;
+                try
+                {
+                    base.SelectedIndex = -1;
+                    Text = text;
+                    SelectionStart = caret;
+                }
+                finally
+                {
+                    keepingText = false;
+                }
+            }
             base.OnTextChanged(e);
             EditorBinding.Post(this);
             EditValueChanged?.Invoke(this, e);
+            // Also told when Mono unselected the item itself, as it does while the user types.
+            OnSelectedIndexChanged(e);
         }
     }
 
