@@ -252,26 +252,22 @@ namespace Tests
             using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
             {
                 screen.Show();
-                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
-                Ui.Field<TextEdit>(screen, "txtDicName").Text = "Spanish";
+                ComboBoxEdit types = Ui.Field<ComboBoxEdit>(screen, "cbDicType");
+                foreach (string name in new[] { "Spanish", "German" })
+                {
+                    Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                    Ui.Field<TextEdit>(screen, "txtDicName").Text = name;
+                    types.SelectedIndex = name == "Spanish" ? 1 : 2;
+                }
+                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 Assert.Empty(answers.Seen);
             }
             DictionariesList[] saved = LoadSettings().DictionariesLists;
-            Assert.Equal(new[] { "English", "French", "Spanish" }, saved.Select(d => d.DictionaryName));
+            Assert.Equal(new[] { "French", "Spanish", "German" }, saved.Select(d => d.DictionaryName));
             Assert.Equal(new[] { 1, 2, 3 }, saved.Select(d => d.DictionaryID));
-            Assert.Equal("latin1", saved[1].DictionaryEncoding);
-            using (ModalAnswers answers = new ModalAnswers())
-            using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
-            {
-                screen.Show();
-                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
-                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
-                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
-            }
-            saved = LoadSettings().DictionariesLists;
-            Assert.Equal(new[] { "French", "Spanish" }, saved.Select(d => d.DictionaryName));
-            Assert.Equal(new[] { 1, 2 }, saved.Select(d => d.DictionaryID));
+            Assert.Equal(new[] { 0, 1, 2 }, saved.Select(d => d.DictionaryType));
             Assert.Equal("latin1", saved[0].DictionaryEncoding);
         }
 

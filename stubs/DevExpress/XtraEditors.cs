@@ -192,6 +192,8 @@ namespace DevExpress.XtraEditors
                 return;
             selectedIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
+            // What the handlers set (a bound Tag, say) reaches the row too.
+            EditorBinding.Post(this);
         }
 
         /// <summary>

@@ -77,10 +77,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// Hands an editor's new value to the row its EditValue is bound to, as ending the edit of the
-    /// rows does under .NET (Mono's CurrencyManager.EndCurrentEdit takes no value from the editors,
-    /// and Mono's bindings write none from an editor not shown yet). A value the row already holds
-    /// is not written again; an empty one is written as no value.
+    /// Hands an editor's new values to the rows its properties are bound to, as ending the edit of
+    /// the rows does under .NET (Mono's CurrencyManager.EndCurrentEdit takes no value from the
+    /// editors, and Mono's bindings write none from an editor not shown yet): each bound property,
+    /// EditValue or another such as a Tag that a selection handler sets. A value the row already
+    /// holds is not written again; an empty one is written as no value.
     /// </summary>
     internal static class EditorBinding
     {
@@ -89,10 +90,10 @@ namespace DevExpress.XtraEditors
             foreach (Binding binding in editor.DataBindings)
             {
                 BindingManagerBase rows = binding.BindingManagerBase;
-                if (binding.PropertyName != "EditValue" || rows == null || rows.Count == 0 || rows.Position < 0)
+                if (rows == null || rows.Count == 0 || rows.Position < 0)
                     continue;
                 PropertyDescriptor field = rows.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
-                object shown = TypeDescriptor.GetProperties(editor)["EditValue"].GetValue(editor);
+                object shown = TypeDescriptor.GetProperties(editor)[binding.PropertyName].GetValue(editor);
                 if (field == null || Convert.ToString(field.GetValue(rows.Current)) == Convert.ToString(shown))
                     continue;
                 try
