@@ -162,8 +162,9 @@ namespace Tests
             settings.ClearCampaignList();
             settings.AddCampaign(new CampaignsList { CampaignID = 1, CampaignName = "Old", CampaignTargetedGroup = "Family" });
             settings.ClearCampaignTypeList();
+            settings.ClearManagersList();
             SaveSettings(settings);
-            using (ModalAnswers answers = new ModalAnswers(AddToList("Webinar")))
+            using (ModalAnswers answers = new ModalAnswers(AddToList("Webinar"), AddToList("Alice")))
             using (frmCampaignSettings screen = new frmCampaignSettings())
             {
                 screen.Show();
@@ -174,14 +175,21 @@ namespace Tests
                 ComboBoxEdit types = Ui.Field<ComboBoxEdit>(screen, "cbCampaignType");
                 types.SelectedIndex = types.Properties.Items.Count - 1;
                 Assert.True(Ui.PumpUntil(() => LoadSettings().CampaignTypeLists.Any(t => t.CampaignTypeName == "Webinar")));
+                Assert.Contains("Webinar", types.Properties.Items.Cast<object>());
+                ComboBoxEdit managers = Ui.Field<ComboBoxEdit>(screen, "cbCampaignManagerName");
+                Ui.Invoke(screen, "cbCampaignManagerName_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(managers.Properties.Buttons[1]));
+                Assert.Contains("Alice", managers.Properties.Items.Cast<object>());
                 Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Spring";
                 groups.Items[0].CheckState = CheckState.Checked;
                 Ui.Field<SpinEdit>(screen, "txtCampaignOnlineServiceID").Text = "42";
+                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Summer";
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 CampaignsList spring = screen.CampaignArrayList.Cast<CampaignsList>().Single(c => c.CampaignName == "Spring");
                 Assert.Equal("Coworker", spring.CampaignTargetedGroup);
                 Assert.Equal("42", spring.CampaignOnlineServiceID);
-                Assert.Equal(2, screen.CampaignArrayList.Count);
+                Assert.Equal("", screen.CampaignArrayList.Cast<CampaignsList>().Single(c => c.CampaignName == "Summer").CampaignEmailType);
+                Assert.Equal(3, screen.CampaignArrayList.Count);
             }
             Assert.Equal("Partners", LoadSettings().ContactGroups.Single().GroupName);
         }
@@ -244,26 +252,22 @@ namespace Tests
             using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
             {
                 screen.Show();
-                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
-                Ui.Field<TextEdit>(screen, "txtDicName").Text = "Spanish";
+                ComboBoxEdit types = Ui.Field<ComboBoxEdit>(screen, "cbDicType");
+                foreach (string name in new[] { "Spanish", "German" })
+                {
+                    Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                    Ui.Field<TextEdit>(screen, "txtDicName").Text = name;
+                    types.SelectedIndex = name == "Spanish" ? 1 : 2;
+                }
+                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 Assert.Empty(answers.Seen);
             }
             DictionariesList[] saved = LoadSettings().DictionariesLists;
-            Assert.Equal(new[] { "English", "French", "Spanish" }, saved.Select(d => d.DictionaryName));
+            Assert.Equal(new[] { "French", "Spanish", "German" }, saved.Select(d => d.DictionaryName));
             Assert.Equal(new[] { 1, 2, 3 }, saved.Select(d => d.DictionaryID));
-            Assert.Equal("latin1", saved[1].DictionaryEncoding);
-            using (ModalAnswers answers = new ModalAnswers())
-            using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
-            {
-                screen.Show();
-                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
-                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
-                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
-            }
-            saved = LoadSettings().DictionariesLists;
-            Assert.Equal(new[] { "French", "Spanish" }, saved.Select(d => d.DictionaryName));
-            Assert.Equal(new[] { 1, 2 }, saved.Select(d => d.DictionaryID));
+            Assert.Equal(new[] { 0, 1, 2 }, saved.Select(d => d.DictionaryType));
             Assert.Equal("latin1", saved[0].DictionaryEncoding);
         }
 
@@ -326,12 +330,17 @@ namespace Tests
         {
             string notesFile = Application.UserAppDataPath + "/QUARITIXNotes.xml";
             File.Delete(notesFile);
-            using (ModalAnswers answers = new ModalAnswers(AddToList("Visit")))
+            ClassSettings settings = LoadSettings();
+            settings.ClearManagersList();
+            SaveSettings(settings);
+            using (ModalAnswers answers = new ModalAnswers(AddToList("Visit"), AddToList("Bob")))
             using (frmNotesEditor editor = new frmNotesEditor())
             {
                 editor.Show();
                 Ui.Invoke(editor, "comboBoxContactGroup_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editor.comboBoxContactGroup.Properties.Buttons[1]));
                 Assert.Contains("Visit", editor.comboBoxContactGroup.Properties.Items.Cast<object>());
+                Ui.Invoke(editor, "TXTAuthorName_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editor.TXTAuthorName.Properties.Buttons[1]));
+                Assert.Contains("Bob", editor.TXTAuthorName.Properties.Items.Cast<object>());
             }
         }
 
