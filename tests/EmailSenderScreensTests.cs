@@ -283,33 +283,44 @@ namespace Tests
 
         /// <summary>
         /// The recent list lives in an Access file (OleDb, which ends the process under Mono), so the
-        /// rows are put in the picker's own data set as its adapter's Fill would.
+        /// rows are put in the picker's own data set as its adapter's Fill would. The picker is shown
+        /// as its callers show it, and Open is clicked on each row.
         /// </summary>
         [Fact]
         public void DatabasePickerOpensAContactListFileAndRefusesADatabaseOnTheFreeEdition()
         {
-            frmDatabaseSelectionBox picker = Open(new frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION));
-            bool openEnabledWhenEmpty = Ui.Field<SimpleButton>(picker, "ButtonOpen").Enabled;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            frmDatabaseSelectionBox picker = new frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+            SimpleButton open = Ui.Field<SimpleButton>(picker, "ButtonOpen");
             RenbeTor.Datasets.DataSetContactManagerList list = Ui.Field<RenbeTor.Datasets.DataSetContactManagerList>(picker, "dataSetContactManagerList");
-            list.QUARITIXRecentOpenedDB.Rows.Add(null, "Customers", "SQL Server", DateTime.Now, "server", "", "Server=server;Database=customers");
-            list.QUARITIXRecentOpenedDB.Rows.Add(null, "Friends", "Contact list file (ecl)", DateTime.Now, "/tmp/friends.ecl", "", "/tmp/friends.ecl");
             DevExpress.XtraGrid.Views.Grid.GridView grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
-            Application.DoEvents();
+            bool openEnabledWhenEmpty = true;
             List<string> seen;
-            grid.FocusedRowHandle = 0;
-            using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.OK)))
+            DialogResult result;
+            using (ModalAnswers answers = new ModalAnswers(
+                form =>
+                {
+                    openEnabledWhenEmpty = open.Enabled;
+                    list.QUARITIXRecentOpenedDB.Rows.Add(null, "Customers", "SQL Server", DateTime.Now, "server", "", "Server=server;Database=customers");
+                    list.QUARITIXRecentOpenedDB.Rows.Add(null, "Friends", "Contact list file (ecl)", DateTime.Now, "/tmp/friends.ecl", "", "/tmp/friends.ecl");
+                    Application.DoEvents();
+                    grid.FocusedRowHandle = 0;
+                    open.PerformClick();
+                },
+                ModalAnswers.Answer(DialogResult.OK),
+                form =>
+                {
+                    grid.FocusedRowHandle = 1;
+                    open.PerformClick();
+                }))
             {
-                Ui.Invoke(picker, "OpenSelectedDB");
+                result = picker.ShowDialog();
                 seen = answers.Seen;
             }
-            DialogResult refused = picker.DialogResult;
-            grid.FocusedRowHandle = 1;
-            Ui.Invoke(picker, "OpenSelectedDB");
 
             Assert.False(openEnabledWhenEmpty);
-            Assert.Equal(new[] { "Mailing Manager: Not available on Mailing Manager Free Edition.\nTo use the feature, please upgrade to a paid version.\nClick Help, Buy Now for more information about this feature." }, seen.Select(m => m.Replace("\r", "")));
-            Assert.Equal(DialogResult.None, refused);
-            Assert.Equal(DialogResult.OK, picker.DialogResult);
+            Assert.Equal(new[] { "Contact lists and databases: frmDatabaseSelectionBox", "Mailing Manager: Not available on Mailing Manager Free Edition.\nTo use the feature, please upgrade to a paid version.\nClick Help, Buy Now for more information about this feature.", "Contact lists and databases: frmDatabaseSelectionBox" }, seen.Select(m => m.Replace("\r", "")));
+            Assert.Equal(DialogResult.OK, result);
             Assert.Equal("/tmp/friends.ecl", picker.MySelectedBDConnection);
             Assert.Equal("Friends", picker.MySelectedBDList);
         }

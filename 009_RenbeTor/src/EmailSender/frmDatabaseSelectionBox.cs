@@ -402,7 +402,6 @@ namespace EmailSender
 			this.ButtonOpen.AccessibleName = null;
 			resources.ApplyResources(this.ButtonOpen, "ButtonOpen");
 			this.ButtonOpen.BackgroundImage = null;
-			this.ButtonOpen.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.ButtonOpen.Name = "ButtonOpen";
 			this.ButtonOpen.Click += new System.EventHandler(this.ButtonOpen_Click);
 			// 
