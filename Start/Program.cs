@@ -7,7 +7,9 @@ namespace Start
 {
     /// <summary>
     /// The start of the screens: "Start.exe NAME" opens the screen or dialog of that class name,
-    /// created the way its callers create it.
+    /// created and shown the way its callers create and show it: the queue settings screen as the
+    /// main window of its standalone program, the others as modal dialogs, which close when their
+    /// DialogResult is set and hand that result back.
     /// </summary>
     static class Program
     {
@@ -22,7 +24,10 @@ namespace Start
                 Console.Error.WriteLine("usage: Start.exe NAME, where NAME is the class name of a screen");
                 return 1;
             }
-            Application.Run(screen);
+            if (screen is QuareRio.dlgMessageQueueSettings)
+                Application.Run(screen);
+            else
+                screen.ShowDialog();
             return 0;
         }
 
