@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The opt-out database settings of 009: what the dialog sets is kept in settings.xml and shown again.</summary>
+    /// <summary>The opt-out database settings of 009: what the dialog sets is kept in settings.xml and shown again; Cancel hands back no OK, so its caller saves nothing.</summary>
     public class OptOutSettingsTests
     {
         [Fact]
@@ -41,6 +41,8 @@ namespace Tests
                 Assert.True(Ui.Field<MemoEdit>(dialog, "memoEditCustomQuery").Enabled);
                 Assert.Equal("SELECT Email FROM Unsubscribed", Ui.Field<MemoEdit>(dialog, "memoEditCustomQuery").Text);
                 Assert.True(Ui.Field<CheckEdit>(dialog, "checkEditIfEmailIsInOptOutDB").Checked);
+                Ui.Field<SimpleButton>(dialog, "btnCancel").PerformClick();
+                Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
             }
         }
     }
