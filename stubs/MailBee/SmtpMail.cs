@@ -210,7 +210,7 @@ namespace MailBee.SmtpMail
                 int chunk = (int)(bytesTransferred - sent);
                 sent = bytesTransferred;
                 if (Owner.RaiseEvents && Owner.MessageDataChunkSent != null)
-                    Owner.MessageDataChunkSent(Owner, new SmtpMessageDataChunkSentEventArgs(Message, chunk, (int)bytesTransferred, Message.Size));
+                    Owner.Raise(() => Owner.MessageDataChunkSent(Owner, new SmtpMessageDataChunkSentEventArgs(Message, chunk, (int)bytesTransferred, Message.Size)));
             }
         }
 
@@ -219,6 +219,7 @@ namespace MailBee.SmtpMail
         private readonly List<SmtpClient> clients = new List<SmtpClient>();
         private CancellationTokenSource stop = new CancellationTokenSource();
         private SmtpClient connection;
+        private SynchronizationContext eventsThread;
 
         public event SmtpMessageSentEventHandler MessageSent;
         public event SmtpMessageNotSentEventHandler MessageNotSent;
@@ -378,6 +379,7 @@ namespace MailBee.SmtpMail
         {
             Queue<SendMailJob> pending = new Queue<SendMailJob>(jobs);
             jobs.Clear();
+            eventsThread = SynchronizationContext.Current;
             int workers = Math.Max(1, MaxThreadCount);
             if (SmtpServers.Count > 0 && SmtpServers[0].MaxConnectionCount > 0)
             {
@@ -397,6 +399,19 @@ namespace MailBee.SmtpMail
                 all.ContinueWith(t => callback(t));
             }
             return all;
+        }
+
+        /// <summary>
+        /// Raises an event of a send begun on a thread with a message loop (a form's) on that thread,
+        /// as the component does in a Windows Forms program; else on the sending thread.
+        /// </summary>
+        private void Raise(Action handlers)
+        {
+            SynchronizationContext context = eventsThread;
+            if (context == null)
+                handlers();
+            else
+                context.Send(state => handlers(), null);
         }
 
         private void Work(Queue<SendMailJob> pending, SmtpClient client)
@@ -455,7 +470,7 @@ namespace MailBee.SmtpMail
                             SendDirect(mime, sender, recipients);
                         }
                         if (RaiseEvents)
-                            MessageSent?.Invoke(this, new SmtpMessageSentEventArgs((string)job.Tag, job.Message));
+                            Raise(() => MessageSent?.Invoke(this, new SmtpMessageSentEventArgs((string)job.Tag, job.Message)));
                     }
                     catch (Exception ex)
                     {
@@ -463,7 +478,7 @@ namespace MailBee.SmtpMail
                         MailBeeException reason = ex is System.Net.Sockets.SocketException || ex is System.IO.IOException || ex is SslHandshakeException
                             ? new MailBeeConnectionException(ex.Message, ex) : new MailBeeException(ex.Message, command == null ? 0 : (int)command.StatusCode, ex);
                         if (RaiseEvents && !cancel.IsCancellationRequested)
-                            MessageNotSent?.Invoke(this, new SmtpMessageNotSentEventArgs((string)job.Tag, job.Message, sender == null ? "" : sender.Address, reason));
+                            Raise(() => MessageNotSent?.Invoke(this, new SmtpMessageNotSentEventArgs((string)job.Tag, job.Message, sender == null ? "" : sender.Address, reason)));
                     }
                     lock (JobsRunning)
                         JobsRunning.Remove(job);
