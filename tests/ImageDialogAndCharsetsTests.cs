@@ -53,18 +53,24 @@ namespace Tests
             return Ui.Field<T>(dialog, name);
         }
 
-        [Fact]
-        public void CroppedResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
+        /// <summary>Draws a picture into the folder and chooses it in the dialog as a file.</summary>
+        private void ChoosePicture(string name, int width, int height, Action<Graphics> draw)
         {
-            string source = Path.Combine(folder, "source.png");
-            using (Bitmap image = new Bitmap(80, 40))
+            string source = Path.Combine(folder, name);
+            using (Bitmap image = new Bitmap(width, height))
             {
                 using (Graphics g = Graphics.FromImage(image))
-                    g.Clear(Color.Red);
+                    draw(g);
                 image.Save(source);
             }
             Get<RadioGroup>("radioGroupImageLocation").SelectedIndex = 0;
             dialog.txtImageUrl.Text = source;
+        }
+
+        [Fact]
+        public void CroppedResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
+        {
+            ChoosePicture("source.png", 80, 40, g => g.Clear(Color.Red));
             Assert.Equal("80x40", Get<Label>("lblOriginaleSize").Text);
             using (new ModalAnswers(form =>
             {
@@ -108,18 +114,11 @@ namespace Tests
         [Fact]
         public void FlippedImageHasItsBlockInTheOtherCorner()
         {
-            string source = Path.Combine(folder, "block.png");
-            using (Bitmap image = new Bitmap(40, 40))
+            ChoosePicture("block.png", 40, 40, g =>
             {
-                using (Graphics g = Graphics.FromImage(image))
-                {
-                    g.Clear(Color.White);
-                    g.FillRectangle(Brushes.Red, 0, 0, 20, 20);
-                }
-                image.Save(source);
-            }
-            Get<RadioGroup>("radioGroupImageLocation").SelectedIndex = 0;
-            dialog.txtImageUrl.Text = source;
+                g.Clear(Color.White);
+                g.FillRectangle(Brushes.Red, 0, 0, 20, 20);
+            });
             Get<CheckEdit>("checkEditRotateAndFlip").Checked = true;
             // Index 2 flips horizontally: the block goes top right; index 1 vertically: bottom left.
             foreach (KeyValuePair<int, Point> flip in new Dictionary<int, Point> { { 2, new Point(30, 10) }, { 1, new Point(10, 30) } })
