@@ -284,7 +284,8 @@ namespace Tests
         /// <summary>
         /// The recent list lives in an Access file (OleDb, which ends the process under Mono), so the
         /// rows are put in the picker's own data set as its adapter's Fill would. The picker is shown
-        /// as its callers show it, and Open is clicked on each row.
+        /// as its callers show it; Open is clicked on the first row, and the grid's table double-clicked
+        /// on each, as a mouse double-click raises it.
         /// </summary>
         [Fact]
         public void DatabasePickerOpensAContactListFileAndRefusesADatabaseOnTheFreeEdition()
@@ -294,6 +295,7 @@ namespace Tests
             SimpleButton open = Ui.Field<SimpleButton>(picker, "ButtonOpen");
             RenbeTor.Datasets.DataSetContactManagerList list = Ui.Field<RenbeTor.Datasets.DataSetContactManagerList>(picker, "dataSetContactManagerList");
             DevExpress.XtraGrid.Views.Grid.GridView grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
+            DataGridView table = Ui.Field<DataGridView>(grid.GridControl, "table");
             bool openEnabledWhenEmpty = true;
             List<string> seen;
             DialogResult result;
@@ -306,20 +308,22 @@ namespace Tests
                     Application.DoEvents();
                     grid.FocusedRowHandle = 0;
                     open.PerformClick();
+                    Ui.Invoke(table, "OnDoubleClick", EventArgs.Empty);
+                    grid.FocusedRowHandle = 1;
+                    Ui.Invoke(table, "OnDoubleClick", EventArgs.Empty);
+                    if (form.DialogResult == DialogResult.None)
+                        form.DialogResult = DialogResult.Abort;
                 },
                 ModalAnswers.Answer(DialogResult.OK),
-                form =>
-                {
-                    grid.FocusedRowHandle = 1;
-                    open.PerformClick();
-                }))
+                ModalAnswers.Answer(DialogResult.OK)))
             {
                 result = picker.ShowDialog();
                 seen = answers.Seen;
             }
 
             Assert.False(openEnabledWhenEmpty);
-            Assert.Equal(new[] { "Contact lists and databases: frmDatabaseSelectionBox", "Mailing Manager: Not available on Mailing Manager Free Edition.\nTo use the feature, please upgrade to a paid version.\nClick Help, Buy Now for more information about this feature.", "Contact lists and databases: frmDatabaseSelectionBox" }, seen.Select(m => m.Replace("\r", "")));
+            string refusal = "Mailing Manager: Not available on Mailing Manager Free Edition.\nTo use the feature, please upgrade to a paid version.\nClick Help, Buy Now for more information about this feature.";
+            Assert.Equal(new[] { "Contact lists and databases: frmDatabaseSelectionBox", refusal, refusal }, seen.Select(m => m.Replace("\r", "")));
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("/tmp/friends.ecl", picker.MySelectedBDConnection);
             Assert.Equal("Friends", picker.MySelectedBDList);

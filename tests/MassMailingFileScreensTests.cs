@@ -269,6 +269,20 @@ namespace Tests
             Assert.Equal(new[] { 1, 2, 3 }, saved.Select(d => d.DictionaryID));
             Assert.Equal(new[] { 0, 1, 2 }, saved.Select(d => d.DictionaryType));
             Assert.Equal("latin1", saved[0].DictionaryEncoding);
+
+            // The first row's type stays its own after an Add: the screen empties the type box as
+            // it shows each row, and a bound Tag reaches a row only when that row's edit ends.
+            using (ModalAnswers answers = new ModalAnswers())
+            using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
+            {
+                screen.Show();
+                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(screen, "txtDicName").Text = "Italian";
+                Ui.Field<ComboBoxEdit>(screen, "cbDicType").SelectedIndex = 1;
+                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Empty(answers.Seen);
+            }
+            Assert.Equal(new[] { 0, 1, 2, 1 }, LoadSettings().DictionariesLists.Select(d => d.DictionaryType));
         }
 
         [Fact]

@@ -192,7 +192,7 @@ namespace DevExpress.XtraEditors
                 return;
             selectedIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
-            // What the handlers set (a bound Tag, say) reaches the row too.
+            // What the handlers set (a bound Tag, say) reaches its row as EditorBinding tells.
             EditorBinding.Post(this);
         }
 

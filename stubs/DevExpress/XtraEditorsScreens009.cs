@@ -6,7 +6,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -79,30 +81,101 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Hands an editor's new values to the rows its properties are bound to, as ending the edit of
     /// the rows does under .NET (Mono's CurrencyManager.EndCurrentEdit takes no value from the
-    /// editors, and Mono's bindings write none from an editor not shown yet): each bound property,
-    /// EditValue or another such as a Tag that a selection handler sets. A value the row already
-    /// holds is not written again; an empty one is written as no value.
+    /// editors, and Mono's bindings write none from an editor not shown yet). A property with a
+    /// change event (EditValue) is written as it changes. One with none, such as a Tag that a
+    /// selection handler sets, is written as .NET writes it: to the row it was set on when that
+    /// row's edit ends, before the rows show another row, and when the editor is validated. A value
+    /// the row already holds is not written again; an empty one is written as no value.
     /// </summary>
     internal static class EditorBinding
     {
+        /// <summary>The row whose value an editor's property was last given, and that value.</summary>
+        private sealed class Shown
+        {
+            internal object Row;
+            internal string Value;
+        }
+
+        private static readonly ConditionalWeakTable<Binding, Shown> followed = new ConditionalWeakTable<Binding, Shown>();
+
         internal static void Post(Control editor)
         {
             foreach (Binding binding in editor.DataBindings)
             {
-                BindingManagerBase rows = binding.BindingManagerBase;
-                if (rows == null || rows.Count == 0 || rows.Position < 0)
-                    continue;
-                PropertyDescriptor field = rows.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
-                object shown = TypeDescriptor.GetProperties(editor)[binding.PropertyName].GetValue(editor);
-                if (field == null || Convert.ToString(field.GetValue(rows.Current)) == Convert.ToString(shown))
-                    continue;
-                try
+                if (TypeDescriptor.GetEvents(editor)[binding.PropertyName + "Changed"] != null)
+                    Write(editor, binding, Current(binding));
+                else
+                    Follow(editor, binding);
+            }
+        }
+
+        /// <summary>Followed from the editor's first post, so the value it holds then is yet to be written.</summary>
+        private static void Follow(Control editor, Binding binding)
+        {
+            Shown shown;
+            if (followed.TryGetValue(binding, out shown))
+                return;
+            shown = new Shown { Row = Current(binding) };
+            followed.Add(binding, shown);
+            // Format comes as the binding gives the editor a row's value. A value set since is kept
+            // while the row is the same (Mono gives the value again as any field of the row changes),
+            // and reaches the row it was set on before another row's value is given.
+            binding.Format += delegate(object sender, ConvertEventArgs e)
+            {
+                object row = Current(binding);
+                object value = Value(editor, binding);
+                if (RowOf(row) == RowOf(shown.Row) && Convert.ToString(value) != shown.Value)
                 {
-                    field.SetValue(rows.Current, shown == null || Convert.ToString(shown) == "" ? DBNull.Value : shown);
+                    e.Value = value;
+                    return;
                 }
-                catch (Exception)
-                {
-                }
+                EndEdit(editor, binding, shown);
+                shown.Row = row;
+                shown.Value = Convert.ToString(e.Value);
+            };
+            editor.Validated += delegate { EndEdit(editor, binding, shown); };
+        }
+
+        private static void EndEdit(Control editor, Binding binding, Shown shown)
+        {
+            string value = Convert.ToString(Value(editor, binding));
+            if (value != shown.Value)
+                Write(editor, binding, shown.Row);
+            shown.Value = value;
+        }
+
+        private static object Current(Binding binding)
+        {
+            BindingManagerBase rows = binding.BindingManagerBase;
+            return rows == null || rows.Count == 0 || rows.Position < 0 ? null : rows.Current;
+        }
+
+        private static object Value(Control editor, Binding binding)
+        {
+            return TypeDescriptor.GetProperties(editor)[binding.PropertyName].GetValue(editor);
+        }
+
+        private static object RowOf(object item)
+        {
+            DataRowView view = item as DataRowView;
+            return view != null ? view.Row : item;
+        }
+
+        private static void Write(Control editor, Binding binding, object row)
+        {
+            if (row == null)
+                return;
+            PropertyDescriptor field = binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
+            object shown = Value(editor, binding);
+            try
+            {
+                // A row deleted since cannot be read or written.
+                if (field == null || Convert.ToString(field.GetValue(row)) == Convert.ToString(shown))
+                    return;
+                field.SetValue(row, shown == null || Convert.ToString(shown) == "" ? DBNull.Value : shown);
+            }
+            catch (Exception)
+            {
             }
         }
     }

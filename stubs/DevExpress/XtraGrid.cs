@@ -155,6 +155,8 @@ namespace DevExpress.XtraGrid
             table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             table.DataSource = rows;
             table.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
+            // A double-click anywhere on the grid is the grid control's too, as in the real one.
+            table.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
             navigator = new ControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(table);
             Controls.Add(navigator);
