@@ -124,12 +124,15 @@ namespace DevExpress.XtraEditors
             {
                 object row = Current(binding);
                 object value = Value(editor, binding);
-                if (RowOf(row) == RowOf(shown.Row) && Convert.ToString(value) != shown.Value)
+                if (Convert.ToString(value) != shown.Value)
                 {
-                    e.Value = value;
-                    return;
+                    if (RowOf(row) == RowOf(shown.Row))
+                    {
+                        e.Value = value;
+                        return;
+                    }
+                    Write(editor, binding, shown.Row);
                 }
-                EndEdit(editor, binding, shown);
                 shown.Row = row;
                 shown.Value = Convert.ToString(e.Value);
             };
