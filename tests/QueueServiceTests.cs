@@ -118,6 +118,27 @@ namespace Tests
         }
 
         [Fact]
+        public void MessageThatCannotBeLoadedStaysQueuedAndTheOthersAreSent()
+        {
+            using (SmtpTestServer server = new SmtpTestServer())
+            {
+                string queue = NewFolder();
+                WriteEml(Path.Combine(queue, "a.eml"), "anna@sender.test", "bob@receiver.test");
+                File.WriteAllText(Path.Combine(queue, "b.eml"), "");
+                WriteEml(Path.Combine(queue, "c.eml"), "carl@sender.test", "dora@receiver.test");
+                WriteSettings(HostSettingsFolder, queue, "", "<PortNumber>" + server.Port + "</PortNumber>");
+
+                new Service().Start();
+                var messages = server.WaitFor(2);
+                Thread.Sleep(1500);
+
+                Assert.Equal(new[] { "anna@sender.test", "carl@sender.test" }, messages.Select(m => m.Sender).OrderBy(s => s));
+                Assert.Equal(new[] { "b.eml" }, Directory.GetFiles(queue).Select(Path.GetFileName));
+                Directory.Delete(queue, true);
+            }
+        }
+
+        [Fact]
         public void FreeEditionCapsThreadsAndSendsPerSessionAtTwo()
         {
             string queue = NewFolder();

@@ -440,10 +440,19 @@ namespace DorveVio
                     // the folder.
                     if (info.Extension.ToLower() == ".eml")
                     {
-                        mail.Message.LoadMessage(filePath);
-                        // The file path is the job tag, which comes back as e.Tag in
-                        // mail_MessageNotSent to name the saved file.
-                        mail.AddJob(filePath, mail.Message.From.Email, null);
+                        try
+                        {
+                            mail.Message.LoadMessage(filePath);
+                            // The file path is the job tag, which comes back as e.Tag in
+                            // mail_MessageNotSent to name the saved file.
+                            mail.AddJob(filePath, mail.Message.From.Email, null);
+                        }
+                        catch
+                        {
+                            // A file that can't be loaded stays in the folder and is tried again
+                            // on the next tick; the others are still sent.
+                            continue;
+                        }
                         currentFile++;
 
                         try
