@@ -288,7 +288,9 @@ namespace Tests
             {
                 // Mono cannot hand a document to the desktop's program, so opening the written page fails.
             }
-            Assert.Contains("<Request>SELECT * FROM missing</Request>", File.ReadAllText(Path.Combine(reports, "Traces.xml")));
+            string written = File.ReadAllText(Path.Combine(reports, "Traces.xml"));
+            Assert.Contains("<Request>SELECT * FROM missing</Request>", written);
+            Assert.DoesNotContain("password", written.ToLower());
             string html = File.ReadAllText(Path.Combine(reports, "Report.html"), Encoding.GetEncoding(1252));
             Assert.Contains("error : Table 'missing' doesn't exist", html);
             Assert.Contains("Data source: MySqlServer", html);

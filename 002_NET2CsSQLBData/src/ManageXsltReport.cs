@@ -80,9 +80,8 @@ namespace NET2CsSQL.BData
             // Uses the current culture's date format.
             oReportWriter.WriteElementString("Date", DateTime.Now.ToString());
             oReportWriter.WriteElementString("DataSource", oProperties.DataSource);
-            // The full connection string, including any password in it, is written into the
-            // report.
-            oReportWriter.WriteElementString("ConnectionString", oProperties.ConnectionString);
+            // The connection string is written into the report without any password in it.
+            oReportWriter.WriteElementString("ConnectionString", RemovePassword(oProperties.ConnectionString));
             oReportWriter.WriteEndElement();
 
             oReportWriter.WriteStartElement("Traces");
@@ -110,6 +109,16 @@ namespace NET2CsSQL.BData
             }
         }
         return isStarted;
+    }
+
+    private static string RemovePassword(string sConnectionString)
+    {
+        System.Data.Common.DbConnectionStringBuilder oBuilder = new System.Data.Common.DbConnectionStringBuilder();
+        oBuilder.ConnectionString = sConnectionString;
+        oBuilder.Remove("Password");
+        oBuilder.Remove("Pwd");
+        oBuilder.Remove("Jet OLEDB:Database Password");
+        return oBuilder.ConnectionString;
     }
 
 }
