@@ -433,19 +433,26 @@ namespace NET2CsSQL.BData
                 string sMessage = "error : " + oError.Message.ToString();
                 LaunchDelegueGenerationProgress(sRequest, sMessage, true);
             }
+            catch (OleDbException oError)
+            {
+                oRetour = false;
+                string sMessage = "error : " + oError.Message.ToString();
+                LaunchDelegueGenerationProgress(sRequest, sMessage, true);
+            }
             CloseConnection();
             return oRetour;
         }
 
         /// <summary>
-        /// Uses the connection already stored in the field and never opens one itself. Fill opens
-        /// and closes a closed connection by itself. On an OleDbException the table is returned
-        /// empty or partly filled.
+        /// Puts a new connection built from the given string in the field and never opens it
+        /// itself: Fill opens and closes a closed connection by itself. On an OleDbException the
+        /// table is returned empty or partly filled.
         /// </summary>
         public DataTable ExecuteFillRequest(string sRequest, string sConnectionString)
         {
             OleDbDataAdapter oRequestAdapter = new OleDbDataAdapter();
             DataTable dtTable = new DataTable();
+            oOleDbConnection = new OleDbConnection(sConnectionString);
 
             try
             {
