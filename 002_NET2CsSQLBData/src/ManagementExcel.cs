@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using System.Text.RegularExpressions;
 using System.Data;
 using NET2CsSQL.BObject;
 
@@ -241,6 +242,7 @@ namespace NET2CsSQL.BData
             try
             {
                 sqlda.SelectCommand = new OleDbCommand();
+                oOleDbConnection = new OleDbConnection(sConnectionString);
                 sqlda.SelectCommand.Connection = oOleDbConnection;
                 sqlda.SelectCommand.CommandType = CommandType.Text;
                 sqlda.SelectCommand.CommandText = sRequest;
@@ -259,8 +261,9 @@ namespace NET2CsSQL.BData
 
         /// <summary>
         /// Turns a SQL Server script into one a worksheet accepts. It removes line breaks, identity
-        /// and nullability clauses, and maps each type to char(250). " NOT NULL" is removed before
-        /// " NULL" so no stray NOT is left. The replacements are case-sensitive.
+        /// and nullability clauses, and maps each column's integer, bit, decimal, datetime, image
+        /// or uniqueidentifier type to char(250). " NOT NULL" is removed before " NULL" so no
+        /// stray NOT is left. The replacements are case-sensitive.
         /// </summary>
         public string CleanRequest(string sRequest)
         {
@@ -270,12 +273,9 @@ namespace NET2CsSQL.BData
             xtrs = xtrs.Replace(" IDENTITY (1,1)", "");
             xtrs = xtrs.Replace(" NOT NULL", "");
             xtrs = xtrs.Replace(" NULL", "");
-            xtrs = xtrs.Replace("int", "char(250)");
-            xtrs = xtrs.Replace("bit", "char(250)");
-            xtrs = xtrs.Replace("decimal", "char(250)");
-            xtrs = xtrs.Replace("datetime", "char(250)");
-            xtrs = xtrs.Replace("image", "char(250)");
-            xtrs = xtrs.Replace("uniqueidentifier", "char(250)");
+            // Only a type that follows a column name is replaced, with its brackets and size:
+            // "([Price] [decimal](18, 2)" gives "([Price] char(250)"; names are left as they are.
+            xtrs = Regex.Replace(xtrs, @"(?<=[(,]\s*(?:\[[^\]]*\]|\w+)\s+)\[?(?:bigint|smallint|tinyint|int|bit|decimal|datetime|image|uniqueidentifier)\b\]?(?:\s*\(\s*\d+\s*(?:,\s*\d+\s*)?\))?", "char(250)");
             /// REMPLACE LE CROCHET FINAL DU INSERT INTO UN $]
             if (xtrs.IndexOf("INSERT INTO") != -1)
             {
