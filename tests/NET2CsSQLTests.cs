@@ -194,6 +194,10 @@ namespace Tests
             Assert.Equal(new[] { "customers", "orders", "payments" }, ctrl.Project.Tables.Select(t => t.TableName));
             Assert.Equal("amount decimal(8,2)", ctrl.Project.Tables[2].Columns.Select(c => c.ColumnName + " " + c.Type).Single());
             Assert.Equal(db.ConnectionString, ctrl.Project.Properties.ConnectionString);
+
+            db.Execute("CREATE PROCEDURE add_customer(IN n VARCHAR(50)) INSERT INTO customers (name) VALUES (n)");
+            ctrl.Project.StoredProcedures = ctrl.ManagementMySqlServer.FindStordProcedures();
+            Assert.EndsWith("PROCEDURE `add_customer`(IN n VARCHAR(50))\nINSERT INTO customers (name) VALUES (n)", ctrl.BuildLookStoredProcedureRequest("add_customer"));
         }
 
         [Fact]

@@ -56,8 +56,8 @@ namespace NET2CsSQL.BData
         }
 
         /// <summary>
-        /// Opens the shared connection and does not close it, so ExtractStoredText can run on it
-        /// for each name found.
+        /// Opens a new shared connection to the loaded database, on which ExtractStoredText runs
+        /// for each name found, and closes it at the end.
         /// </summary>
         public StoredProcedureCollection FindStordProcedures()
         {
@@ -70,12 +70,12 @@ namespace NET2CsSQL.BData
             oCommand = new MySqlCommand();
             oStoredProcedureCollection = new StoredProcedureCollection();
 
-            oSqlConnection.Open();
+            CreateConnection(SConnectionString);
             oCommand.Connection = oSqlConnection;
             oCommand.CommandType = CommandType.Text;
-            oCommand.CommandText = "SELECT name "
-                                  + " FROM sysobjects "
-                                  + " WHERE type='P'";
+            oCommand.CommandText = "SELECT ROUTINE_NAME AS name "
+                                  + " FROM information_schema.ROUTINES "
+                                  + " WHERE ROUTINE_TYPE='PROCEDURE' AND ROUTINE_SCHEMA = DATABASE()";
             MySqlDataReader oSqlDataReader = oCommand.ExecuteReader();
 
             // Loading every row into a DataTable before the loop frees the reader, because the
@@ -93,7 +93,7 @@ namespace NET2CsSQL.BData
                 oStoredProcedureCollection.Add(oStordProcedure);
             }
 
-            oSqlDataReader.Close();
+            CloseConnection();
             return oStoredProcedureCollection;
         }
 
@@ -108,15 +108,16 @@ namespace NET2CsSQL.BData
 
             oCommand.Connection = oSqlConnection;
             oCommand.CommandType = CommandType.Text;
-            oCommand.CommandText = "sp_helptext @sProcedureName";
-            oCommand.Parameters.AddWithValue("@sProcedureName", sCurrentStoredProcedure);
+            // The whole CREATE statement, as sp_helptext gives it on SQL Server; backticks in the
+            // name are doubled as in LoadTables.
+            oCommand.CommandText = "SHOW CREATE PROCEDURE `" + sCurrentStoredProcedure.Replace("`", "``") + "`";
             MySqlDataReader oSqlDataReader = oCommand.ExecuteReader();
 
             while (oSqlDataReader.Read())
             {
-                // The text comes back as many rows, joined in order with no separator added; an
-                // unknown name gives an empty string or an exception from the server.
-                sValue += oSqlDataReader[0].ToString();
+                // One row, whose third column "Create Procedure" holds the text (empty without
+                // the right to read it); an unknown name makes the server throw.
+                sValue += oSqlDataReader[2].ToString();
             }
 
             oSqlDataReader.Close();
