@@ -61,6 +61,7 @@ namespace NET2CsSQL.BData
                 oStoredProcedureCollection.Add(oStoredProcedure);
             }
             oSqlDataReader.Close();
+            oSqlConnection.Close();
             return oStoredProcedureCollection;
         }
 
