@@ -287,7 +287,7 @@ namespace NET2CsSQL.BData
 
         public void SaveTools(ToolCollection oToolCollection, string sXmlToolsPath)
         {
-            // Any error during saving is swallowed, and the file may be left partly written.
+            // Any error during saving is rethrown, and the file may be left partly written.
             try
             {
                 XmlWriterSettings oSettings = new XmlWriterSettings();
@@ -309,7 +309,7 @@ namespace NET2CsSQL.BData
             }
             catch (Exception)
             {
-                
+                throw;
             }
         }
     }
