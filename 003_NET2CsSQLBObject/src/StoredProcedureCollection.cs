@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace NET2CsSQL.BObject
 {
@@ -15,7 +16,7 @@ namespace NET2CsSQL.BObject
         /// <returns>Ordinal of stored procedure</returns>
         public int FindStoredProcedureIndex(string sStoredProcedureName)
         {
-            int pos = 0;
+            int pos = -1;
             try
             {
                 for (int i = 0; i <= this.Count - 1; i++)
@@ -41,7 +42,8 @@ namespace NET2CsSQL.BObject
             try
             {
                 int pos = FindStoredProcedureIndex(sStoredProcedureName);
-                request = this[pos].Value;
+                if (pos != -1)
+                    request = this[pos].Value;
             }
             catch (Exception ex)
             {
@@ -60,8 +62,9 @@ namespace NET2CsSQL.BObject
             try
             {
                 int pos = FindStoredProcedureIndex(sStoredProcedureName);
-                request += this[pos].Value;
-                request = request.ToUpper().Replace("CREATE PROCEDURE", "ALTER PROCEDURE");
+                if (pos != -1)
+                    request += this[pos].Value;
+                request = Regex.Replace(request, "CREATE PROCEDURE", "ALTER PROCEDURE", RegexOptions.IgnoreCase);
             }
             catch (Exception ex)
             {
