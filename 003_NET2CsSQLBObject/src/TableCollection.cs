@@ -10,11 +10,11 @@ namespace NET2CsSQL.BObject
     {
         /// <summary>
         /// Later matches overwrite earlier ones, so the last table with the name wins; no match
-        /// gives 0, never -1.
+        /// gives -1.
         /// </summary>
         public int FindTableIndex(string sTableName)
         {
-            int pos=0;
+            int pos=-1;
             try
             {
                 for (int i = 0; i <= this.Count - 1; i++)
@@ -61,8 +61,8 @@ namespace NET2CsSQL.BObject
             string request = string.Empty;
             try
             {
-                // pos is never -1, so the guard always passes and the FROM line indexes this[pos]
-                // directly.
+                // pos is -1 when no table matches, so the guard skips the whole statement and
+                // this[pos] is only read inside it.
                 int pos = this.FindTableIndex(sTableName);
                 if (pos != -1)
                 {
@@ -82,9 +82,9 @@ namespace NET2CsSQL.BObject
                             request = request + ",(" + column.ColumnName + ")";
                         }
                     }
+                    request = request + Environment.NewLine + "FROM (" + this[pos].TableName + ");" +
+                        Environment.NewLine;
                 }
-                request = request + Environment.NewLine + "FROM (" + this[pos].TableName + ");" +
-                    Environment.NewLine;
                 return request;
             }
             catch (Exception ex)
@@ -119,9 +119,9 @@ namespace NET2CsSQL.BObject
                             request = request + ",[" + column.ColumnName + "]";
                         }
                     }
+                    request = request + Environment.NewLine + "FROM [" + this[pos].TableName + "$];" +
+                        Environment.NewLine;
                 }
-                request = request + Environment.NewLine + "FROM [" + this[pos].TableName + "$];" +
-                    Environment.NewLine;
                 return request;
             }
             catch (Exception ex)
@@ -156,9 +156,9 @@ namespace NET2CsSQL.BObject
                             request = request + ",[" + column.ColumnName + "]";
                         }
                     }
+                    request = request + Environment.NewLine + "FROM [" + this[pos].TableName + "];" +
+                        Environment.NewLine;
                 }
-                request = request + Environment.NewLine + "FROM [" + this[pos].TableName + "];" +
-                    Environment.NewLine;
                 return request;
             }
             catch (Exception ex)
@@ -199,28 +199,28 @@ namespace NET2CsSQL.BObject
                             }
                         }
                     }
-                }
-                request = request + ")" + Environment.NewLine;
-                request = request + "VALUES(";
-                j = 0;
-                // Must apply the same filter as the column list so names and values stay equal in
-                // count and order.
-                foreach (Column column in this[pos].Columns)
-                {
-                    if ((column.isAutoIncrement == false) || (column.isPrimaryKey == false))
+                    request = request + ")" + Environment.NewLine;
+                    request = request + "VALUES(";
+                    j = 0;
+                    // Must apply the same filter as the column list so names and values stay equal
+                    // in count and order.
+                    foreach (Column column in this[pos].Columns)
                     {
-                        if (j == 0)
+                        if ((column.isAutoIncrement == false) || (column.isPrimaryKey == false))
                         {
-                            request = request + this.DefineInsertType(column.Type);
-                            j += 1;
-                        }
-                        else
-                        {
-                            request = request + "," + this.DefineInsertType(column.Type);
+                            if (j == 0)
+                            {
+                                request = request + this.DefineInsertType(column.Type);
+                                j += 1;
+                            }
+                            else
+                            {
+                                request = request + "," + this.DefineInsertType(column.Type);
+                            }
                         }
                     }
+                    request = request + ");" + Environment.NewLine;
                 }
-                request = request + ");" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -260,9 +260,9 @@ namespace NET2CsSQL.BObject
                             }
                         }
                     }
+                    // With no kept columns the text is just the UPDATE line and ";", with no SET.
+                    request = request + ";" + Environment.NewLine;
                 }
-                // With no kept columns the text is just the UPDATE line and ";", with no SET.
-                request = request + ";" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -314,7 +314,7 @@ namespace NET2CsSQL.BObject
         /// </summary>
         private object DefineInsertType(string sType)
         {
-            object result = null;
+            object result = "''";
             // ToLower runs before the null check, so a null type throws here before the empty case
             // below is reached.
             if (sType.ToLower().IndexOf("int") != -1)
@@ -340,8 +340,7 @@ namespace NET2CsSQL.BObject
             if (sType.ToLower().IndexOf("uniqueidentifier") != -1)
                 result = "'" + Guid.NewGuid() + "'";
 
-            // An empty type gives "''"; a type matching none of the checks leaves null, which
-            // concatenates as nothing.
+            // An empty type, or a type matching none of the checks, gives "''".
             if (string.IsNullOrEmpty(sType))
                 result = "''";
 
