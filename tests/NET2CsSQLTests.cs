@@ -212,6 +212,13 @@ namespace Tests
             Assert.Equal("UPDATE [customers]" + nl + "SET [id] = 1,[name] = '',[created] = '';" + nl, ctrl.BuildUpdateRequest("customers"));
             Assert.Equal("DELETE FROM [orders];" + nl, ctrl.BuildDeleteRequest("orders"));
             Assert.Equal("DROP TABLE[orders];" + nl, ctrl.BuildDropTableRequest("orders"));
+            // A name that is not loaded gives no text, not the text of another table.
+            Assert.All(new[] { ctrl.BuildInsertRequest("missing"), ctrl.BuildUpdateRequest("missing"), ctrl.BuildSelectRequest("missing", "Views") }, Assert.Empty);
+
+            // The types DESCRIBE gives for float and date columns get a placeholder too.
+            Table rates = new Table { TableName = "rates" };
+            rates.Columns.AddRange(new[] { new Column { ColumnName = "rate", Type = "float" }, new Column { ColumnName = "day", Type = "date" } });
+            Assert.Equal("INSERT INTO [rates]([rate],[day])" + nl + "VALUES('','');" + nl, new TableCollection { rates }.BuildInsertRequest("rates"));
         }
 
         [Fact]

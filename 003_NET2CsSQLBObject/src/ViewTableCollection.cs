@@ -16,7 +16,7 @@ namespace NET2CsSQL.BObject
         /// <returns>Ordinal of view</returns>
         public int FindTableIndex(string sTableName)
         {
-            int pos = 0;
+            int pos = -1;
             try
             {
                 for (int i = 0; i <= this.Count - 1; i++)
@@ -81,9 +81,9 @@ namespace NET2CsSQL.BObject
                             request = request + ",[" + column.ColumnName + "]";
                         }
                     }
+                    request = request + Environment.NewLine + "FROM [" + this[pos].ViewName + "];" +
+                        Environment.NewLine;
                 }
-                request = request + Environment.NewLine + "FROM [" + this[pos].ViewName + "];" +
-                    Environment.NewLine;
                 return request;
             }
             catch (Exception ex)
@@ -117,29 +117,29 @@ namespace NET2CsSQL.BObject
                         }
                         }
                     }
-                }
-                request = request + ")" + Environment.NewLine;
+                    request = request + ")" + Environment.NewLine;
 
-                request = request + "VALUES(";
-                j = 0;
-                // Uses the same filter as the column list so each name has one placeholder in the
-                // same position.
-                foreach (Column column in this[pos].Columns)
-                {
-                    if ((column.isAutoIncrement == false) || (column.isPrimaryKey == false))
+                    request = request + "VALUES(";
+                    j = 0;
+                    // Uses the same filter as the column list so each name has one placeholder in
+                    // the same position.
+                    foreach (Column column in this[pos].Columns)
                     {
-                        if (j == 0)
+                        if ((column.isAutoIncrement == false) || (column.isPrimaryKey == false))
                         {
-                            request = request + this.DefineInsertType(column.Type);
-                            j += 1;
-                        }
-                        else
-                        {
-                            request = request + "," + this.DefineInsertType(column.Type);
+                            if (j == 0)
+                            {
+                                request = request + this.DefineInsertType(column.Type);
+                                j += 1;
+                            }
+                            else
+                            {
+                                request = request + "," + this.DefineInsertType(column.Type);
+                            }
                         }
                     }
+                    request = request + ");" + Environment.NewLine;
                 }
-                request = request + ");" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -179,8 +179,8 @@ namespace NET2CsSQL.BObject
                             }
                         }
                     }
+                    request = request + ";" + Environment.NewLine;
                 }
-                request = request + ";" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -223,7 +223,7 @@ namespace NET2CsSQL.BObject
                 int pos = this.FindTableIndex(sTableName);
                 if (pos != -1)
                 {
-                    request = "DROP TABLE[" + this[pos].ViewName + "];" + Environment.NewLine;
+                    request = "DROP VIEW [" + this[pos].ViewName + "];" + Environment.NewLine;
                 }
             }
             catch (Exception ex)
@@ -240,7 +240,7 @@ namespace NET2CsSQL.BObject
 
         private object DefineInsertType(string sType)
         {
-            object result = null;
+            object result = "''";
             // A null type throws here, since ToLower runs before the empty check.
             if (sType.ToLower().IndexOf("int") != -1)
                 result=1;
