@@ -188,8 +188,8 @@ namespace QuareRio
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // SaveSettings always returns true as written, so the form closes even if saving
-            // failed inside its catch.
+            // SaveSettings returns false when saving failed inside its catch, so the form stays
+            // open.
             if (SaveSettings(true))
             {
                 this.Close();
@@ -691,7 +691,7 @@ namespace QuareRio
                 }
 
                 // Both files are deleted before WriteXml, so a failure between the delete and the
-                // write leaves no settings file. The catch below hides that failure.
+                // write leaves no settings file. The catch below reports that failure.
                 if (File.Exists(this.settingFileName))
                 {
                     File.Delete(this.settingFileName);
@@ -723,11 +723,12 @@ namespace QuareRio
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, Application.ProductName);
+                return false;
             }
-            // Errors are swallowed above, so callers cannot tell a failed save from a good one.
+            // Errors are reported above and return false, so callers can tell a failed save from a good one.
             return true;
         }
 
@@ -902,11 +903,15 @@ namespace QuareRio
 
 
                 string coPath = Application.StartupPath + "\\" + "QUARITIXMessageQueueWindowsService.exe" ;
-                // The installer argument is "Install," followed by the service name. Process.Start
-                // does not wait, so the installed check just below may run before installation has
-                // finished.
-                Process.Start(coPath, "Install," + this.txtServiceName.Text);
-                if (IsServiceInstalled(serviceName))
+                // The installer argument is "Install," followed by the service name. The installer
+                // is waited for, up to the timeout, before the installed check just below.
+                Process installer = Process.Start(coPath, "Install," + this.txtServiceName.Text);
+                if (installer != null)
+                {
+                    installer.WaitForExit(timeoutMilliseconds);
+                }
+                bool installed = IsServiceInstalled(serviceName);
+                if (installed)
                 {
                     this.btnStopService.Enabled = true;
                     this.btnStartService.Enabled = false;
@@ -914,10 +919,10 @@ namespace QuareRio
                     this.iToolStartService.Enabled = false;
 
                 }
-                // The status label says Started whether or not the install check passed; the
-                // service has not been started yet at this point.
-                this.lblServiceStatus.Text = global::QuareRio.Properties.Resources.Started;
-                return true;
+                // The status label says Stopped; the service has not been started yet at this
+                // point.
+                this.lblServiceStatus.Text = global::QuareRio.Properties.Resources.Stopped;
+                return installed;
             }
             else
             {
