@@ -188,7 +188,7 @@ namespace DalvoRia
             // When parsing fails, TryParse sets the out value to DateTime.MinValue and discards
             // the DateTime.Now initialiser, so an unparsable start fails the past-date checks
             // below.
-            DateTime.TryParse(dateTimePickerOcStart.EditValue.ToString(), out myDate);
+            DateTime.TryParse(Convert.ToString(dateTimePickerOcStart.EditValue), out myDate);
             switch (comboBoxDatabaseType.SelectedIndex)
             {
                 //Database Root
@@ -209,7 +209,7 @@ namespace DalvoRia
                     break;
             }
             DateTime myStartDateTime = DateTime.Now;
-            DateTime.TryParse(dateTimePickerOcStart.EditValue.ToString(), out myStartDateTime);
+            DateTime.TryParse(Convert.ToString(dateTimePickerOcStart.EditValue), out myStartDateTime);
 
             // Checks run in order, and the first failure shows its message and returns with the
             // dialog still open.
