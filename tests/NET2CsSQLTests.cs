@@ -163,9 +163,11 @@ namespace Tests
         [Fact]
         public void ConnectionDialogOffersAccessAloneToTheFreeEditionAndRefusesWhatFails()
         {
-            using (FConnexion free = new FConnexion())
+            foreach (FConnexion free in new[] { new FConnexion(), new FConnexion(ENUMAppEditions_MassMailingNews.ENUM_FREE, DatabaseTypeEnum.MySQL) })
+            using (free)
             {
                 free.Show();
+                Assert.True(free.Visible);
                 Assert.Equal(new[] { "Microsoft Access" }, Get<ComboBox>(free, "cboSourceDonnees").Items.Cast<string>());
             }
 

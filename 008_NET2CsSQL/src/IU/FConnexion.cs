@@ -104,25 +104,28 @@ namespace NET2CsSQL.IU
             // These indexes must match the order of the items added above and the cases in
             // cboSourceDonnees_SelectedIndexChanged, btnTester_Click and btnValider_Click: 0
             // Access, 1 SQL Server file, 2 SQL Server instance, 3 MySQL. In the free edition the
-            // list holds one item, so only index 0 is valid there and any other index throws
-            // ArgumentOutOfRangeException. A type not listed keeps index 0 from LoadForm.
+            // list holds one item, so an index beyond the list, like a type not listed, keeps
+            // index 0 from LoadForm.
+            int iIndex = 0;
             switch (DBType)
             {
                 case DatabaseTypeEnum.MSAccess2003File:
-                    cboSourceDonnees.SelectedIndex = 0;
+                    iIndex = 0;
                     break;
                 case DatabaseTypeEnum.MSSQLServerExpressFile:
-                    cboSourceDonnees.SelectedIndex = 1;
+                    iIndex = 1;
                     break;
                 case DatabaseTypeEnum.MSSQLServer:
-                    cboSourceDonnees.SelectedIndex = 2;
+                    iIndex = 2;
                     break;
                 case DatabaseTypeEnum.MySQL:
-                    cboSourceDonnees.SelectedIndex = 3;
+                    iIndex = 3;
                     break;
                 default:
                     break;
             }
+            if (iIndex < cboSourceDonnees.Items.Count)
+                cboSourceDonnees.SelectedIndex = iIndex;
         }
 
         private void FConnexion_FormClosed(object sender, FormClosedEventArgs e)
@@ -1001,8 +1004,9 @@ namespace NET2CsSQL.IU
             for (int i = 0; i < dtServ.Rows.Count; i++)
             {
                 // Entries take the form "ServerName\InstanceName", built from the
-                // SqlDataSourceEnumerator columns.
-                txtServeurSqlServeur.Items.Add(dtServ.Rows[i]["ServerName"] + @"\" + dtServ.Rows[i]["InstanceName"]);
+                // SqlDataSourceEnumerator columns; a default instance gives "ServerName" alone.
+                string sInstanceName = dtServ.Rows[i]["InstanceName"].ToString();
+                txtServeurSqlServeur.Items.Add(String.IsNullOrEmpty(sInstanceName) ? dtServ.Rows[i]["ServerName"].ToString() : dtServ.Rows[i]["ServerName"] + @"\" + sInstanceName);
             }
             if (txtServeurSqlServeur.Items.Count > 0)
             {
