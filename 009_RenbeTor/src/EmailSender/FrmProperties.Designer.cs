@@ -2583,11 +2583,22 @@ namespace EmailSender
                 if (!isSTarting && cbManagerFullName.SelectedIndex != -1)
                 {
                     int index = cbManagerFullName.SelectedIndex;
-                    txtManagerMobile.Text = mySetting.ManagersLists[index].ManagerMobile;
-                    txtManagerFromEmail.Text = mySetting.ManagersLists[index].ManagerFromEmail;
-                    txtManagerPost.Text = mySetting.ManagersLists[index].ManagerTelephoneExt;
-                    txtManagerReplyEmail.Text = mySetting.ManagersLists[index].ManagerReplyEmail;
-                    txtManagerTelephone.Text = mySetting.ManagersLists[index].ManagerTelephone;
+                    ManagersList manager = null;
+                    foreach (ManagersList ct in mySetting.ManagersLists)
+                    {
+                        if (ct != null && index-- == 0)
+                        {
+                            manager = ct;
+                            break;
+                        }
+                    }
+                    if (manager == null)
+                        return;
+                    txtManagerMobile.Text = manager.ManagerMobile;
+                    txtManagerFromEmail.Text = manager.ManagerFromEmail;
+                    txtManagerPost.Text = manager.ManagerTelephoneExt;
+                    txtManagerReplyEmail.Text = manager.ManagerReplyEmail;
+                    txtManagerTelephone.Text = manager.ManagerTelephone;
                 }
         }
 
