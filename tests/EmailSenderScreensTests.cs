@@ -328,5 +328,34 @@ namespace Tests
             Assert.Equal("/tmp/friends.ecl", picker.MySelectedBDConnection);
             Assert.Equal("Friends", picker.MySelectedBDList);
         }
+
+        /// <summary>The grid control and its view both get the key; the question is answered No (a Yes reaches OleDb).</summary>
+        [Fact]
+        public void DatabasePickerAsksOnceWhenDeleteIsPressedOnce()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            frmDatabaseSelectionBox picker = new frmDatabaseSelectionBox(RenbeTor.ENUMAppEditions_MassMailingNews.FREE_EDITION);
+            RenbeTor.Datasets.DataSetContactManagerList list = Ui.Field<RenbeTor.Datasets.DataSetContactManagerList>(picker, "dataSetContactManagerList");
+            DevExpress.XtraGrid.Views.Grid.GridView grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
+            List<string> seen;
+            using (ModalAnswers answers = new ModalAnswers(
+                form =>
+                {
+                    list.QUARITIXRecentOpenedDB.Rows.Add(null, "Friends", "Contact list file (ecl)", DateTime.Now, "/tmp/friends.ecl", "", "/tmp/friends.ecl");
+                    Application.DoEvents();
+                    grid.FocusedRowHandle = 0;
+                    Ui.Invoke(Ui.Field<DataGridView>(grid.GridControl, "table"), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                    form.DialogResult = DialogResult.Cancel;
+                },
+                ModalAnswers.Answer(DialogResult.No),
+                ModalAnswers.Answer(DialogResult.No)))
+            {
+                picker.ShowDialog();
+                seen = answers.Seen;
+            }
+
+            Assert.Equal(2, seen.Count);
+            Assert.Equal(1, list.QUARITIXRecentOpenedDB.Rows.Count);
+        }
     }
 }

@@ -796,11 +796,12 @@ namespace EmailSender
 			{
 				OpenSelectedDB();
 			}
-			else if (e.KeyCode == System.Windows.Forms.Keys.Delete)
+			else if (e.KeyCode == System.Windows.Forms.Keys.Delete && !e.Handled)
 			{
 				// The delete handler ignores both arguments, so passing null for the sender is
 				// harmless.
 				ButtonDelete_Click(null, e);
+				e.Handled = true;
 			}
 		}
 		#endregion
@@ -818,9 +819,10 @@ namespace EmailSender
 		{
 			// SelectedRowsCount is zero when no row is selected, so the Delete key does nothing on
 			// an empty grid.
-			if(e.KeyCode == Keys.Delete && gridView1.SelectedRowsCount > 0)
+			if(e.KeyCode == Keys.Delete && !e.Handled && gridView1.SelectedRowsCount > 0)
 			{
 				ButtonDelete_Click(null, null);
+				e.Handled = true;
 			}
 		}
 	}
