@@ -482,7 +482,7 @@ namespace RenbeTor
 			this.checkEditAutoMergerOnlineInfo.Properties.AccessibleDescription = null;
 			this.checkEditAutoMergerOnlineInfo.Properties.AccessibleName = null;
 			this.checkEditAutoMergerOnlineInfo.Properties.AutoHeight = ((bool)(resources.GetObject("checkEditAutoMergerOnlineInfo.Properties.AutoHeight")));
-			this.checkEditAutoMergerOnlineInfo.Properties.Caption = RenbeTor.Properties.Resources.ValidationStatusNull;
+			this.checkEditAutoMergerOnlineInfo.Properties.Caption = resources.GetString("checkEditAutoMergerOnlineInfo.Properties.Caption");
 			this.checkEditAutoMergerOnlineInfo.CheckedChanged += new System.EventHandler(this.checkEditAutoMergerOnlineInfo_CheckedChanged);
 			// 
 			// txtEmailID
