@@ -358,6 +358,35 @@ namespace Tests
             }
         }
 
+        /// <summary>A settings file caught half written: the editor opens, and a manager added is not saved over it.</summary>
+        [Fact]
+        public void NoteEditorSavesNoManagersOverASettingsFileItCouldNotRead()
+        {
+            string kept = File.Exists(SettingsFile) ? File.ReadAllText(SettingsFile) : null;
+            File.WriteAllText(SettingsFile, "<ClassSettings><SMTPServers>");
+            try
+            {
+                using (new ModalAnswers(ModalAnswers.Answer(DialogResult.OK), AddToList("Bob")))
+                using (frmNotesEditor editor = new frmNotesEditor())
+                {
+                    editor.Show();
+                    // The failed load leaves its reader open until the finalizer closes it.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Ui.Invoke(editor, "TXTAuthorName_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editor.TXTAuthorName.Properties.Buttons[1]));
+                    Assert.Contains("Bob", editor.TXTAuthorName.Properties.Items.Cast<object>());
+                }
+                Assert.Equal("<ClassSettings><SMTPServers>", File.ReadAllText(SettingsFile));
+            }
+            finally
+            {
+                if (kept == null)
+                    File.Delete(SettingsFile);
+                else
+                    File.WriteAllText(SettingsFile, kept);
+            }
+        }
+
         [Fact]
         public void SmallDialogsHandTheirValuesToTheCaller()
         {

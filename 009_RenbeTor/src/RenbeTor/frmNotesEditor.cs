@@ -36,6 +36,9 @@ namespace RenbeTor
         /// </summary>
         private System.ComponentModel.Container components = null;
         private ClassSettings mySetting;
+        // True when settings.xml is there but could not be read: the empty settings used instead
+        // are never saved over it.
+        private bool settingsNotRead;
 
         public frmNotesEditor()
         {
@@ -154,6 +157,8 @@ namespace RenbeTor
 
         private void SaveSettings()
         {
+            if (settingsNotRead)
+                return;
             SaveApplicationSettings myAppSettings = new SaveApplicationSettings();
             myAppSettings.SaveSettings(this.mySetting, Properties.Settings.Default.AppSettingsFileName);
         }
@@ -165,8 +170,9 @@ namespace RenbeTor
                 
                 string myfile;
                 myfile = Application.CommonAppDataPath + Properties.Settings.Default.AppSettingsFileName;
-                // A missing file gives an empty ClassSettings. A file that fails to parse only
-                // shows the message and leaves mySetting as it was.
+                // A missing file gives an empty ClassSettings. A file that fails to parse shows
+                // the message and leaves mySetting as it was, or empty (and not saved) if it was
+                // not yet set.
                 if (File.Exists(myfile))
                 {
                     XmlSerializer s = new XmlSerializer(typeof(ClassSettings));
@@ -181,6 +187,11 @@ namespace RenbeTor
             }
             catch (System.Exception ex)
             {
+                if (mySetting == null)
+                {
+                    mySetting = new ClassSettings();
+                    settingsNotRead = true;
+                }
                 MessageBox.Show(this, ex.Message);
             }
         }
