@@ -522,8 +522,12 @@ namespace RenbeTor
             catch (Exception ex)
             {
                 // On failure mySetting keeps whatever it held before; before any successful load
-                // that is null.
+                // it falls back to default settings.
                 MessageBox.Show(ex.Message);
+                if (mySetting == null)
+                {
+                    mySetting = new ClassSettings();
+                }
                 return;
             }
         }
