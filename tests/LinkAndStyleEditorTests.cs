@@ -65,6 +65,9 @@ namespace Tests
                 Ui.PumpUntil(() => dialog.ActiveControl != null && dialog.ActiveControl.Parent == dialog.textEditURLText, 5);
                 Ui.Field<BarButtonItem>(dialog, "iFieldToMergeFirstName").PerformClick();
                 Assert.Equal("(*FirstName*)", dialog.textEditURLText.Text);
+                Ui.Field<BarButtonItem>(dialog, "iFieldToMergeCF10").PerformClick();
+                Ui.Field<BarButtonItem>(dialog, "iFieldToMergeCMReplyEmail").PerformClick();
+                Assert.Equal("(*FirstName*)(*CustomField10*)(*ManagerReplyEmail*)", dialog.textEditURLText.Text);
 
                 // The library's links are listed once; picking one fills the address and colour.
                 Assert.Single(settings.LinksLists);

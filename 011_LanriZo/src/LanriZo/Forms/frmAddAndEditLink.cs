@@ -558,7 +558,8 @@ namespace LanriZo.Forms
         #region LoadSettings
         /// <summary>
         /// Replaces mySetting from the shared settings file, or with empty settings when the file
-        /// does not exist. Errors are shown in a message box and leave mySetting as it was.
+        /// does not exist. Errors are shown in a message box and leave mySetting as it was, or
+        /// with empty settings when there were none.
         /// </summary>
         private void LoadSettings()
         {
@@ -588,6 +589,8 @@ namespace LanriZo.Forms
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message);
+                if (mySetting == null)
+                    mySetting = new ClassSettings();
             }
         }
         #endregion
