@@ -56,6 +56,7 @@ namespace LanriZo.Forms
     /// </summary>
     public int focusRow = 0;
     private bool NewLink = false;
+    private bool settingsSaved = true;
     private int Editing = -1;
 
     /// <summary>
@@ -161,7 +162,8 @@ namespace LanriZo.Forms
       // CommonAppDataPath ends in a version folder. Going one level up puts settings.xml in the
       // parent folder, so every version uses the same file.
       string file_Name = @"\..\settings.xml";
-      // Write errors are swallowed. The caller still closes the dialog with OK.
+      // Write errors are reported, and settingsSaved tells the caller whether the file was written.
+      settingsSaved = false;
       try
       {
         string backup_settings = Application.CommonAppDataPath + file_Name;
@@ -169,10 +171,11 @@ namespace LanriZo.Forms
         System.IO.TextWriter file = new System.IO.StreamWriter(backup_settings);
         writer.Serialize(file, mySetting);
         file.Close();
+        settingsSaved = true;
       }
-      catch (Exception)
+      catch (Exception ex)
       {
-        // DO NOTHING
+        MessageBox.Show(this, ex.Message);
       }
     }
 
@@ -605,6 +608,12 @@ namespace LanriZo.Forms
 
       SaveEdit();
       SaveSettings();
+      if (!settingsSaved)
+      {
+        // btnOK's own DialogResult would still close the dialog.
+        DialogResult = DialogResult.None;
+        return;
+      }
       DialogResult = DialogResult.OK;
       this.Close();
     }
