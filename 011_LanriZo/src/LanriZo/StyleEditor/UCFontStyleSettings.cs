@@ -107,6 +107,10 @@ namespace LanriZo.StyleEditor
                 sb.Append(line);
                 element1.style.color = txtColorHtmlCode.EditValue;
             }
+            element1.style.textDecorationUnderline = CEUnderline.Checked;
+            element1.style.textDecorationOverline = checkEditOverline.Checked;
+            element1.style.textDecorationLineThrough = checkEditLine.Checked;
+            element1.style.textDecorationBlink = checkEditBlink.Checked;
             if (!checkEditNone.Checked)
             {
                 if (CEUnderline.Checked || checkEditOverline.Checked || checkEditLine.Checked || checkEditBlink.Checked)
@@ -233,7 +237,7 @@ namespace LanriZo.StyleEditor
         public bool StyleIsSet()
         {
             bool temp = false;
-            if (element1.style.fontFamily != "")
+            if (!string.IsNullOrEmpty(element1.style.fontFamily))
             {
                 temp = true;
             }
@@ -241,19 +245,19 @@ namespace LanriZo.StyleEditor
             {
                 temp = true;
             }
-            if (element1.style.fontVariant != "")
+            if (!string.IsNullOrEmpty(element1.style.fontVariant))
             {
                 temp = true;
             }
-            if (element1.style.fontStyle != "")
+            if (!string.IsNullOrEmpty(element1.style.fontStyle))
             {
                 temp = true;
             }
-            if (element1.style.fontWeight != "")
+            if (!string.IsNullOrEmpty(element1.style.fontWeight))
             {
                 temp = true;
             }
-            if (element1.style.textTransform != "")
+            if (!string.IsNullOrEmpty(element1.style.textTransform))
             {
                 temp = true;
             }
