@@ -74,7 +74,7 @@ namespace LanriZo.StyleEditor
                 // Assigning the spin value raises spinEditHeight_EditValueChanged, which copies a
                 // nonzero value back into cbLineHeight.
                 this.spinEditHeight.EditValue = this.cbLineHeight.EditValue;
-                element1.style.lineHeight = this.cbLineHeight.EditValue;
+                element1.style.lineHeight = lineHeight + this.cbMesurementTypeLignHeight.Text;
 
             }
             else if (this.cbLineHeight.Text.Trim() != "" && this.cbLineHeight.Text != "(Custom Value)")
@@ -94,7 +94,7 @@ namespace LanriZo.StyleEditor
             {
                 builder.Append(" vertical-align: " + verticalAlign + this.cbVAMesure.Text + ";");
                 this.spinEditAlign.EditValue = this.cbVerticalAligh.EditValue;
-                element1.style.verticalAlign = this.cbVerticalAligh.EditValue;
+                element1.style.verticalAlign = verticalAlign + this.cbVAMesure.Text;
 
                 
             }
@@ -121,7 +121,7 @@ namespace LanriZo.StyleEditor
             {
                 builder.Append(" text-indent: " + textIndent + this.cbTIMesure.Text + ";");
                 this.spinEditIndent.EditValue = this.cbTextIndent.EditValue ;
-                element1.style.textIndent = this.cbTextIndent.EditValue;
+                element1.style.textIndent = textIndent + this.cbTIMesure.Text;
 
                 
             }
@@ -146,7 +146,7 @@ namespace LanriZo.StyleEditor
             {
                 builder.Append(" word-spacing: " + wordSpacing + this.cbWordSpacingMesure.Text + ";");
                 this.spinEditSpacing.EditValue = this.cbWordSpacing.EditValue;
-                element1.style.wordSpacing = this.cbWordSpacing.EditValue;
+                element1.style.wordSpacing = wordSpacing + this.cbWordSpacingMesure.Text;
 
             }
             else if (this.cbWordSpacing.Text.Trim() != "" && this.cbWordSpacing.Text != "(Custom Value)")
@@ -163,7 +163,7 @@ namespace LanriZo.StyleEditor
             {
                 builder.Append(" letter-spacing: " + letterSpacing + this.cbLetterSpcingMesure.Text + ";");
                 this.spinEditLetterSpacing.EditValue = this.cbLetterSpacing.EditValue;
-                element1.style.letterSpacing = this.cbLetterSpacing.EditValue;
+                element1.style.letterSpacing = letterSpacing + this.cbLetterSpcingMesure.Text;
 
             }
             else if (this.cbLetterSpacing.Text.Trim() != "" && this.cbLetterSpacing.Text != "(Custom Value)")
