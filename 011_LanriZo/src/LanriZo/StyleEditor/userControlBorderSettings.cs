@@ -1024,7 +1024,7 @@ namespace LanriZo.StyleEditor
             {
                 sbCssStyles.Append("border-top-width:  " + intTop + cbMesurementType.Text + ";");
 
-                element1.style.borderTopWidth = cbBorderTopWidth.EditValue;
+                element1.style.borderTopWidth = intTop + cbMesurementType.Text;
             }
             else
             {
@@ -1047,7 +1047,7 @@ namespace LanriZo.StyleEditor
                 sbCssStyles.Append("border-right-width:  " + intRight + cbMesurementTypeRight.Text + ";");
                 spinEditRight.EditValue = cbBorderRightWidth.EditValue;
 
-                element1.style.borderRightWidth = cbBorderRightWidth.EditValue;
+                element1.style.borderRightWidth = intRight + cbMesurementTypeRight.Text;
             }
             else
             {
@@ -1066,7 +1066,7 @@ namespace LanriZo.StyleEditor
                 sbCssStyles.Append(" border-bottom-width:  " + intBottom + cbMesurementTypeBottom.Text + ";");
                 spinEditBottom.EditValue = cbBorderBottomWidth.EditValue;
 
-                element1.style.borderBottomWidth = cbBorderBottomWidth.EditValue;
+                element1.style.borderBottomWidth = intBottom + cbMesurementTypeBottom.Text;
             }
             else
             {
@@ -1085,7 +1085,7 @@ namespace LanriZo.StyleEditor
                 sbCssStyles.Append(" border-left-width:  " + intLeft + cbMesurementTypeLeft.Text + ";");
                 spinEditLeft.EditValue = cbBorderLeftWidth.EditValue;
 
-                element1.style.borderLeftWidth = cbBorderLeftWidth.EditValue;
+                element1.style.borderLeftWidth = intLeft + cbMesurementTypeLeft.Text;
             }
             else
             {
