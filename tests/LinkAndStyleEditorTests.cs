@@ -195,7 +195,7 @@ namespace Tests
         public void StylePanelsShowTheElementsStyleAndWriteTheChangedValues()
         {
             HTMLElementClass element = new HTMLElementClass("DIV");
-            element.style.cssText = "font-weight: bold; color: red; text-decoration: underline; background-color: #336699; text-align: center; width: 50px; clear: both; margin-top: 4px; border-top-style: solid";
+            element.style.cssText = "font-weight: bold; color: red; text-decoration: underline; background-color: #336699; text-align: center; width: 50px; clear: both; left: 10px; margin-top: 4px; border-top-style: solid";
             Form form;
 
             UCFontStyleSettings font = Panel(new UCFontStyleSettings(element), out form);

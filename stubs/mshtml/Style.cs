@@ -67,6 +67,7 @@ namespace mshtml
         string styleFloat { get; set; }
         string cursor { get; set; }
         string overflow { get; set; }
+        string clip { get; set; }
         object left { get; set; }
         object top { get; set; }
         object width { get; set; }
@@ -182,6 +183,7 @@ namespace mshtml
         public string styleFloat { get { return Text("float"); } set { Set("float", value); } }
         public string cursor { get { return Text("cursor"); } set { Set("cursor", value); } }
         public string overflow { get { return Text("overflow"); } set { Set("overflow", value); } }
+        public string clip { get { return Text("clip"); } set { Set("clip", value); } }
         public object left { get { return Get("left"); } set { Set("left", value); } }
         public object top { get { return Get("top"); } set { Set("top", value); } }
         public object width { get { return Get("width"); } set { Set("width", value); } }

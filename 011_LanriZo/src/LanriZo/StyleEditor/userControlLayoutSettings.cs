@@ -698,21 +698,36 @@ namespace LanriZo.StyleEditor
 
         public bool StyleIsSet()
         {
-            // Left and top are variants, so each is checked for null before ToString. The other
-            // values are compared as strings.
-            return ((((((this.element1.style.styleFloat != "") || ((this.element1.style.left != null) && (this.element1.style.left.ToString() != ""))) || ((this.element1.style.top != null) && (this.element1.style.top.ToString() != ""))) || (this.element1.style.clear != "")) || (this.element1.style.cursor != "")) || (this.element1.style.display != "")) || ((this.element1.style.overflow != "") || (this.element1.style.visibility != ""));
+            return (this.element1.style.styleFloat != "") || (this.element1.style.clip != "") || (this.element1.style.clear != "") || (this.element1.style.cursor != "") || (this.element1.style.display != "") || (this.element1.style.overflow != "") || (this.element1.style.visibility != "");
         }
 
         public void SetStyle()
         {
-            // Left and top are object values, so they go through EditValue. The other values are
-            // strings and go through Text.
-            this.cbClippingLeft.EditValue = this.element1.style.left;
-            this.cbClippingTop.EditValue = this.element1.style.top;
+            // The clip edges come from the element's clip rect in its top, right, bottom, left order.
+            this.cbClippingLeft.EditValue = ClipEdge(this.element1.style.clip, 3);
+            this.cbClippingTop.EditValue = ClipEdge(this.element1.style.clip, 0);
+            this.cbClippingRight.EditValue = ClipEdge(this.element1.style.clip, 1);
+            this.cbClippingBottom.EditValue = ClipEdge(this.element1.style.clip, 2);
             this.cbLayoutClear.Text = this.element1.style.clear;
             this.cbLayoutCursor.Text = this.element1.style.cursor;
             this.cbLayoutOverflow.Text = this.element1.style.overflow;
             this.cbLayoutVisibility.Text = this.element1.style.visibility;
+        }
+
+        private static string ClipEdge(string clip, int index)
+        {
+            if (string.IsNullOrEmpty(clip))
+            {
+                return null;
+            }
+            int open = clip.IndexOf('(');
+            int close = clip.LastIndexOf(')');
+            if ((open < 0) || (close <= open))
+            {
+                return null;
+            }
+            string[] parts = clip.Substring(open + 1, (close - open) - 1).Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return (index < parts.Length) ? parts[index] : null;
         }
 
         private void userControlLayoutSettings_Load(object sender, EventArgs e)
