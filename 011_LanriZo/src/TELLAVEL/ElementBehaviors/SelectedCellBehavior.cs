@@ -91,7 +91,7 @@ namespace TELLAVEL.ElementBehaviors
     public void GetPainterInfo(out _HTML_PAINTER_INFO pInfo)
     {
       pInfo = new _HTML_PAINTER_INFO();
-      pInfo.lFlags = (int)_HTML_PAINTER.HTMLPAINTER_SURFACE;
+      pInfo.lFlags = (int)_HTML_PAINTER.HTMLPAINTER_TRANSPARENT;
       // Painting above content keeps the cell's text and background from covering the outline.
       pInfo.lZOrder = (int)_HTML_PAINT_ZORDER.HTMLPAINT_ZORDER_ABOVE_CONTENT;
       // Null Guid Object.
