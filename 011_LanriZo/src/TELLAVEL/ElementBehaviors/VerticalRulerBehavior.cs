@@ -330,7 +330,7 @@ namespace TELLAVEL.ElementBehaviors
 				g = Graphics.FromImage(_Bitmap);
 				try
 				{
-					g.FillRectangle(new SolidBrush(Color.White), rcUpdate.left , rcUpdate.top,_Bitmap.Width,_Bitmap.Height);
+					g.FillRectangle(new SolidBrush(Color.White), 0, 0,_Bitmap.Width,_Bitmap.Height);
 					int iSearchScale = _Scale;
 					Width = 20;
 					int iStartScale = this.Start();
@@ -404,7 +404,7 @@ namespace TELLAVEL.ElementBehaviors
 					// The 3D border is drawn last so that it covers mark ends at the edges.
 					if (_i3DBorderStyle != Border3DStyle.Flat)
 					{
-						ControlPaint.DrawBorder3D(g, rcUpdate.left, rcUpdate.top, _Bitmap.Width, _Bitmap.Height, _i3DBorderStyle);
+						ControlPaint.DrawBorder3D(g, 0, 0, _Bitmap.Width, _Bitmap.Height, _i3DBorderStyle);
 					}
 
 				}
