@@ -315,11 +315,11 @@ namespace TELLAVEL.ElementProperties
 					imgElem.width = int.Parse(value.ToString());
 					break;
 
-				case "Dynsrc":
+				case "DynSrc":
 					imgElem.dynsrc = value.ToString();
 					break;
 
-				case "Lowsrc":
+				case "LowSrc":
 					imgElem.lowsrc = value.ToString();
 					break;
 			
@@ -382,9 +382,24 @@ namespace TELLAVEL.ElementProperties
 					imgElem.alt = value.ToString();
 					break;
 
-				// Every name not matched above, "ID" included, is written to the element's id.
-				default:
+				case "Lang":
+					element.lang = value.ToString();
+					break;
+
+				case "Unselectable":
+					element.setAttribute("unselectable", value.ToString(), 0);
+					break;
+
+				case "AtomicSelection":
+					element.setAttribute("atomicselection", ((bool)value) ? "true" : "false", 0);
+					break;
+
+				case "ID":
 					element.id = value.ToString();
+					break;
+
+				// Every name not matched above writes nothing.
+				default:
 					break;
 			}
 		}
