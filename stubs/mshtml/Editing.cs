@@ -127,6 +127,12 @@ namespace mshtml
         object item(ref object pvarIndex);
     }
 
+    public partial interface IHTMLStyleSheet
+    {
+        string href { get; set; }
+        string cssText { get; set; }
+    }
+
     public partial interface IHTMLWindow2
     {
         IHTMLFramesCollection2 frames { get; }

@@ -104,7 +104,8 @@ namespace TELLAVEL.ElementProperties
                 // The COM collection takes its index as a by-ref object, so the 0 has to be boxed
                 // in a variable.
                 object index = 0;
-                this.styleSheet = ed.Document.styleSheets.item(ref index).ToString();
+                IHTMLStyleSheet sheet = (IHTMLStyleSheet)ed.Document.styleSheets.item(ref index);
+                this.styleSheet = !string.IsNullOrEmpty(sheet.href) ? sheet.href : sheet.cssText;
             }
 
             {
@@ -165,6 +166,7 @@ namespace TELLAVEL.ElementProperties
             }
             this.noWrap = elb.noWrap;
             this._class = ed.Document.body.className;
+            this.style = ed.Document.body.style.cssText;
         }
 
         /// <summary>
