@@ -26,6 +26,8 @@ namespace mshtml
         string lang { get; set; }
         string title { get; set; }
         string innerHTML { get; set; }
+        string outerHTML { set; }
+        object children { get; }
         object document { get; }
         IHTMLElement parentElement { get; }
         IHTMLElement offsetParent { get; }
@@ -37,6 +39,7 @@ namespace mshtml
         object getAttribute(string strAttributeName, int lFlags = 0);
         void setAttribute(string strAttributeName, object AttributeValue, int lFlags = 1);
         bool removeAttribute(string strAttributeName, int lFlags = 1);
+        void insertAdjacentHTML(string where, string html);
     }
 
     public partial interface IHTMLElement2

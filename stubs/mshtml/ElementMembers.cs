@@ -23,6 +23,27 @@ namespace mshtml
         public string lang { get { return Attribute("lang"); } set { setAttribute("lang", value); } }
         public string title { get { return Attribute("title"); } set { setAttribute("title", value); } }
         public string innerHTML { get; set; }
+
+        /// <summary>Replacing the element needs the document that holds it; one made in code has none.</summary>
+        public string outerHTML
+        {
+            set { throw new NotSupportedException("The element is in no document."); }
+        }
+
+        /// <summary>The child elements: none, but a row's cells.</summary>
+        public virtual object children { get { return new HTMLElementCollection(); } }
+
+        /// <summary>Inserts HTML at the start (afterBegin) or end (beforeEnd) of the inner HTML; the places
+        /// outside the element need a document.</summary>
+        public void insertAdjacentHTML(string where, string html)
+        {
+            if (string.Equals(where, "afterBegin", StringComparison.OrdinalIgnoreCase))
+                innerHTML = html + innerHTML;
+            else if (string.Equals(where, "beforeEnd", StringComparison.OrdinalIgnoreCase))
+                innerHTML += html;
+            else
+                throw new NotSupportedException("The element is in no document.");
+        }
         public object document { get { return null; } }
         public IHTMLElement parentElement { get; internal set; }
         public IHTMLElement offsetParent { get { return parentElement; } }
@@ -82,6 +103,7 @@ namespace mshtml
         private readonly HTMLElementCollection rowCells = new HTMLElementCollection();
 
         public IHTMLElementCollection cells { get { return rowCells; } }
+        public override object children { get { return rowCells; } }
         public int rowIndex { get { return 0; } }
 
         /// <summary>Inserts a new cell at the index (-1: at the end) and returns it.</summary>

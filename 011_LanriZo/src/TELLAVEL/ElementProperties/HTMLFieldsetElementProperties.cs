@@ -82,11 +82,13 @@ namespace TELLAVEL.ElementProperties
       }
 		
       lang = element.lang;
-      // The first 8 characters, the length of "<LEGEND>", are dropped, and the rest is cut at the
-      // next "<". For example, "<LEGEND>Name</LEGEND>" gives "Name".
+      // A leading legend start tag is dropped up to its ">", and the rest is cut at the
+      // next "<"; with no leading legend the text is empty. For example, "<LEGEND>Name</LEGEND>" gives "Name".
       this.legend = element.innerHTML.Trim();
-      if (legend.Length >= 8)
-        this.legend = legend.Substring(8);
+      if (legend.StartsWith("<LEGEND", StringComparison.OrdinalIgnoreCase) && legend.IndexOf(">") >= 0)
+        this.legend = legend.Substring(legend.IndexOf(">") + 1);
+      else
+        this.legend = "";
       // Runs after the cut above, so any markup inside the legend also ends the text shown.
       if (legend.IndexOf("<") >= 0)
         this.legend = legend.Substring(0 , legend.IndexOf ("<"));
@@ -117,10 +119,15 @@ namespace TELLAVEL.ElementProperties
           case "AccessKey": (element as mshtml.IHTMLElement2).accessKey = value.ToString();break;
           case "Lang":      element.lang = value.ToString();break;
           case "Style":     element.style.cssText = value.ToString();break;
-          // Replaces the whole inner HTML with the legend alone, so any other content of the
-          // fieldset is lost. The text is not escaped, so markup in it becomes elements.
+          // Replaces the leading legend, or inserts one at the start, leaving the other content
+          // of the fieldset in place. The text is not escaped, so markup in it becomes elements.
           case "Legend":    string legend = "<LEGEND>" + value.ToString() + "</LEGEND>";
-            element.innerHTML = legend;
+            mshtml.IHTMLElementCollection children = (mshtml.IHTMLElementCollection)element.children;
+            mshtml.IHTMLElement first = children.length > 0 ? (mshtml.IHTMLElement)children.item(0, 0) : null;
+            if (first != null && first.tagName.ToUpper() == "LEGEND")
+              first.outerHTML = legend;
+            else
+              element.insertAdjacentHTML("afterBegin", legend);
             break;
           case "Class":     element.className = value.ToString();break;
           case "TabIndex":  (element as mshtml.IHTMLElement2).tabIndex = Convert.ToInt16(value.ToString());break;
@@ -136,7 +143,7 @@ namespace TELLAVEL.ElementProperties
                               element.removeAttribute("disabled",0);
                             }
                             break;
-          case "Unselectable":  element.setAttribute("unselectable" , value,0 );break;
+          case "Unselectable":  element.setAttribute("unselectable" , value.ToString(),0 );break;
           case "Align": fieldsetElement.align = value.ToString(); break;
         }
       }
