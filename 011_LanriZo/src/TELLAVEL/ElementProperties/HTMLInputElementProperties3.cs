@@ -114,6 +114,8 @@ namespace TELLAVEL.ElementProperties
 
       this.type = (element as mshtml.IHTMLInputElement).type;
       this.val = inputElement.value;
+      this.readOnly = inputElement.readOnly;
+      this.hideFocus = ((mshtml.IHTMLElement3)element).hideFocus;
       this.disabled = inputElement.disabled;
       this.size = inputElement.size ;
       this.name = inputElement.name;
@@ -171,9 +173,8 @@ namespace TELLAVEL.ElementProperties
         case "Value":     inputElement.value = value.ToString().Trim();break;
         case "MaxLength": inputElement.maxLength = (int)value;break;
         case "ReadOnly":  inputElement.readOnly = (bool)value;break;
-        // The enum value itself is passed to setAttribute, so the attribute receives whatever form
-        // the COM layer makes of it.
-        case "Autocomplete": element.setAttribute("autocomplete",value,0);break;
+        // The enum value's name (on or off) is passed to setAttribute.
+        case "AutoComplete": element.setAttribute("autocomplete",value.ToString(),0);break;
       }
     }
 	
