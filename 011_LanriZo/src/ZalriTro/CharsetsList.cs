@@ -370,6 +370,10 @@ namespace ZalriTro
             {
                 myCharset = "Western European Windows (windows-1252)";
             }
+            else if (Charset == "8859-8-i")
+            {
+                myCharset = "Hebrew ISO-Logical (8859-8-i)";
+            }
             else
             {
                 myCharset = "Unicode UTF-8 (utf-8)";
