@@ -532,10 +532,10 @@ namespace ZalriTro
 
 			IHTMLElement newRowElement = null;
 			m2.CreateElement((_ELEMENT_TAG_ID)_ELEMENT_TAG_ID.TAGID_TR, "", out newRowElement);
-			// The pointers surround the guide row, so InsertElement wraps the new TR around that
-			// position.
+			// Both pointers sit just before the guide row, so InsertElement places the new TR
+			// there as a sibling.
 			pStart.MoveAdjacentToElement(start, (_ELEMENT_ADJACENCY)_ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_BeforeBegin);
-			pFinish.MoveAdjacentToElement(start, (_ELEMENT_ADJACENCY)_ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_AfterEnd);
+			pFinish.MoveAdjacentToElement(start, (_ELEMENT_ADJACENCY)_ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_BeforeBegin);
 
 			// add a record to the undo stack
 			StartUndoUnit(34 + 1);
