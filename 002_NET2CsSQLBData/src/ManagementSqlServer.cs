@@ -510,9 +510,8 @@ namespace NET2CsSQL.BData
         }
 
         /// <summary>
-        /// This uses the connection already held in oSqlConnection, so a connection must have been
-        /// created first. Fill opens and closes a closed connection itself. On a SqlException
-        /// listeners are told and an empty table is returned.
+        /// Runs on a new connection built from the given string, which Fill opens and closes
+        /// itself. On a SqlException listeners are told and an empty table is returned.
         /// </summary>
         public DataTable ExecuteFillRequest(string sRequest, string sConnectionString)
         {
@@ -521,7 +520,7 @@ namespace NET2CsSQL.BData
             try
             {
                 sqlda.SelectCommand = new SqlCommand();
-                sqlda.SelectCommand.Connection = oSqlConnection;
+                sqlda.SelectCommand.Connection = new SqlConnection(sConnectionString);
                 sqlda.SelectCommand.CommandType = CommandType.Text;
                 sqlda.SelectCommand.CommandText = sRequest;
                 sqlda.Fill(dt);
