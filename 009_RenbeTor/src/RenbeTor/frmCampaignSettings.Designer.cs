@@ -98,6 +98,9 @@ namespace RenbeTor
         private LabelControl labelControl8;
         private LabelControl labelControl9;
         public EmailSender.ClassSettings mySetting;
+        // True while settings.xml is there but has not been read: the empty settings used instead
+        // are never saved over it.
+        private bool settingsNotRead;
         private bool NewServer;
         private SpinEdit spinEditTotalClicks;
         private SpinEdit spinEditTotalSent;
@@ -1535,6 +1538,8 @@ namespace RenbeTor
 
         private void SaveSettings()
         {
+            if (this.settingsNotRead)
+                return;
             SaveApplicationSettings saveSettings = new SaveApplicationSettings();
             saveSettings.SaveSettings(this.mySetting, Properties.Settings.Default.AppSettingsFileName);
         }
@@ -1557,9 +1562,16 @@ namespace RenbeTor
                 {
                     this.mySetting = new EmailSender.ClassSettings();
                 }
+                this.settingsNotRead = false;
             }
             catch (Exception exception)
             {
+                // A first read that fails leaves empty settings, so the lists still open.
+                if (this.mySetting == null)
+                {
+                    this.mySetting = new EmailSender.ClassSettings();
+                    this.settingsNotRead = true;
+                }
                 MessageBox.Show(this, exception.Message);
             }
         }
