@@ -290,16 +290,16 @@ namespace LanriZo.StyleEditor
 
 
         /// <summary>
-        /// The string-typed properties are tested against "" and the object-typed ones against
+        /// The string-typed properties are tested for null or "" and the object-typed ones against
         /// null. The method returns true as soon as any background property is present.
         /// </summary>
         public bool StyleIsSet()
         {
-            if (element1.style.backgroundAttachment != "")
+            if (!string.IsNullOrEmpty(element1.style.backgroundAttachment))
                 return true;
-            if (element1.style.backgroundImage != "")
+            if (!string.IsNullOrEmpty(element1.style.backgroundImage))
                 return true;
-            if (element1.style.backgroundRepeat != "")
+            if (!string.IsNullOrEmpty(element1.style.backgroundRepeat))
                 return true;
             if (element1.style.backgroundPositionX != null)
                 return true;

@@ -1493,7 +1493,7 @@ namespace LanriZo.StyleEditor
         /// </summary>
         public bool StyleIsSet()
         {
-            if (element1.style.borderBottomStyle != "")
+            if (!string.IsNullOrEmpty(element1.style.borderBottomStyle))
             {
                 return true;
             }
@@ -1503,7 +1503,7 @@ namespace LanriZo.StyleEditor
                 return true;
             }
 
-            if (element1.style.borderLeftStyle != "")
+            if (!string.IsNullOrEmpty(element1.style.borderLeftStyle))
             {
                 return true;
             }
@@ -1513,7 +1513,7 @@ namespace LanriZo.StyleEditor
                 return true;
             }
 
-            if (element1.style.borderRightStyle != "")
+            if (!string.IsNullOrEmpty(element1.style.borderRightStyle))
             {
                 return true;
             }
@@ -1523,7 +1523,7 @@ namespace LanriZo.StyleEditor
                 return true;
             }
 
-            if (element1.style.borderTopStyle != "")
+            if (!string.IsNullOrEmpty(element1.style.borderTopStyle))
             {
                 return true;
             }

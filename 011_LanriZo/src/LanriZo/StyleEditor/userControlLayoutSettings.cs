@@ -698,7 +698,7 @@ namespace LanriZo.StyleEditor
 
         public bool StyleIsSet()
         {
-            return (this.element1.style.styleFloat != "") || (this.element1.style.clip != "") || (this.element1.style.clear != "") || (this.element1.style.cursor != "") || (this.element1.style.display != "") || (this.element1.style.overflow != "") || (this.element1.style.visibility != "");
+            return !string.IsNullOrEmpty(this.element1.style.styleFloat) || !string.IsNullOrEmpty(this.element1.style.clip) || !string.IsNullOrEmpty(this.element1.style.clear) || !string.IsNullOrEmpty(this.element1.style.cursor) || !string.IsNullOrEmpty(this.element1.style.display) || !string.IsNullOrEmpty(this.element1.style.overflow) || !string.IsNullOrEmpty(this.element1.style.visibility);
         }
 
         public void SetStyle()
