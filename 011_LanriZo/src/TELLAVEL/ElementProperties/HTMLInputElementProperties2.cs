@@ -70,6 +70,7 @@ namespace TELLAVEL.ElementProperties
 			this.size = inputElement.size;
 			this.name = inputElement.name;
 			this.check = inputElement.@checked;
+			this.hideFocus = ((mshtml.IHTMLElement3)element).hideFocus;
 		}
 		
 		/// <summary>
@@ -130,8 +131,8 @@ namespace TELLAVEL.ElementProperties
 		}
 
 		/// <summary>
-		/// AtomicSelection, HideFocus and Unselectable are not read from the element, so the grid
-		/// starts them at false, false and off. Only HideFocus is written back.
+		/// AtomicSelection and Unselectable are not read from the element, so the grid starts them
+		/// at false and off. Of the three, only HideFocus is read and written back.
 		/// </summary>
 		[Category("Editing"),DescriptionAttribute("Atomic Selection")]
 		public bool AtomicSelection
