@@ -576,58 +576,58 @@ namespace LanriZo.StyleEditor
             // Each clip edge defaults to "auto". Top, right and bottom carry ", " and left carries
             // none, so the check before the clip is appended compares against exactly these
             // strings; change both together.
-            string str = "auto, ";
-            int result = 0;
-            // TryParse leaves result at 0 on failure, so zero and non-numeric text both take the
+            string top = "auto, ";
+            int topNumber = 0;
+            // TryParse leaves topNumber at 0 on failure, so zero and non-numeric text both take the
             // text branch. A nonzero integer gets the unit from the matching measure box, e.g.
             // "10" with "px" gives "10px,".
-            int.TryParse(this.cbClippingTop.Text, out result);
-            if (result != 0)
+            int.TryParse(this.cbClippingTop.Text, out topNumber);
+            if (topNumber != 0)
             {
-                str = result + this.cbClippingTopMessure.Text + ",";
+                top = topNumber + this.cbClippingTopMessure.Text + ",";
             }
             else if ((this.cbClippingTop.Text.Trim() != "") && (this.cbClippingTop.Text != "(Custom Value)"))
             {
-                str = this.cbClippingTop.Text + ",";
+                top = this.cbClippingTop.Text + ",";
             }
-            string str2 = "auto, ";
-            int num2 = 0;
-            int.TryParse(this.cbClippingRight.Text, out num2);
-            if (num2 != 0)
+            string right = "auto, ";
+            int rightNumber = 0;
+            int.TryParse(this.cbClippingRight.Text, out rightNumber);
+            if (rightNumber != 0)
             {
-                str2 = num2 + this.cbClippingRightMessure.Text + ",";
+                right = rightNumber + this.cbClippingRightMessure.Text + ",";
             }
             else if ((this.cbClippingRight.Text.Trim() != "") && (this.cbClippingRight.Text != "(Custom Value)"))
             {
-                str2 = this.cbClippingRight.Text + ",";
+                right = this.cbClippingRight.Text + ",";
             }
-            string str3 = "auto, ";
-            int num3 = 0;
-            int.TryParse(this.cbClippingBottom.Text, out num3);
-            if (num3 != 0)
+            string bottom = "auto, ";
+            int bottomNumber = 0;
+            int.TryParse(this.cbClippingBottom.Text, out bottomNumber);
+            if (bottomNumber != 0)
             {
-                str3 = num3 + this.cbClippingBottomMessure.Text + ",";
+                bottom = bottomNumber + this.cbClippingBottomMessure.Text + ",";
             }
             else if ((this.cbClippingBottom.Text.Trim() != "") && (this.cbClippingBottom.Text != "(Custom Value)"))
             {
-                str3 = this.cbClippingBottom.Text + ",";
+                bottom = this.cbClippingBottom.Text + ",";
             }
-            string str4 = "auto";
-            int num4 = 0;
-            int.TryParse(this.cbClippingLeft.Text, out num4);
-            if (num4 != 0)
+            string left = "auto";
+            int leftNumber = 0;
+            int.TryParse(this.cbClippingLeft.Text, out leftNumber);
+            if (leftNumber != 0)
             {
-                str4 = num4 + this.cbClippingLeftMessure.Text;
+                left = leftNumber + this.cbClippingLeftMessure.Text;
             }
             else if ((this.cbClippingLeft.Text.Trim() != "") && (this.cbClippingLeft.Text != "(Custom Value)"))
             {
-                str4 = this.cbClippingLeft.Text;
+                left = this.cbClippingLeft.Text;
             }
             // The clip is added only if at least one edge differs from its default. Example: top
             // 10 px and the rest blank give "clip: rect(10px,auto, auto, auto);".
-            if ((((str4 != "auto") || (str3 != "auto, ")) || (str2 != "auto, ")) || (str != "auto, "))
+            if ((((left != "auto") || (bottom != "auto, ")) || (right != "auto, ")) || (top != "auto, "))
             {
-                builder.Append("clip: rect(" + str + str2 + str3 + str4 + ");");
+                builder.Append("clip: rect(" + top + right + bottom + left + ");");
             }
             return builder.ToString();
         }
@@ -638,9 +638,9 @@ namespace LanriZo.StyleEditor
         /// </summary>
         public void EnableOrDesableStyleMesurement()
         {
-            int result = 0;
-            int.TryParse(this.cbClippingTop.Text, out result);
-            if (result != 0)
+            int topNumber = 0;
+            int.TryParse(this.cbClippingTop.Text, out topNumber);
+            if (topNumber != 0)
             {
                 this.cbClippingTopMessure.Enabled = true;
             }
@@ -648,9 +648,9 @@ namespace LanriZo.StyleEditor
             {
                 this.cbClippingTopMessure.Enabled = false;
             }
-            int num2 = 0;
-            int.TryParse(this.cbClippingRight.Text, out num2);
-            if (num2 != 0)
+            int rightNumber = 0;
+            int.TryParse(this.cbClippingRight.Text, out rightNumber);
+            if (rightNumber != 0)
             {
                 this.cbClippingRightMessure.Enabled = true;
             }
@@ -658,9 +658,9 @@ namespace LanriZo.StyleEditor
             {
                 this.cbClippingRightMessure.Enabled = false;
             }
-            int num3 = 0;
-            int.TryParse(this.cbClippingBottom.Text, out num3);
-            if (num3 != 0)
+            int bottomNumber = 0;
+            int.TryParse(this.cbClippingBottom.Text, out bottomNumber);
+            if (bottomNumber != 0)
             {
                 this.cbClippingBottomMessure.Enabled = true;
             }
@@ -668,9 +668,9 @@ namespace LanriZo.StyleEditor
             {
                 this.cbClippingBottomMessure.Enabled = false;
             }
-            int num4 = 0;
-            int.TryParse(this.cbClippingLeft.Text, out num4);
-            if (num4 != 0)
+            int leftNumber = 0;
+            int.TryParse(this.cbClippingLeft.Text, out leftNumber);
+            if (leftNumber != 0)
             {
                 this.cbClippingLeftMessure.Enabled = true;
             }
