@@ -56,18 +56,18 @@ namespace LanriZo.StyleEditor
                 sb.Append(line);
                 element1.style.fontFamily = fontEditList.Text;
             }
-            int num = 0;
-            // TryParse leaves num at 0 for text that is not a whole number. Such text (e.g. "12.5"
+            int fontSize = 0;
+            // TryParse leaves fontSize at 0 for text that is not a whole number. Such text (e.g. "12.5"
             // or a keyword) goes to the else branch and is used as it stands, with no unit added.
-            int.TryParse(cbFontSize.Text, out num);
-            if (num != 0)
+            int.TryParse(cbFontSize.Text, out fontSize);
+            if (fontSize != 0)
             {
                 spinEdit1.EditValue = cbFontSize.EditValue;
                 // The unit is appended only to whole-number sizes, e.g. "14" with "px" gives
                 // "font-size: 14px;".
-                line = "font-size: " + num + cbMesurementType.Text +";";
+                line = "font-size: " + fontSize + cbMesurementType.Text +";";
                 sb.Append(line);
-                element1.style.fontSize = num + cbMesurementType.Text;
+                element1.style.fontSize = fontSize + cbMesurementType.Text;
                 
             }
             else if (cbFontSize.Text.Trim() != "" && cbFontSize.Text != "Not Set")
@@ -155,11 +155,11 @@ namespace LanriZo.StyleEditor
         /// </summary>
         public void EnableOrDesableStyleMesurement()
         {
-            int num = 0;
+            int fontSize = 0;
             // This uses the same whole-number rule as GetFontStyle, so the unit box is enabled
             // only when a unit would actually be appended.
-            int.TryParse(cbFontSize.Text, out num);
-            if (num != 0)
+            int.TryParse(cbFontSize.Text, out fontSize);
+            if (fontSize != 0)
             {
                 cbMesurementType.Enabled = true;
             }
