@@ -264,20 +264,20 @@ namespace RenbeTor
         {
             if (e.Button.Index == 1)
             {
-                EmailSender.frmManagersList list = new EmailSender.frmManagersList();
-                foreach (EmailSender.ManagersList list2 in this.mySetting.ManagersLists)
+                EmailSender.frmManagersList managersDialog = new EmailSender.frmManagersList();
+                foreach (EmailSender.ManagersList manager in this.mySetting.ManagersLists)
                 {
-                    if (list2 != null)
+                    if (manager != null)
                     {
-                        list.m_ManagersList.Add(list2);
+                        managersDialog.m_ManagersList.Add(manager);
                     }
                 }
-                if (list.ShowDialog() == DialogResult.OK)
+                if (managersDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.mySetting.ClearManagersList();
-                    foreach (EmailSender.ManagersList list3 in list.m_ManagersList)
+                    foreach (EmailSender.ManagersList manager in managersDialog.m_ManagersList)
                     {
-                        this.mySetting.AddManager(list3);
+                        this.mySetting.AddManager(manager);
                     }
                     try
                     {
@@ -1579,31 +1579,31 @@ namespace RenbeTor
 
         private string GetSeletedGroup()
         {
-            string str = "";
-            int num = 0;
+            string groups = "";
+            int checkedCount = 0;
             for (int i = 0; i < this.checkedListBoxControlTargetedGroup.Items.Count; i++)
             {
                 if (this.checkedListBoxControlTargetedGroup.Items[i].CheckState == CheckState.Checked)
                 {
                     if (i == 0 && this.checkedListBoxControlTargetedGroup.CheckedItems.Count > 1)
                     {
-                        str = this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
-                        num++;
+                        groups = this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
+                        checkedCount++;
                     }
-                    else if ((num + 1) != this.checkedListBoxControlTargetedGroup.CheckedItems.Count)
+                    else if ((checkedCount + 1) != this.checkedListBoxControlTargetedGroup.CheckedItems.Count)
                     {
-                        str = str + this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
-                        num++;
+                        groups = groups + this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString() + "|";
+                        checkedCount++;
                     }
                     else
                     {
-                        str = str + this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString();
-                        num++;
+                        groups = groups + this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString();
+                        checkedCount++;
                         break;
                     }
                 }
             }
-            return str;
+            return groups;
         }
 
         private void LoadCampaignType()
@@ -1627,18 +1627,13 @@ namespace RenbeTor
         private void LoadContactGroups()
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            Dictionary<int, bool> dictionary = new Dictionary<int, bool>();
-            Dictionary<int, string> dictionary2 = new Dictionary<int, string>();
+            Dictionary<int, bool> wasChecked = new Dictionary<int, bool>();
+            Dictionary<int, string> groupNames = new Dictionary<int, string>();
             int key = 0;
             foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in this.checkedListBoxControlTargetedGroup.Items)
             {
-                dictionary2.Add(key, item.Value.ToString());
-                bool flag = false;
-                if (item.CheckState == CheckState.Checked)
-                {
-                    flag = true;
-                }
-                dictionary.Add(key, flag);
+                groupNames.Add(key, item.Value.ToString());
+                wasChecked.Add(key, item.CheckState == CheckState.Checked);
                 key++;
             }
             this.checkedListBoxControlTargetedGroup.Items.Clear();
@@ -1651,20 +1646,20 @@ namespace RenbeTor
 
             for (int i = 0; i < this.checkedListBoxControlTargetedGroup.Items.Count; i++)
             {
-                int num2 = 0;
-                bool flag2 = false;
-                foreach (string str in dictionary2.Values)
+                int index = 0;
+                bool checkedBefore = false;
+                foreach (string groupName in groupNames.Values)
                 {
-                    if (str == this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString())
+                    if (groupName == this.checkedListBoxControlTargetedGroup.Items[i].Value.ToString())
                     {
-                        dictionary.TryGetValue(num2, out flag2);
-                        if (flag2)
+                        wasChecked.TryGetValue(index, out checkedBefore);
+                        if (checkedBefore)
                         {
                             this.checkedListBoxControlTargetedGroup.Items[i].CheckState = CheckState.Checked;
                         }
                         break;
                     }
-                    num2++;
+                    index++;
                 }
             }
             System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1700,18 +1695,18 @@ namespace RenbeTor
                 if (!this.textIsEditing)
                 {
                     this.listIsEditing = true;
-                    string[] strArray = this.txtTargetedGroup.Text.Split(new char[] { '|' });
+                    string[] groupNames = this.txtTargetedGroup.Text.Split(new char[] { '|' });
                     for (int i = 0; i < this.checkedListBoxControlTargetedGroup.Items.Count; i++)
                     {
                         this.checkedListBoxControlTargetedGroup.Items[i].CheckState = CheckState.Unchecked;
                     }
                     if (this.txtTargetedGroup.Text != "")
                     {
-                        foreach (string str in strArray)
+                        foreach (string groupName in groupNames)
                         {
                             for (int j = 0; j < this.checkedListBoxControlTargetedGroup.Items.Count; j++)
                             {
-                                if (this.checkedListBoxControlTargetedGroup.Items[j].Value.ToString() == str)
+                                if (this.checkedListBoxControlTargetedGroup.Items[j].Value.ToString() == groupName)
                                 {
                                     this.checkedListBoxControlTargetedGroup.Items[j].CheckState = CheckState.Checked;
                                     break;
