@@ -49,17 +49,17 @@ namespace TELLAVEL.ElementProperties
             string charset = ed.Document.charset;
             if (charset != null)
             {
-                CharsetsList list = new CharsetsList();
+                CharsetsList charsets = new CharsetsList();
                 // Turns the document's charset into the entry shown in the charset list; the
                 // Encoding case maps it back with SeletectedCharsetCode.
-                this.encoding = list.SeletectedCharset(charset);
+                this.encoding = charsets.SeletectedCharset(charset);
             }
             if (ed.Document.dir != null)
             {
-                string str5 = ed.Document.dir.ToLower();
+                string dirText = ed.Document.dir.ToLower();
                 // Checking the lowercased text first keeps Enum.Parse from throwing. Any other
                 // value leaves Dir at its default, ltr.
-                if (((str5 != null) && (str5 == "ltr")) || (str5 == "rtl"))
+                if (((dirText != null) && (dirText == "ltr")) || (dirText == "rtl"))
                 {
                     this.dir = (DirAttribute) Enum.Parse(typeof(DirAttribute), ed.Document.dir, true);
                 }
@@ -80,9 +80,9 @@ namespace TELLAVEL.ElementProperties
             }
             if (elb.scroll != null)
             {
-                string str = elb.scroll.ToLower();
+                string scrollText = elb.scroll.ToLower();
                 // Same guard as for Dir; an unrecognised value leaves Scroll at its default, yes.
-                if (((str != null) && (str == "no")) || ((str == "yes") || (str == "auto")))
+                if (((scrollText != null) && (scrollText == "no")) || ((scrollText == "yes") || (scrollText == "auto")))
                 {
                     this.scroll = (ScrollAttribute) Enum.Parse(typeof(ScrollAttribute), elb.scroll, true);
                 }
@@ -176,7 +176,7 @@ namespace TELLAVEL.ElementProperties
         /// </summary>
         public HTMLDocumentProperties(string property, object value, HtmlEditor ed)
         {
-            string index;
+            string charsetCode;
             IHTMLBodyElement elb = (IHTMLBodyElement)ed.Document.body;
             IHTMLElement el = ed.Document.body;
             switch (property)
@@ -288,14 +288,14 @@ namespace TELLAVEL.ElementProperties
                     {
                         // Empty charset when no mapping is made; otherwise the list's code for the
                         // chosen entry.
-                        index = "";
-                        string str16 = value.ToString();
-                        if (str16 != null)
+                        charsetCode = "";
+                        string charsetEntry = value.ToString();
+                        if (charsetEntry != null)
                         {
-                            CharsetsList list5 = new CharsetsList();
-                            index = list5.SeletectedCharsetCode(str16);
+                            CharsetsList charsets = new CharsetsList();
+                            charsetCode = charsets.SeletectedCharsetCode(charsetEntry);
                         }
-                        ed.Document.charset = index;
+                        ed.Document.charset = charsetCode;
                         return;
                     }
                 case "NoWrap":
