@@ -306,9 +306,7 @@ namespace TELLAVEL.ElementBehaviors
 					iYMark = iPosition + iSpaceAvailable;
 					break;
 			}
-			Point yPoint = new Point(iXMark, iYMark);
-			VerticalString str = new VerticalString();
-			str.Draw(g, iValue.ToString(), new Font("Microsoft Sans Serif", 6.5f), new SolidBrush(container.ForeColor), iXMark, iYMark);
+			new VerticalString().Draw(g, iValue.ToString(), new Font("Microsoft Sans Serif", 6.5f), new SolidBrush(container.ForeColor), iXMark, iYMark);
 		}
 
 		private void DrawVerticalRuler(Graphics graphics, mshtml.tagRECT rcBounds, mshtml.tagRECT rcUpdate, mshtml._HTML_PAINT_DRAW_INFO pinfo)
