@@ -192,7 +192,7 @@ namespace ZalriTro
                     return filePath;
                 }
                 // Read Image from file.
-                ImageElement image1 = ImageElement.FromFile(filePath);
+                ImageElement image = ImageElement.FromFile(filePath);
 
                 if (chkResize.Checked)
                 {
@@ -207,7 +207,7 @@ namespace ZalriTro
                     {
                         resize.LockAspectRatio = LockAspectRatio.None;
                     }
-                    image1.Actions.Add(resize);
+                    image.Actions.Add(resize);
                 }
 
                 if (checkEditRotateAndFlip.Checked)
@@ -219,12 +219,12 @@ namespace ZalriTro
                     if (radioGroupFlip.SelectedIndex == 1)
                     {
                         flip.Type = FlipType.Vertical;
-                        image1.Actions.Add(flip);
+                        image.Actions.Add(flip);
                     }
                     else if (radioGroupFlip.SelectedIndex == 2)
                     {
                         flip.Type = FlipType.Horizontal;
-                        image1.Actions.Add(flip);
+                        image.Actions.Add(flip);
                     }
                     else if (txtRotateAngle.Text != "0")
                     {
@@ -236,7 +236,7 @@ namespace ZalriTro
                         // becomes 270 and -90 becomes 450. An angle of 0 never reaches this line,
                         // because the branch above skips it.
                         rotate.Angle = 360 - angle;
-                        image1.Actions.Add(rotate);
+                        image.Actions.Add(rotate);
                     }
                 }
 
@@ -256,11 +256,11 @@ namespace ZalriTro
                     int angle = 0;
                     int.TryParse(this.txtShadowAngle.Text, out angle);
                     shadow.Angle = angle;
-                    image1.Actions.Add(shadow);
+                    image.Actions.Add(shadow);
                 }
 
                 // Add image to canvas object.
-                iDraw.Elements.Add(image1);
+                iDraw.Elements.Add(image);
                 SaveFileDialog tempImageDialog = new SaveFileDialog();
                 tempImageDialog.Filter = Resources.ImageFormats;
                 // The processed image is written only where the user chooses. Cancelling returns
