@@ -26,13 +26,13 @@ namespace LanriZo.StyleEditor
         /// </summary>
         public string GetFontStyle()
         {
-            System.Text.StringBuilder left = new StringBuilder();
+            System.Text.StringBuilder builder = new StringBuilder();
 
             #region Color
 
             if (txtColorHtmlCode.Text.Trim() != "")
             {
-                left.Append(" background-color: " + txtColorHtmlCode.Text + ";");
+                builder.Append(" background-color: " + txtColorHtmlCode.Text + ";");
                 element1.style.backgroundColor = txtColorHtmlCode.EditValue;
             }
 
@@ -42,7 +42,7 @@ namespace LanriZo.StyleEditor
 
             if (this.cbBGImage.Text.Trim() != "")
             {
-                left.Append(" background-image: " + this.cbBGImage.Text + ";");
+                builder.Append(" background-image: " + this.cbBGImage.Text + ";");
                 element1.style.backgroundImage = this.cbBGImage.Text;
             }
 
@@ -52,7 +52,7 @@ namespace LanriZo.StyleEditor
 
             if (this.cbBGRepeat.Text.Trim() != "")
             {
-                left.Append(" background-repeat: " + this.cbBGRepeat.Text + ";");
+                builder.Append(" background-repeat: " + this.cbBGRepeat.Text + ";");
                 element1.style.backgroundRepeat = this.cbBGRepeat.Text;
             }
 
@@ -62,7 +62,7 @@ namespace LanriZo.StyleEditor
 
             if (this.cbBGAttachment.Text.Trim() != "")
             {
-                left.Append(" background-attachment: " + this.cbBGAttachment.Text + ";");
+                builder.Append(" background-attachment: " + this.cbBGAttachment.Text + ";");
                 element1.style.backgroundAttachment = this.cbBGAttachment.Text;
             }
 
@@ -70,14 +70,14 @@ namespace LanriZo.StyleEditor
 
             #region Position
 
-            int val = 0;
+            int yPosition = 0;
 
-            int.TryParse(cbBGYPosition.Text, out val);
+            int.TryParse(cbBGYPosition.Text, out yPosition);
             var strBgXPos = this.getXPosition();
 
             // A Y value that parses to a non-zero integer goes out with its unit. A typed 0 fails
             // this test and falls to the text branch, so it goes out as "0" with no unit.
-            if (val != 0)
+            if (yPosition != 0)
             {
                 // getXPosition leaves off the closing semicolon, so the Y part is appended to the
                 // same declaration. For example, X "10"/"px" and Y "20"/"%" give "
@@ -85,38 +85,38 @@ namespace LanriZo.StyleEditor
                 if (strBgXPos.Contains("background-position:"))
                 {
 
-                    left.Append(strBgXPos + " " + val + this.cbBGYPositionMesure.Text + ";");
+                    builder.Append(strBgXPos + " " + yPosition + this.cbBGYPositionMesure.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
-                    element1.style.backgroundPositionY = val + this.cbBGYPositionMesure.Text;
+                    element1.style.backgroundPositionY = yPosition + this.cbBGYPositionMesure.Text;
                 }
                 else
                 {
-                    left.Append(" background-position: " + val + this.cbBGYPositionMesure.Text + ";");
+                    builder.Append(" background-position: " + yPosition + this.cbBGYPositionMesure.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
-                    element1.style.backgroundPositionY = val + this.cbBGYPositionMesure.Text;
+                    element1.style.backgroundPositionY = yPosition + this.cbBGYPositionMesure.Text;
                 }
             }
             else if (this.cbBGYPosition.Text.Trim() != "" && this.cbBGYPosition.Text != "(Custom Value)")
             {
                 if (strBgXPos.Contains("background-position:"))
                 {
-                    left.Append(strBgXPos + " " + this.cbBGYPosition.Text + ";");
+                    builder.Append(strBgXPos + " " + this.cbBGYPosition.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
                     element1.style.backgroundPositionY = this.cbBGYPosition.EditValue;
                 }
                 else
                 {
-                    left.Append("background-position: " + this.cbBGYPosition.Text + ";");
+                    builder.Append("background-position: " + this.cbBGYPosition.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
                     element1.style.backgroundPosition = this.cbBGYPosition.Text;
                 }
             }
             else if (strBgXPos != "")
-                left.Append(strBgXPos + ";");
+                builder.Append(strBgXPos + ";");
 
             #endregion
 
-            return left.ToString();
+            return builder.ToString();
         }
 
         /// <summary>
@@ -125,11 +125,11 @@ namespace LanriZo.StyleEditor
         /// </summary>
         public void EnableOrDesableStyleMesurement()
         {
-            int val = 0;
+            int xPosition = 0;
 
-            int.TryParse(this.cbBGXPosition.Text, out val);
+            int.TryParse(this.cbBGXPosition.Text, out xPosition);
 
-            if (val != 0)
+            if (xPosition != 0)
             {
                 this.cbBGXPositionMesure.Enabled = true;
             }
@@ -138,11 +138,11 @@ namespace LanriZo.StyleEditor
                 this.cbBGXPositionMesure.Enabled = false;
             }
 
-            int val2 = 0;
+            int yPosition = 0;
 
-            int.TryParse(this.cbBGYPosition.Text, out val2);
+            int.TryParse(this.cbBGYPosition.Text, out yPosition);
 
-            if (val2 != 0)
+            if (yPosition != 0)
             {
                 this.cbBGYPositionMesure.Enabled = true;
             }
