@@ -2629,29 +2629,29 @@ namespace DalvoRia
 
             if (e.Column.FieldName == "TaskReccurenceText")
             {
-                string text = Convert.ToString(e.Value);
+                string recurrenceText = Convert.ToString(e.Value);
                 DevExpress.XtraGrid.Columns.GridColumn column = this.colTaskRecurrenceEvery;
-                if (text.Trim() == Properties.Resource.TaskReccurenceOnce)
+                if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceOnce)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)0);
                 }
-                else if (text.Trim() == Properties.Resource.TaskReccurenceHourly)
+                else if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceHourly)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)1);
                 }
-                else if (text.Trim() == Properties.Resource.TaskReccurenceDaily)
+                else if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceDaily)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)2);
                 }
-                else if (text.Trim() == Properties.Resource.TaskReccurenceWeekly)
+                else if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceWeekly)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)3);
                 }
-                else if (text.Trim() == Properties.Resource.TaskReccurenceMonthly)
+                else if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceMonthly)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)4);
                 }
-                else if (text.Trim() == Properties.Resource.TaskReccurenceYearly)
+                else if (recurrenceText.Trim() == Properties.Resource.TaskReccurenceYearly)
                 {
                     SetRocellValue(column, e.RowHandle, (byte)5);
                 }
