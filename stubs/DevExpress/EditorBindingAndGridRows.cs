@@ -1,8 +1,9 @@
-// Stand-in for DevExpress (not available here): the editors, containers, popup menu and validation
-// provider that the mass-mailing screens (009) use beyond the other files, each on the nearest
-// Windows Forms type. A button editor shows its buttons as small buttons beside the text box and
-// raises ButtonClick with the button; a popup menu shows its items as a context menu; the
-// validation provider checks each control's rule and shows the error text beside the control.
+// Stand-in for DevExpress (not available here): what the mass-mailing screens (009) use beyond the
+// other files, each on the nearest Windows Forms type. EditorBinding hands an editor's values to the
+// rows it is bound to; the grid view chooses its rows' table again under Mono, makes a row added the
+// current one and raises FocusedRowChanged; the validation provider checks each control's rule and
+// shows the error text beside the control. The date, check, label and list box editors get the few
+// members those screens use besides.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
