@@ -704,30 +704,35 @@ namespace LanriZo.StyleEditor
         public void SetStyle()
         {
             // The clip edges come from the element's clip rect in its top, right, bottom, left order.
-            this.cbClippingLeft.EditValue = ClipEdge(this.element1.style.clip, 3);
-            this.cbClippingTop.EditValue = ClipEdge(this.element1.style.clip, 0);
-            this.cbClippingRight.EditValue = ClipEdge(this.element1.style.clip, 1);
-            this.cbClippingBottom.EditValue = ClipEdge(this.element1.style.clip, 2);
+            string[] clipEdges = ClipEdges(this.element1.style.clip);
+            this.cbClippingLeft.EditValue = clipEdges[3];
+            this.cbClippingTop.EditValue = clipEdges[0];
+            this.cbClippingRight.EditValue = clipEdges[1];
+            this.cbClippingBottom.EditValue = clipEdges[2];
             this.cbLayoutClear.Text = this.element1.style.clear;
             this.cbLayoutCursor.Text = this.element1.style.cursor;
             this.cbLayoutOverflow.Text = this.element1.style.overflow;
             this.cbLayoutVisibility.Text = this.element1.style.visibility;
         }
 
-        private static string ClipEdge(string clip, int index)
+        /// <summary>
+        /// The four edges of a "rect(top, right, bottom, left)" clip; an edge the text lacks is null.
+        /// </summary>
+        private static string[] ClipEdges(string clip)
         {
+            string[] edges = new string[4];
             if (string.IsNullOrEmpty(clip))
             {
-                return null;
+                return edges;
             }
             int open = clip.IndexOf('(');
             int close = clip.LastIndexOf(')');
-            if ((open < 0) || (close <= open))
+            if ((open >= 0) && (close > open))
             {
-                return null;
+                string[] parts = clip.Substring(open + 1, (close - open) - 1).Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                Array.Copy(parts, edges, Math.Min(parts.Length, edges.Length));
             }
-            string[] parts = clip.Substring(open + 1, (close - open) - 1).Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            return (index < parts.Length) ? parts[index] : null;
+            return edges;
         }
 
         private void userControlLayoutSettings_Load(object sender, EventArgs e)
