@@ -168,6 +168,8 @@ namespace Tests
             Assert.Equal("Windows-1252", list.SeletectedCharsetAnchorCode("Western European (Windows)"));
             Assert.Equal("Western European (Windows)", list.SeletectedCharsetAnchor("Windows-1252"));
             Assert.Equal("utf-8", list.SeletectedCharsetCode("no such charset"));
+            Assert.Equal("Unicode (UTF-8)", list.SeletectedCharsetAnchor("gb2312"));
+            Assert.Equal("utf-8", list.SeletectedCharsetAnchorCode("Unicode UTF-7(utf-7)"));
         }
     }
 }

@@ -383,7 +383,7 @@ namespace ZalriTro
         /// <summary>
         /// Turns a stored code into the shorter display name used by SeletectedCharsetAnchorCode.
         /// It covers fewer codes than SeletectedCharset: the Arabic ISO, Chinese, Japanese, Korean,
-        /// Latin 3 and US-ASCII codes have no branch here.
+        /// Latin 3 and US-ASCII codes have no branch here and give "Unicode (UTF-8)".
         /// </summary>
         public string SeletectedCharsetAnchor(string Charset)
         {
@@ -480,18 +480,19 @@ namespace ZalriTro
             }
             else if (Charset == "Windows-1252")
             {
-                // There is no else branch. An unlisted code returns whatever myCharset already
-                // held: the result of the previous call on this instance, or null if no method has
-                // run yet.
                 myCharset = "Western European (Windows)";
+            }
+            // An unlisted code falls back to UTF-8, as in SeletectedCharset.
+            else
+            {
+                myCharset = "Unicode (UTF-8)";
             }
 
             return myCharset;
         }
         /// <summary>
-        /// Reverse of SeletectedCharsetAnchor: turns a short display name into its code. The switch
-        /// has no default, so an unknown name, null or "Unicode UTF-7(utf-7)" leaves myCharset
-        /// unchanged and returns the previous result, or null.
+        /// Reverse of SeletectedCharsetAnchor: turns a short display name into its code. An unknown
+        /// name, null or "Unicode UTF-7(utf-7)" gives "utf-8", as in SeletectedCharsetCode.
         /// </summary>
         public string SeletectedCharsetAnchorCode(string theCharsetCode)
         {
@@ -617,7 +618,11 @@ namespace ZalriTro
                         myCharset = "Windows-1252";
                         break;
                     }
-
+                default :
+                    {
+                        myCharset = "utf-8";
+                        break;
+                    }
             }
             return myCharset;
         }
