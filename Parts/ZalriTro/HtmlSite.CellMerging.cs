@@ -933,6 +933,7 @@ namespace ZalriTro
 			// row count, all inside one undo unit.
 			StartUndoUnit(1008);
 			IHTMLElement firstCell = null;
+			selectedElementsCollection2.Clear();
 			for (int i = startRowIndex; i <= endRowIndex; i++)
 			{
 				System.Collections.ArrayList arrayList = (System.Collections.ArrayList)rowsCollection[i];

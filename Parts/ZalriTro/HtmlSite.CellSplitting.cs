@@ -86,6 +86,7 @@ namespace ZalriTro {
 								// many target slots, and they are merged into one cell. If the
 								// span runs past the last table row, the paste is rolled back with
 								// Undo.
+								selectedElementsCollection2.Clear();
 								for (int rs = startRowIndex + i; rs < startRowIndex + i + spannedRowSpan; rs++) {
 									if (rs < rowsCollection.Count) {
 										currentRow = (ArrayList)rowsCollection[rs];
