@@ -303,14 +303,16 @@ namespace ZalriTro
                         else if (index >= 0 && rd[index] == null)
                         {
                             // A null slot in this row is covered by a cell to its left that spans
-                            // into the column. That first non-null cell is found and narrowed by
-                            // one instead of being deleted.
+                            // into the column, or by a rowspan from a row above, whose own row
+                            // handles it. The first non-null cell to the left is narrowed by one
+                            // instead of being deleted, only if its colSpan reaches the column.
                             for (int s = index; s >= 0; s--)
                             {
                                 if (rd[s] != null)
                                 {
                                     IHTMLTableCell cell = (IHTMLTableCell)rd[s];
-                                    cell.colSpan -= 1;
+                                    if (s + cell.colSpan > index)
+                                        cell.colSpan -= 1;
                                  
                                     break;
                                 }
