@@ -116,24 +116,24 @@ namespace ZalriTro
                         container.site.previousPoint.X=-1;
                         container.site.previousPoint.Y=-1;
 
-                        // Ctrl+click inside a cell toggles that cell in the multi-selection. A
-                        // click on the table's left or top border is excluded, because those
-                        // gestures select whole rows or columns.
-                        if (pIEventObj.ctrlKey==true && (pIEventObj.srcElement.tagName==TABLE_CELL_TAG || pIEventObj.srcElement.tagName==TABLE_HEAD_TAG || IsWithinTableCell(container.CurrentElement)) && (!mouseIsOnLeftTableBorder && !mouseIsOnTopTableBorder))
+                        // Ctrl+click inside a cell, or on text in it, toggles that cell in the
+                        // multi-selection. A click on the table's left or top border is excluded,
+                        // because those gestures select whole rows or columns.
+                        if (pIEventObj.ctrlKey==true && IsWithinTableCell(pIEventObj.srcElement) && (!mouseIsOnLeftTableBorder && !mouseIsOnTopTableBorder))
                         {
                             // The text selection is cleared so the caret and the cell highlight do
                             // not show at the same time.
                             container.iss.SetSelectionType(_SELECTION_TYPE.SELECTION_TYPE_None,issl);
                             System.Windows.Forms.Cursor.Current=System.Windows.Forms.Cursors.Arrow;
-                            if (IsSelected(pIEventObj.srcElement))
+                            if (IsSelected(currentTableCellElement))
                             {
-                                RemoveSelectedCellBehavior(pIEventObj.srcElement);
-                                RemoveFromSelectedCellsCollection(pIEventObj.srcElement);
+                                RemoveSelectedCellBehavior(currentTableCellElement);
+                                RemoveFromSelectedCellsCollection(currentTableCellElement);
                                 numSelectedCell--;
                             }
                             else
                             {
-                                ShowSelectedCellBehavior(pIEventObj.srcElement);
+                                ShowSelectedCellBehavior(currentTableCellElement);
                                 numSelectedCell++;
                             }
 
