@@ -213,6 +213,12 @@ namespace Tests
             Ui.Field<ComboBoxEdit>(background, "cbBGRepeat").Text = "no-repeat";
             Assert.Equal(" background-color: #336699; background-repeat: no-repeat; background-position: 10px;", background.GetFontStyle());
             Assert.Equal("10px", element.style.backgroundPositionX);
+            // A keyword in the Y combo goes into the Y spinner too, which copies back whole numbers only.
+            Ui.Field<ComboBoxEdit>(background, "cbBGYPosition").Text = "top";
+            Assert.Equal(" background-color: #336699; background-repeat: no-repeat; background-position: 10px top;", background.GetFontStyle());
+            Assert.Equal("top", element.style.backgroundPositionY);
+            Ui.Field<SpinEdit>(background, "spinEditX").Text = "2.5";
+            Assert.Equal("10", Ui.Field<ComboBoxEdit>(background, "cbBGXPosition").Text);
             form.Dispose();
 
             userControlBlockStyleSettings block = Panel(new userControlBlockStyleSettings(element), out form);

@@ -273,8 +273,9 @@ namespace LanriZo.StyleEditor
         private void spinEditY_EditValueChanged(object sender, EventArgs e)
         {
             // A zero in the spinner is not copied, so it cannot overwrite a keyword chosen in the
-            // combo.
-            if (int.Parse(this.spinEditY.EditValue.ToString()) != 0)
+            // combo; nor is a keyword or decimal that GetFontStyle or the user puts in the spinner.
+            int spinY;
+            if (int.TryParse(this.spinEditY.EditValue.ToString(), out spinY) && spinY != 0)
             {
                 this.cbBGYPosition.EditValue = this.spinEditY.EditValue;
             }
@@ -282,7 +283,8 @@ namespace LanriZo.StyleEditor
 
         private void spinEditX_EditValueChanged(object sender, EventArgs e)
         {
-            if (int.Parse(this.spinEditX.EditValue.ToString()) != 0)
+            int spinX;
+            if (int.TryParse(this.spinEditX.EditValue.ToString(), out spinX) && spinX != 0)
             {
                 this.cbBGXPosition.EditValue = this.spinEditX.EditValue;
             }
