@@ -62,7 +62,8 @@ namespace RenbeTor
             // AddEditSecurity and NoteReadOnly off, and EditOwnUserInfo, ViewSecurityOnly,
             // AddNewContact, ModifyContact, DeleteContact and AddEditNote on. Values are compared
             // as the text of a boxed bool, so only true reads as "True". Every row used here
-            // except AddNewContact must already hold a value, or ToString throws.
+            // except AddNewContact and ContactAreReadOnly must already hold a value, or ToString
+            // throws.
             if (editorRowViewUsersListOnly.Properties.Value.ToString() == "True")
             {
                 editorRowAddNewUser.Properties.Value = false;
@@ -81,7 +82,7 @@ namespace RenbeTor
                 editorRowAddEditSecurity.Properties.Value = false;
             }
 
-            // This is the only row tested for null. It is tested before read-only, so with both
+            // Tested for null, as read-only is below. It is tested before read-only, so with both
             // ticked the add right survives and read-only is cleared. Modify and Delete are left
             // as they are.
             if (editorRowAddNewContact.Properties.Value != null && editorRowAddNewContact.Properties.Value.ToString() == "True")
@@ -90,9 +91,9 @@ namespace RenbeTor
             }
 
             // Read-only removes add, modify and delete together. With read-only ticked and add
-            // unticked, a ticked Modify or Delete is dropped. This value is read without a null
-            // check; the step above sets it whenever AddNewContact was ticked.
-            if (editorRowContactAreReadOnly.Properties.Value.ToString() == "True")
+            // unticked, a ticked Modify or Delete is dropped. A loaded level with no feature 53
+            // leaves it null, which reads as unticked.
+            if (editorRowContactAreReadOnly.Properties.Value != null && editorRowContactAreReadOnly.Properties.Value.ToString() == "True")
             {
                 editorRowAddNewContact.Properties.Value = false;
                 editorRowModifyContact.Properties.Value = false;
@@ -137,14 +138,15 @@ namespace RenbeTor
             {
 
                 // Every box is ticked, so removeUnWantedAccess decides on save which ones remain.
-                // ContactAreReadOnly is not set here. With AddNewContact ticked, the save clears
-                // it before reading it.
+                // ContactAreReadOnly alone is unticked, so the level is saved as shown when
+                // AddNewContact is unticked too.
                 editorRowEnableEditingOption.Properties.Value = true;
 
                 //contact module
                 editorRowAddNewContact.Properties.Value = true;
                 editorRowModifyContact.Properties.Value = true;
                 editorRowDeleteContact.Properties.Value = true;
+                editorRowContactAreReadOnly.Properties.Value = false;
                 editorRowSelectDuplicates.Properties.Value = true;
                 editorRowSelectbadEmails.Properties.Value = true;
                 editorRowSelectBlackListedEmails.Properties.Value = true;
