@@ -26,7 +26,7 @@ namespace RenbeTor
         {
             this.quariTixUsersListTableAdapter.Fill(this.dataSetQUARITIXUsersList.QUARITIXUsersList);
         }
-        private void SaveChange()
+        private bool SaveChange()
         {
             try
             {
@@ -39,16 +39,18 @@ namespace RenbeTor
                 btnSave.Enabled = false;
                 
                 btnDelete.Text = btnDelete.AccessibleDescription;
-                
+                return true;
             }
             catch (System.Data.DBConcurrencyException dbe)
             {
                 MessageBox.Show(this, dbe.Message);
                 dataSetQUARITIXUsersList.RejectChanges();
+                return false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message);
+                return false;
             }
         }
         private void AddNewUser()
@@ -149,13 +151,11 @@ namespace RenbeTor
                     defaultUserCheckEdit.Checked=true;
                 else
                     defaultUserCheckEdit.Checked = false;
-                SaveChange();
-                return true;
+                return SaveChange();
             }
             else
             {
-                SaveChange();
-                return true;
+                return SaveChange();
             }
         }
         private void btnDelete_Click(object sender, EventArgs e)
