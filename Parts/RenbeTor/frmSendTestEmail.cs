@@ -833,7 +833,7 @@ namespace RenbeTor
                         }
                         // Settings store the password encrypted; it is decrypted here just before
                         // it is handed to the server object.
-                        smtpServer.Password = ZalriTro.QUARITIXStringAndFileCrypto.Decrypt(mSmptp.Password, "CHANGE_ME_CRYPTO_KEY");
+                        smtpServer.Password = ZalriTro.QUARITIXStringAndFileCrypto.Decrypt(mSmptp.Password, RenbeTor.Properties.Settings.Default.SettingEnscryptPass);
 
                         // SSL Authenticate Options
                         smtpServer.AuthMethods = GetAuthenticationMethod();
