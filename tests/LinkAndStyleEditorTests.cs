@@ -219,6 +219,14 @@ namespace Tests
             Assert.Equal("top", element.style.backgroundPositionY);
             Ui.Field<SpinEdit>(background, "spinEditX").Text = "2.5";
             Assert.Equal("10", Ui.Field<ComboBoxEdit>(background, "cbBGXPosition").Text);
+            // With X blank, a Y value still positions Y.
+            Ui.Field<ComboBoxEdit>(background, "cbBGXPosition").Text = "";
+            Ui.Field<ComboBoxEdit>(background, "cbBGYPosition").Text = "20";
+            Ui.Field<ComboBoxEdit>(background, "cbBGYPositionMesure").Text = "px";
+            Assert.Equal(" background-color: #336699; background-repeat: no-repeat; background-position: center 20px;", background.GetFontStyle());
+            Ui.Field<ComboBoxEdit>(background, "cbBGYPosition").Text = "10.5px";
+            Assert.Equal(" background-color: #336699; background-repeat: no-repeat;background-position: center 10.5px;", background.GetFontStyle());
+            Assert.Equal("center 10.5px", element.style.backgroundPosition);
             form.Dispose();
 
             userControlBlockStyleSettings block = Panel(new userControlBlockStyleSettings(element), out form);

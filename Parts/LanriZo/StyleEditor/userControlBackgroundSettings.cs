@@ -91,7 +91,8 @@ namespace LanriZo.StyleEditor
                 }
                 else
                 {
-                    builder.Append(" background-position: " + yPosition + this.cbBGYPositionMesure.Text + ";");
+                    // A lone value would be read as X, so a blank X goes out as center, as a blank Y does.
+                    builder.Append(" background-position: center " + yPosition + this.cbBGYPositionMesure.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
                     element1.style.backgroundPositionY = yPosition + this.cbBGYPositionMesure.Text;
                 }
@@ -106,9 +107,9 @@ namespace LanriZo.StyleEditor
                 }
                 else
                 {
-                    builder.Append("background-position: " + this.cbBGYPosition.Text + ";");
+                    builder.Append("background-position: center " + this.cbBGYPosition.Text + ";");
                     this.spinEditY.EditValue = this.cbBGYPosition.EditValue;
-                    element1.style.backgroundPosition = this.cbBGYPosition.Text;
+                    element1.style.backgroundPosition = "center " + this.cbBGYPosition.Text;
                 }
             }
             else if (strBgXPos != "")
