@@ -174,6 +174,19 @@ namespace Tests
             Assert.Contains("Parameters=" + list + ";" + saved[1]["TaskID"] + ";False;;False;", job);
             Assert.Contains(job, l => l.StartsWith("Trigger=Monthly on day " + tomorrow.Day + " of " + (TaskScheduler.MonthsOfTheYear)(1 << (tomorrow.Month - 1)) + " at " + tomorrow.ToString("HH:mm")));
 
+            // A SQL Server task stays one when it is edited.
+            Click(editor, "iAddTask", dialog =>
+            {
+                Ui.Field<TextEdit>(dialog, "txtTaskName").Text = "sql " + run;
+                Ui.Field<ComboBoxEdit>(dialog, "comboBoxDatabaseType").SelectedIndex = 1;
+                Ui.Field<TextEdit>(dialog, "textBoxDBRoot").Text = @"SRV\DB";
+                Ui.Field<DateEdit>(dialog, "dateTimePickerOcStart").EditValue = tomorrow;
+                Ui.Field<SimpleButton>(dialog, "btnOK").PerformClick();
+            });
+            Click(editor, "iEditTask", dialog => Ui.Field<SimpleButton>(dialog, "btnOK").PerformClick());
+            Assert.Equal("sql " + run, grid.GetFocusedRowCellValue("TaskName"));
+            Assert.Equal((byte)1, grid.GetFocusedRowCellValue("TaskDabaseType"));
+
             Click(editor, "iClearAll", ModalAnswers.Answer(DialogResult.Yes));
             Click(editor, "iSaveTask");
             editor.Close();

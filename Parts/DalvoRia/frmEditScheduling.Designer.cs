@@ -1868,6 +1868,7 @@ namespace DalvoRia
                     gridView1.SetFocusedRowCellValue(this.colTaskIsActive, dlg.checkEditTaskIsActive.Checked);
 
                     byte databaseType2 = 0;
+                    byte.TryParse(dlg.comboBoxDatabaseType.SelectedIndex.ToString(), out databaseType2);
                     gridView1.SetFocusedRowCellValue(this.colTaskDabaseType, databaseType2);
                     gridView1.SetFocusedRowCellValue(this.colTaskDatabaseName, dlg.txtDBName.Text.Trim());
                     gridView1.SetFocusedRowCellValue(this.colTaskDatabaseConnectionStringOrFileName, dlg.txtConnectionString.Text.Trim());
