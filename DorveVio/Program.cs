@@ -293,8 +293,8 @@ namespace DorveVio
             {
                 _timer.Interval = 5000;
             }
-            // Elapsed fires on a thread-pool thread at every interval, whether or not the previous
-            // SendTheEmail call has finished.
+            // Elapsed fires on a thread-pool thread at every interval, except while SendTheEmail
+            // has stopped the timer to queue and send the files it found.
             _timer.Elapsed += new ElapsedEventHandler(this.timeElapsed);
             _timer.Start();
         }
@@ -363,7 +363,7 @@ namespace DorveVio
                 if (!Directory.Exists(QueueDirPath))
                 {
                     // A missing queue folder stops polling until the service is restarted, because
-                    // OnStart is the only place the timer is started.
+                    // only OnStart and a send of this method start the timer again.
                     _timer.Stop();
                     _timer.Enabled = false;
                     return;
@@ -371,15 +371,17 @@ namespace DorveVio
                 string[] queueFiles = Directory.GetFiles(QueueDirPath);
                 //if zero files are present then exit sending the email.
                 if (queueFiles.Length < 1) { return; }
+                // The timer waits until these files are sent, so a tick meanwhile does not queue
+                // them again.
+                _timer.Stop();
 
                 MailBee.SmtpMail.Smtp mail = new MailBee.SmtpMail.Smtp();
+                // The sent and not-sent handlers remove each queue file once its message is sent,
+                // saved as failed or dropped, for relay sending and direct delivery alike.
+                mail.MessageSent += new SmtpMessageSentEventHandler(mail_MessageSent);
+                mail.MessageNotSent += new SmtpMessageNotSentEventHandler(mail_MessageNotSent);
                 if (SendingMethod == 0)
                 {
-                    // The sent and not-sent handlers are attached only for relay sending, so with
-                    // direct delivery nothing is logged or saved to the failed folder.
-                    mail.MessageSent += new SmtpMessageSentEventHandler(mail_MessageSent);
-                    mail.MessageNotSent += new SmtpMessageNotSentEventHandler(mail_MessageNotSent);
-
                     SmtpServer server = new SmtpServer();
                     // connectionDelay and Timeout are in seconds, e.g. a delay of 3 gives a
                     // PauseInterval of 3000 ms.
@@ -455,30 +457,17 @@ namespace DorveVio
                         }
                         currentFile++;
 
-                        try
-                        {
-                            // The queue file is removed before any sending starts, so a message
-                            // that later fails survives only through mail_MessageNotSent saving
-                            // e.MailMessage. If the delete throws, the file stays in the folder
-                            // and is queued again on the next tick.
-                            File.Delete(filePath);
-                        }
-                        catch
-                        {
-
-                        }
-
                     }
                 }
 
                 // Sending runs asynchronously, and this method returns without waiting for the
-                // jobs.
-                mail.BeginSendJobs(null, null); // Start asynchronous session
+                // jobs; the timer starts again when they are done.
+                mail.BeginSendJobs(delegate { _timer.Start(); }, null); // Start asynchronous session
                
             }
             catch (Exception e1)
             {
-
+                _timer.Start();
             }
         }
 
@@ -577,6 +566,9 @@ namespace DorveVio
                     // "a1.failed".
                     e.MailMessage.SaveMessage(QueueFailedDirPath + "\\" + fi.Name.Replace(fi.Extension, ".failed"));
                 }
+                // The queue file goes once the message is saved or dropped; if the save throws,
+                // it stays in the folder and is queued again on the next tick.
+                File.Delete(e.Tag);
             }
             catch
             {
@@ -585,7 +577,16 @@ namespace DorveVio
 
         void mail_MessageSent(object sender, SmtpMessageSentEventArgs e)
         {
-            
+            try
+            {
+                // The queue file is removed once its message is sent. If the delete throws, the
+                // file stays in the folder and is queued again on the next tick.
+                File.Delete(e.Tag);
+            }
+            catch
+            {
+
+            }
         }
        
         protected override void OnStop()

@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceProcess;
 using System.Threading;
@@ -73,6 +75,7 @@ namespace Tests
                 try
                 {
                     var messages = server.WaitFor(2);
+                    Thread.Sleep(1000);
                     Assert.Equal(2, messages.Count);
                     Assert.Contains(messages, m => m.Sender == "anna@sender.test" && m.Recipients.SequenceEqual(new[] { "bob@receiver.test" }));
                     Assert.Contains(messages, m => m.Sender == "carl@sender.test" && m.Recipients.SequenceEqual(new[] { "dora@receiver.test" }));
@@ -115,6 +118,55 @@ namespace Tests
                 }
                 Assert.Empty(server.Messages);
             }
+
+            // Delivered straight to the recipient's host, a message that can't be sent is kept the same way.
+            string direct = NewFolder();
+            WriteEml(Path.Combine(direct, "direct.eml"), "anna@sender.test", "bob@receiver.test");
+            WriteSettings(HostSettingsFolder, direct, "", "<SendingMethod>1</SendingMethod>");
+            new Service().Start();
+            string directFailed = Path.Combine(direct, "failed", "direct.failed");
+            for (int i = 0; i < 300 && !File.Exists(directFailed); i++)
+                Thread.Sleep(100);
+            Thread.Sleep(500);
+            Assert.True(File.Exists(directFailed));
+            Assert.False(File.Exists(Path.Combine(direct, "direct.eml")));
+            Directory.Delete(direct, true);
+        }
+
+        [Fact]
+        public void MessageStaysQueuedUntilTheServerHasTakenIt()
+        {
+            // A server that greets and then never answers the message.
+            TcpListener stalling = new TcpListener(IPAddress.Loopback, 0);
+            stalling.Start();
+            TcpClient connection = null;
+            new Thread(() =>
+            {
+                connection = stalling.AcceptTcpClient();
+                StreamReader reader = new StreamReader(connection.GetStream());
+                StreamWriter writer = new StreamWriter(connection.GetStream()) { NewLine = "\r\n", AutoFlush = true };
+                writer.WriteLine("220 localhost");
+                reader.ReadLine();
+                writer.WriteLine("250 localhost");
+            }) { IsBackground = true }.Start();
+            string queue = NewFolder();
+            WriteEml(Path.Combine(queue, "a.eml"), "anna@sender.test", "bob@receiver.test");
+            WriteSettings(HostSettingsFolder, queue, "<Timeout>30</Timeout>", "<PortNumber>" + ((IPEndPoint)stalling.LocalEndpoint).Port + "</PortNumber>");
+
+            new Service().Start();
+            Thread.Sleep(3000);
+            // Were the service stopped now, the message would still be there to send on its next start.
+            bool queued = File.Exists(Path.Combine(queue, "a.eml"));
+            if (connection != null)
+                connection.Close();
+            stalling.Stop();
+            string failed = Path.Combine(queue, "failed", "a.failed");
+            for (int i = 0; i < 100 && !File.Exists(failed); i++)
+                Thread.Sleep(100);
+            Thread.Sleep(500);
+            Directory.Delete(queue, true);
+
+            Assert.True(queued);
         }
 
         [Fact]
