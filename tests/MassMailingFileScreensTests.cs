@@ -192,6 +192,18 @@ namespace Tests
                 Assert.Equal(3, screen.CampaignArrayList.Count);
             }
             Assert.Equal("Partners", LoadSettings().ContactGroups.Single().GroupName);
+
+            // The last campaign deleted, a new one's ticks still reach its row.
+            using (frmCampaignSettings screen = new frmCampaignSettings())
+            {
+                screen.Show();
+                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
+                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(screen, "txtCampaignName").Text = "Autumn";
+                Ui.Field<CheckedListBoxControl>(screen, "checkedListBoxControlTargetedGroup").Items[1].CheckState = CheckState.Checked;
+                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal("Customer", screen.CampaignArrayList.Cast<CampaignsList>().Single().CampaignTargetedGroup);
+            }
         }
 
         [Fact]

@@ -368,6 +368,7 @@ namespace RenbeTor
             {
                 this.listIsEditing = true;
                 this.txtTargetedGroup_EditValueChanged(null, null);
+                this.listIsEditing = false;
                 if (this.gridView1.RowCount == 0)
                 {
                     this.ClearFields();
