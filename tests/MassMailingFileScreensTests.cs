@@ -204,6 +204,22 @@ namespace Tests
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 Assert.Equal("Customer", screen.CampaignArrayList.Cast<CampaignsList>().Single().CampaignTargetedGroup);
             }
+
+            // A campaign deleted from the list sorted by name leaves the others' names as they were.
+            settings = LoadSettings();
+            settings.ClearCampaignList();
+            foreach (string name in new[] { "Zeta", "Beta", "Alpha" })
+                settings.AddCampaign(new CampaignsList { CampaignName = name });
+            SaveSettings(settings);
+            using (frmCampaignSettings screen = new frmCampaignSettings())
+            {
+                screen.Show();
+                Ui.Field<BindingSource>(screen, "bindingSource1").Sort = "ColumnCampaignName";
+                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
+                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Zeta", "Beta" }, screen.CampaignArrayList.Cast<CampaignsList>().Select(c => c.CampaignName));
+            }
         }
 
         [Fact]

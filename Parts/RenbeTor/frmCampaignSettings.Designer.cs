@@ -237,6 +237,7 @@ namespace RenbeTor
                 this.gridView1.DeleteSelectedRows();
                 this.CampaignArrayList.Clear();
                 this.dataSet1.AcceptChanges();
+                ((GridView)this.gridView1).ClearSorting();
                 this.SaveOnly();
             }
         }
