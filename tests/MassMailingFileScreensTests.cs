@@ -311,6 +311,25 @@ namespace Tests
                 Assert.Empty(answers.Seen);
             }
             Assert.Equal(new[] { 0, 1, 2, 1 }, LoadSettings().DictionariesLists.Select(d => d.DictionaryType));
+
+            // Dictionaries added with no type picked, the last deleted: the others are saved.
+            settings = LoadSettings();
+            settings.ClearDictionaryList();
+            SaveSettings(settings);
+            using (ModalAnswers answers = new ModalAnswers())
+            using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
+            {
+                screen.Show();
+                foreach (string name in new[] { "Dutch", "Greek", "Welsh" })
+                {
+                    Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                    Ui.Field<TextEdit>(screen, "txtDicName").Text = name;
+                }
+                Ui.Invoke(screen, "btnDelete_Click", null, EventArgs.Empty);
+                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Empty(answers.Seen);
+            }
+            Assert.Equal(new[] { "Dutch", "Greek" }, LoadSettings().DictionariesLists.Select(d => d.DictionaryName));
         }
 
         [Fact]

@@ -312,8 +312,10 @@ namespace RenbeTor
             if (!NewDic)
             {
                 // cbDicType.Tag is bound to the DictionaryType column, so the bound value picks
-                // the shown type.
-                cbDicType.SelectedIndex = int.Parse(cbDicType.Tag.ToString());
+                // the shown type. A row with no type yet shows type 0, which SaveEdit gives it.
+                int DicTile = 0;
+                int.TryParse(Convert.ToString(cbDicType.Tag), out DicTile);
+                cbDicType.SelectedIndex = DicTile;
             }
             else
             {
