@@ -300,6 +300,7 @@ namespace Tests
 
             // The first row's type stays its own after an Add: the screen empties the type box as
             // it shows each row, and a bound Tag reaches a row only when that row's edit ends.
+            // A row picked after the Add shows its own name and keeps its type.
             using (ModalAnswers answers = new ModalAnswers())
             using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
             {
@@ -307,6 +308,8 @@ namespace Tests
                 Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
                 Ui.Field<TextEdit>(screen, "txtDicName").Text = "Italian";
                 Ui.Field<ComboBoxEdit>(screen, "cbDicType").SelectedIndex = 1;
+                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 1;
+                Assert.Equal("Spanish", Ui.Field<TextEdit>(screen, "txtDicName").Text);
                 Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
                 Assert.Empty(answers.Seen);
             }

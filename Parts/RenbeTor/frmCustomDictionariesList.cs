@@ -51,12 +51,13 @@ namespace RenbeTor
             cbDicType.Focus();
             groupControl1.Enabled = true;
 
-            // While true, focus changes neither load the name from the row nor restore the type,
-            // so the new row starts blank.
+            // While true, the focus change to the new row neither loads the name from the row nor
+            // restores the type, so the new row starts blank.
             NewDic = true;
             // Commits the pending edit of the current row before the new one takes focus.
             bindingSource1.EndEdit();
             bindingSource1.AddNew();
+            NewDic = false;
 
             checkEditCaseSensitive.Checked = false;
             txtDicName.Text = "";
