@@ -70,8 +70,12 @@ namespace Tests
         [Fact]
         public void CroppedResizedRotatedShadowedLinkedImageGivesItsImgHtmlAndFile()
         {
+            ChoosePicture("tall.png", 30, 60, g => g.Clear(Color.Blue));
+            Get<CheckEdit>("checkEditKeepAsapectRatio").Checked = true;
             ChoosePicture("source.png", 80, 40, g => g.Clear(Color.Red));
             Assert.Equal("80x40", Get<Label>("lblOriginaleSize").Text);
+            Assert.Equal("80", Get<SpinEdit>("textBoxWidth").Text);
+            Assert.Equal("40", Get<SpinEdit>("textBoxHeight").Text);
             using (new ModalAnswers(form =>
             {
                 ((QUARITIXImageLibrary.frmImageCrop)form).CropRectangle = new Rectangle(10, 10, 40, 20);

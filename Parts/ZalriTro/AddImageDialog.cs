@@ -101,6 +101,8 @@ namespace ZalriTro
 					{
                         img = Image.FromFile(this.txtImageUrl.Text.Trim());
                         this.pictureBox.Image = img;
+                        imageSizeWidthOriginal = img.Width;
+                        imageSizeHeightOriginal = img.Height;
 						// Percent mode starts both boxes at 100. Pixel mode starts them at the
 						// image's natural size.
 						if (this.radioGroupResizeMode.SelectedIndex == 0)
