@@ -723,7 +723,7 @@ namespace ZalriTro
                             for (int i=rowIndex;i>=0;i--)
                             {
                                 tempRowArray=rowsCollection[i] as ArrayList;
-                                if (tempRowArray[cellIndex-1]!=null)
+                                if (cellIndex-1<tempRowArray.Count && tempRowArray[cellIndex-1]!=null)
                                     return (IHTMLElement)tempRowArray[cellIndex-1];                               
                             }
                             for (int i=rowIndex;i<rowsCollection.Count;i++)
