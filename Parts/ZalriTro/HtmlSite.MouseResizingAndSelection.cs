@@ -586,14 +586,13 @@ namespace ZalriTro
 				mshtml.IMarkupServices _markupService = (mshtml.IMarkupServices) _htmlDocument;
 				StartUndoUnit(UNDOTYPE.HYPERLINKTXTREMOVE);
 				// The inner HTML is read before the element is selected and cleared. It is then
-				// put back as plain text, so the link tag goes and any inner markup appears as
-				// literal text.
+				// pasted back as HTML, so the link tag goes and any inner markup is kept.
 				string text = el.innerHTML;
 				SelectElement(el);
 				((mshtml.DispHTMLDocument)container.Document).selection.clear();
 
 				mshtml.IHTMLTxtRange txtRange = (mshtml.IHTMLTxtRange)((mshtml.DispHTMLDocument)container.Document).selection.createRange();
-				txtRange.text = text;
+				txtRange.pasteHTML(text);
 				EndUndoUnit();
 			}
 			internal void ProcessEditedTag(mshtml.IHTMLElement element, string text)
