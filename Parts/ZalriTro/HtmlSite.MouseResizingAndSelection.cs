@@ -893,20 +893,18 @@ namespace ZalriTro
 			private void HighlightTable()
 			{
 				mshtml.IHTMLElement2 el = (mshtml.IHTMLElement2)currentTableElement;
-				// Any earlier highlight is removed before a new one is added. A new behavior is
-				// attached only while the factory has not been created yet.
+				// Any earlier highlight is removed before a new one is added. The factory is
+				// created once and attached on every call.
 				if(m_HighlightCookie != -1)
 					el.removeBehavior(m_HighlightCookie);
 				m_HighlightCookie = -1;
 				if (m_HighlightBehaviorFactory == null)
-				{
 					m_HighlightBehaviorFactory = new TELLAVEL.ElementBehaviors.HighlightBehavior(container);
-					if ( m_HighlightBehaviorFactory != null )
-					{
-						object factory = m_HighlightBehaviorFactory;
-						m_HighlightCookie = ((mshtml.IHTMLElement2)currentTableElement).addBehavior(
-							"#highlightstyle", ref factory);
-					}
+				if ( m_HighlightBehaviorFactory != null )
+				{
+					object factory = m_HighlightBehaviorFactory;
+					m_HighlightCookie = ((mshtml.IHTMLElement2)currentTableElement).addBehavior(
+						"#highlightstyle", ref factory);
 				}
 			}
 
