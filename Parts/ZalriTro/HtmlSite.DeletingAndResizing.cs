@@ -188,9 +188,10 @@ namespace ZalriTro
                         else
                         {
                             // The slot is covered from above. The owning cell is found by walking
-                            // upward, its span is shrunk by one, and the row below the owner
-                            // receives a filler cell. The break stops after the first owner,
-                            // because only one cell can cover a slot.
+                            // upward and its span is shrunk by one. The row below the owner
+                            // receives a filler cell only when it is the deleted row itself: any
+                            // other row there is still covered by the shrunk span. The break stops
+                            // after the first owner, because only one cell can cover a slot.
                             for (int j = row.rowIndex; j >= 0; j--)
                             {
                                 ArrayList rd1 = (ArrayList)rowsCollection[j];
@@ -202,7 +203,7 @@ namespace ZalriTro
                                     {
                                         cell1.rowSpan -= 1;
                                     }
-                                    if (row2.rowIndex < rowsCollection.Count - 1)
+                                    if (row2.rowIndex + 1 == row.rowIndex)
                                     {
                                         foreach (IHTMLTableRow row3 in currentTable.rows)
                                         {
