@@ -187,11 +187,13 @@ namespace ZalriTro
                         }
                         else
                         {
-                            // The slot is covered from above. The owning cell is found by walking
-                            // upward and its span is shrunk by one. The row below the owner
-                            // receives a filler cell only when it is the deleted row itself: any
-                            // other row there is still covered by the shrunk span. The break stops
-                            // after the first owner, because only one cell can cover a slot.
+                            // The slot is covered from above, or by a colSpan in the deleted row.
+                            // The first cell found walking upward has its span shrunk by one only
+                            // if that span reaches the deleted row; otherwise it owns no part of
+                            // this row and keeps its span. The row below that cell receives a
+                            // filler cell only when it is the deleted row itself: any other row
+                            // there is still covered by the shrunk span. The break stops after the
+                            // first cell found, because only one cell can cover a slot.
                             for (int j = row.rowIndex; j >= 0; j--)
                             {
                                 ArrayList rd1 = (ArrayList)rowsCollection[j];
@@ -199,7 +201,7 @@ namespace ZalriTro
                                 {
                                     IHTMLTableCell cell1 = (IHTMLTableCell)rd1[i];
                                     IHTMLTableRow row2 = (IHTMLTableRow)((cell1 as IHTMLElement).parentElement);
-                                    if (cell1.rowSpan > 1)
+                                    if (row2.rowIndex + cell1.rowSpan > row.rowIndex)
                                     {
                                         cell1.rowSpan -= 1;
                                     }
