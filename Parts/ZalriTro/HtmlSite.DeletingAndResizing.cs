@@ -160,6 +160,7 @@ namespace ZalriTro
                     // span hold null. Each column of the deleted row is handled by its kind: a
                     // real cell, or a slot owned by a cell above.
                     ArrayList rd = (ArrayList)rowsCollection[row.rowIndex];
+                    int fillers = 0;
                     for (int i = 0; i < rd.Count; i++)
                     {
                         if (rd[i] != null)
@@ -167,18 +168,20 @@ namespace ZalriTro
                             IHTMLTableCell cell = (IHTMLTableCell)rd[i];
                             // A cell that spans down loses one row, and an empty cell is inserted
                             // at the same position in the next row. This fills the hole left when
-                            // the row disappears. The index i is a grid index and is passed to
-                            // insertCell unchanged.
+                            // the row disappears. The grid index i is turned into the next row's
+                            // cell index, plus the fillers already put into that row to its left
+                            // (an empty next row has no grid slots, hence the Min).
                             if (cell.rowSpan > 1)
                             {
                                 cell.rowSpan -= 1;
                                 if (row.rowIndex < rowsCollection.Count - 1)
                                 {
+                                    ArrayList rdNext = (ArrayList)rowsCollection[row.rowIndex + 1];
                                     foreach (IHTMLTableRow row1 in currentTable.rows)
                                     {
                                         if (row1.rowIndex == row.rowIndex + 1)
                                         {
-                                            row1.insertCell(i);
+                                            row1.insertCell(this.ArrayToRealIndex(row.rowIndex + 1, Math.Min(i, rdNext.Count)) + fillers++);
                                             break;
                                         }
                                     }
@@ -211,7 +214,7 @@ namespace ZalriTro
                                         {
                                             if (row3.rowIndex == row2.rowIndex + 1)
                                             {
-                                                row3.insertCell(i);
+                                                row3.insertCell(this.ArrayToRealIndex(row3.rowIndex, i));
                                                 break;
                                             }
                                         }
