@@ -166,11 +166,12 @@ namespace ZalriTro
                         if (rd[i] != null)
                         {
                             IHTMLTableCell cell = (IHTMLTableCell)rd[i];
-                            // A cell that spans down loses one row, and an empty cell is inserted
-                            // at the same position in the next row. This fills the hole left when
-                            // the row disappears. The grid index i is turned into the next row's
-                            // cell index, plus the fillers already put into that row to its left
-                            // (an empty next row has no grid slots, hence the Min).
+                            // A cell that spans down loses one row, and an empty cell with the
+                            // rowSpan left and the same colSpan is inserted at the same position in
+                            // the next row. This fills the hole left when the row disappears. The
+                            // grid index i is turned into the next row's cell index, plus the
+                            // fillers already put into that row to its left (an empty next row has
+                            // no grid slots, hence the Min).
                             if (cell.rowSpan > 1)
                             {
                                 cell.rowSpan -= 1;
@@ -181,7 +182,9 @@ namespace ZalriTro
                                     {
                                         if (row1.rowIndex == row.rowIndex + 1)
                                         {
-                                            row1.insertCell(this.ArrayToRealIndex(row.rowIndex + 1, Math.Min(i, rdNext.Count)) + fillers++);
+                                            IHTMLTableCell filler = (IHTMLTableCell)row1.insertCell(this.ArrayToRealIndex(row.rowIndex + 1, Math.Min(i, rdNext.Count)) + fillers++);
+                                            filler.rowSpan = cell.rowSpan;
+                                            filler.colSpan = cell.colSpan;
                                             break;
                                         }
                                     }
