@@ -89,10 +89,10 @@ namespace ZalriTro {
 								selectedElementsCollection2.Clear();
 								for (int rs = startRowIndex + i; rs < startRowIndex + i + spannedRowSpan; rs++) {
 									if (rs < rowsCollection.Count) {
-										currentRow = (ArrayList)rowsCollection[rs];
+										ArrayList spannedRow = (ArrayList)rowsCollection[rs];
 										for (int s = startCellIndex + j; s < (startCellIndex + j) + spannedColSpan; s++) {
-											if (currentRow[s] != null) {
-												IHTMLElement spannedCellObject = (IHTMLElement)currentRow[s];
+											if (spannedRow[s] != null) {
+												IHTMLElement spannedCellObject = (IHTMLElement)spannedRow[s];
 												selectedElementsCollection2.Add(spannedCellObject);
 											}
 										}
