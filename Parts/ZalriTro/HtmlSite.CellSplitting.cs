@@ -125,11 +125,9 @@ namespace ZalriTro {
 								currentCell.height = copiedCellObject.height;
 							(currentCell as IHTMLElement).innerHTML = copyCellObject.innerHTML;
 							ShowSelectedCellBehavior(currentCell as IHTMLElement);
+							// Skips the grid columns covered by this copied cell's colspan.
+							j += spannedColSpan - 1;
 						}
-						// Skips the grid columns covered by this copied cell's colspan.
-						// spannedColSpan keeps its last value when the slot is null, so an empty
-						// slot also skips by the previous span.
-						j += spannedColSpan - 1;
 					}
 				}
 				// The merges and splits changed the DOM, so the grid is rebuilt to match it.
