@@ -649,7 +649,8 @@ namespace ZalriTro {
 		/// <summary>
 		/// Builds a row-by-column grid of the table in which each row has one slot per covered
 		/// column. A cell sits at the first slot it covers, and every other slot it covers, across
-		/// columns or rows below, becomes null. Rows with no cells get a single null slot.
+		/// columns or rows below, becomes null. Rows with no cells that nothing spans into get a
+		/// single null slot.
 		/// </summary>
 		private ArrayList TableToArray(IHTMLTable table) {
 			try {
@@ -748,6 +749,12 @@ namespace ZalriTro {
 																continue;
 														}
 													}
+												} else {
+													// A row with no cells of its own holds a single
+													// null slot, which the first cell spanning into it
+													// takes over.
+													nextArray[c2] = td.offsetLeft;
+													break;
 												}
 											}
 										}
