@@ -291,7 +291,7 @@ namespace ZalriTro {
 		private int ArrayToRealIndex(int rowindex, int cellindex) {
 			int realIndex = 0;
 			ArrayList rowArray = rowsCollection[rowindex] as ArrayList;
-			for (int i = 0; i < cellindex; i++) {
+			for (int i = 0; i < cellindex && i < rowArray.Count; i++) {
 				if (rowArray[i] != null) {
 					realIndex++;
 				}
