@@ -441,10 +441,11 @@ namespace ZalriTro {
 							for (k = 1; k < span; k++) {
 								foreach (IHTMLTableRow tr in currentTable.rows) {
 									if (tr.rowIndex == rowObject.rowIndex + k) {
-										// Each new row's single cell is inserted at position 0.
-										// The new rows contain no other cells, so this puts it in
-										// the split cell's column.
-										cellObject = (IHTMLTableCell)tr.insertCell(0);
+										// The cell goes at the DOM index of the split cell's
+										// column: 0 in the new rows, which hold no other cells,
+										// and after the cells to its left in the rows the split
+										// cell covered before.
+										cellObject = (IHTMLTableCell)tr.insertCell(ArrayToRealIndex(tr.rowIndex, cellArrayIndex));
 										cellObject.colSpan = (cellElement as IHTMLTableCell).colSpan;
 										cellObject.rowSpan = (cellElement as IHTMLTableCell).rowSpan;
 										cellObject.rowSpan = (cellElement as IHTMLTableCell).rowSpan;
@@ -607,7 +608,7 @@ namespace ZalriTro {
 							for (k = 1; k < span; k++) {
 								foreach (IHTMLTableRow tr in currentTable.rows) {
 									if (tr.rowIndex == rowObject.rowIndex + k) {
-										cellObject = (IHTMLTableCell)tr.insertCell(0);
+										cellObject = (IHTMLTableCell)tr.insertCell(ArrayToRealIndex(tr.rowIndex, cellArrayIndex));
 										cellObject.colSpan = (cellElement as IHTMLTableCell).colSpan;
 										cellObject.rowSpan = (cellElement as IHTMLTableCell).rowSpan;
 										cellObject.rowSpan = (cellElement as IHTMLTableCell).rowSpan;
