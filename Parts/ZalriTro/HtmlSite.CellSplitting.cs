@@ -18,8 +18,9 @@ namespace ZalriTro {
 		/// Pastes copied cells when their shape differs from the target selection. For each copied
 		/// row, the target columns from startCellIndex to endCellIndex are first merged into one
 		/// cell and then split back into equal single columns. Each copied cell's attributes and
-		/// HTML are then written to the matching target slot. copiedCellsArray must have no more
-		/// rows than rowsCollection has after startRowIndex.
+		/// HTML are then written to the matching target slot; copied columns past endCellIndex are
+		/// left out. copiedCellsArray must have no more rows than rowsCollection has after
+		/// startRowIndex.
 		/// </summary>
 		private void DoUnMatchedPaste(int startCellIndex, int endCellIndex, int startRowIndex, int endRowIndex) {
 			try {
@@ -56,7 +57,7 @@ namespace ZalriTro {
 					// The row is read again because the merge and split have rebuilt
 					// rowsCollection.
 					currentRow = (ArrayList)rowsCollection[i + startRowIndex];
-					for (int j = 0; j < individualRow.Count; j++) {
+					for (int j = 0; j < individualRow.Count && startCellIndex + j <= endCellIndex; j++) {
 						if (individualRow[j] != null) {
 							IHTMLElement copyCellObject = (IHTMLElement)individualRow[j];
 							IHTMLTableCell copiedCellObject = (IHTMLTableCell)copyCellObject;
