@@ -333,6 +333,18 @@ namespace Tests
                 Assert.Empty(answers.Seen);
             }
             Assert.Equal(new[] { "Dutch", "Greek" }, LoadSettings().DictionariesLists.Select(d => d.DictionaryName));
+
+            // OK pressed on a dictionary just added: the focused position is its own, the last.
+            using (ModalAnswers answers = new ModalAnswers())
+            using (frmCustomDictionariesList screen = new frmCustomDictionariesList(LoadSettings()))
+            {
+                screen.Show();
+                Ui.Invoke(screen, "btnAdd_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(screen, "txtDicName").Text = "Welsh";
+                Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Empty(answers.Seen);
+                Assert.Equal(2, screen.focusRow);
+            }
         }
 
         [Fact]

@@ -63,8 +63,9 @@ namespace RenbeTor
             txtDicName.Text = "";
             btnDelete.Enabled = true;
 
-            // Temporary ID. SaveEdit renumbers all rows.
-            gridView1.SetFocusedRowCellValue(gridColumnDicID, gridView1.RowCount + 1);
+            // Temporary ID. RowCount already counts the new row, the last one. SaveEdit renumbers
+            // all rows.
+            gridView1.SetFocusedRowCellValue(gridColumnDicID, gridView1.RowCount);
         }
 
         #endregion
