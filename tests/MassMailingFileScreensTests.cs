@@ -345,6 +345,28 @@ namespace Tests
                 Assert.Empty(answers.Seen);
                 Assert.Equal(2, screen.focusRow);
             }
+
+            // A settings file that cannot be written: the screen says so and stays open.
+            settings = LoadSettings();
+            string kept = File.ReadAllText(SettingsFile);
+            File.Delete(SettingsFile);
+            Directory.CreateDirectory(SettingsFile);
+            try
+            {
+                using (ModalAnswers answers = new ModalAnswers())
+                using (frmCustomDictionariesList screen = new frmCustomDictionariesList(settings))
+                {
+                    screen.Show();
+                    Ui.Invoke(screen, "btnOk_Click", null, EventArgs.Empty);
+                    Assert.Single(answers.Seen);
+                    Assert.NotEqual(DialogResult.OK, screen.DialogResult);
+                }
+            }
+            finally
+            {
+                Directory.Delete(SettingsFile);
+                File.WriteAllText(SettingsFile, kept);
+            }
         }
 
         [Fact]

@@ -204,9 +204,9 @@ namespace RenbeTor
         }
 
         /// <summary>
-        /// \brief saves settings
+        /// \brief saves settings. Returns false, after showing why, when the file cannot be written.
         /// </summary>
-        private void SaveSttings()
+        private bool SaveSttings()
         {
             try
             {
@@ -219,9 +219,12 @@ namespace RenbeTor
                 TextWriter WriteFileStream = new StreamWriter(file);
                 mySerializer.Serialize(WriteFileStream, MySettings);
                 WriteFileStream.Close();
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
+                return false;
             }
         }
 
@@ -238,7 +241,7 @@ namespace RenbeTor
         }
 
          /// <summary>
-         /// \brief saves settings and closes form
+         /// \brief saves settings and closes form. The form stays open if the file cannot be written.
          /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -254,7 +257,10 @@ namespace RenbeTor
             }
             // SaveEdit must copy the grid into MySettings before SaveSttings serializes it.
             SaveEdit();
-            SaveSttings();
+            if (!SaveSttings())
+            {
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
