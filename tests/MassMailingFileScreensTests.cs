@@ -151,6 +151,27 @@ namespace Tests
                 Assert.Equal("GivenName", Ui.Field<TextEdit>(dialog, "txtFirstNameTag").Text);
             }
             File.Delete(export);
+
+            // Label and tag files that cannot be read: the dialog says so, and OK saves the boxes
+            // once they are filled.
+            File.WriteAllText(labels, "<FieldsTextSettings>");
+            File.WriteAllText(Application.CommonAppDataPath + "/QUARITIXFieldsTags.xml", "<TagsTextSettings>");
+            using (ModalAnswers answers = new ModalAnswers())
+            using (dlgFieldsName dialog = new dlgFieldsName())
+            {
+                dialog.Show();
+                Assert.Equal(2, answers.Seen.Count);
+                foreach (TabPage page in Ui.Field<TabControl>(dialog, "xtraTabControl1").TabPages)
+                    foreach (Control box in page.Controls)
+                        if (box is TextEdit && box.Text == "")
+                            box.Text = "Label";
+                Ui.Field<TextEdit>(dialog, "textBoxFirstName").Text = "Forename";
+                Ui.Field<TextEdit>(dialog, "txtFirstNameTag").Text = "Forename";
+                Ui.Invoke(dialog, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("Forename", files.LoadFieldsTextSettings(null).FirsNameFieldText);
+            Assert.Equal("Forename", files.LoadTagsTextSettings(null).FirstNameFieldTag);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace RenbeTor
         private void LoadFieldsTextSettings(string fieldsTextSettingsFileName = null)
         {
             // If anything in this block throws, copying stops at that line. Boxes already filled
-            // keep the new text, the rest keep what they had, and nothing is reported to the user.
+            // keep the new text, the rest keep what they had, and the error is shown.
             try
             {
                 // CommonAppDataPath is a folder shared by every user of the machine. The setting
@@ -98,8 +98,14 @@ namespace RenbeTor
                 this.txtPhoneExt.Text = myFieldsTextSettings.WorkPhoneExtFieldText;
                 this.checkEditUseSystemFieldsText.Checked = myFieldsTextSettings.UseSystemFieldsName;
             }
-            catch
+            catch (Exception ex)
             {
+                // With no label object read yet, OK saves the boxes into a new one.
+                if (myFieldsTextSettings == null)
+                {
+                    myFieldsTextSettings = new FieldsTextSettings();
+                }
+                MessageBox.Show(this, ex.Message);
             }
         }
 
@@ -110,8 +116,8 @@ namespace RenbeTor
         /// </summary>
         private void LoadFieldsTagsSettings(string tagsTextSettingsFileName)
         {
-            // A failure stops the copy at the failing line and is swallowed here, so the boxes can
-            // end up partly filled from the new file.
+            // A failure stops the copy at the failing line and is shown here, so the boxes can end
+            // up partly filled from the new file.
             try
             {
                 FieldsAndTagsSettings fieldsAndTags = new FieldsAndTagsSettings();
@@ -190,8 +196,14 @@ namespace RenbeTor
                 this.txtManagerFullNameTag.Text = myTagsTextSettings.ContactManagerNameFieldTag;
                 this.txtHomeCouintryTag.Text = myTagsTextSettings.HomeCountry;
             }
-            catch
+            catch (Exception ex)
             {
+                // With no tag object read yet, OK saves the boxes into a new one.
+                if (myTagsTextSettings == null)
+                {
+                    myTagsTextSettings = new TagsTextSettings();
+                }
+                MessageBox.Show(this, ex.Message);
             }
         }
 
