@@ -172,6 +172,35 @@ namespace Tests
             }
             Assert.Equal("Forename", files.LoadFieldsTextSettings(null).FirsNameFieldText);
             Assert.Equal("Forename", files.LoadTagsTextSettings(null).FirstNameFieldTag);
+
+            // A label or tag file that cannot be written: OK says so and the dialog stays open.
+            string tags = Application.CommonAppDataPath + "/QUARITIXFieldsTags.xml";
+            using (ModalAnswers answers = new ModalAnswers())
+            using (dlgFieldsName dialog = new dlgFieldsName())
+            {
+                dialog.Show();
+                try
+                {
+                    foreach (string unwritable in new[] { labels, tags })
+                    {
+                        File.Delete(unwritable);
+                        Directory.CreateDirectory(unwritable);
+                        Ui.Invoke(dialog, "btnOk_Click", null, EventArgs.Empty);
+                        Directory.Delete(unwritable);
+                        Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+                    }
+                }
+                finally
+                {
+                    foreach (string unwritable in new[] { labels, tags })
+                        if (Directory.Exists(unwritable))
+                            Directory.Delete(unwritable);
+                }
+                Assert.Equal(2, answers.Seen.Count);
+                Ui.Invoke(dialog, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("Forename", files.LoadTagsTextSettings(null).FirstNameFieldTag);
         }
 
         [Fact]

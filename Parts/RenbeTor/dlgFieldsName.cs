@@ -243,7 +243,7 @@ namespace RenbeTor
         /// </summary>
         private void SaveTagSetting(string fileName)
         {
-            // A failure here is swallowed, so a caller cannot tell whether the tags were written.
+            // A failure here is passed on to the caller, which shows it.
             try
             {   
                 // Assumes the load has already assigned myTagsTextSettings. The object is updated
@@ -326,6 +326,7 @@ namespace RenbeTor
             }
             catch
             {
+                throw;
             }
         }
 
@@ -423,11 +424,18 @@ namespace RenbeTor
             {
                 return;
             }
-            // Labels are saved before tags. If saving the labels throws, the tags are not saved
-            // and the dialog does not close.
-            SaveFieldsSettings(null);
-            SaveTagSetting(null);
-            this.DialogResult = DialogResult.OK;
+            // Labels are saved before tags. If saving the labels throws, the tags are not saved.
+            // A failed save is shown and the dialog does not close.
+            try
+            {
+                SaveFieldsSettings(null);
+                SaveTagSetting(null);
+                this.DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
+            }
              
         }
 
