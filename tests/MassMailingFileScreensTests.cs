@@ -471,6 +471,27 @@ namespace Tests
             using (TextReader reader = new StreamReader(notesFile))
                 stored = (NotesSettings)new XmlSerializer(typeof(NotesSettings)).Deserialize(reader);
             Assert.Empty(stored.Notes);
+
+            // A notes file that cannot be written: adding a note says so.
+            File.Delete(notesFile);
+            Directory.CreateDirectory(notesFile);
+            try
+            {
+                using (ModalAnswers answers = new ModalAnswers(write))
+                using (Form host = new Form())
+                {
+                    userControlNotes notes = new userControlNotes();
+                    host.Controls.Add(notes);
+                    host.Show();
+                    notes.LoadNotes();
+                    Ui.Invoke(notes, "btnAddNewNote_Click", null, EventArgs.Empty);
+                    Assert.Equal(2, answers.Seen.Count);
+                }
+            }
+            finally
+            {
+                Directory.Delete(notesFile);
+            }
         }
 
         [Fact]

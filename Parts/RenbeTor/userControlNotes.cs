@@ -109,7 +109,7 @@ namespace RenbeTor
 
         /// <summary>
         /// Reads the file again to carry over the note types. If the file cannot be read, nothing is
-        /// written; when it does not exist yet, it is created.
+        /// written; when it does not exist yet, it is created. A failure to write it is shown.
         /// </summary>
         public void SaveNotes()
         {
@@ -176,8 +176,7 @@ namespace RenbeTor
             }
             catch (Exception ex)
             {
-                // Errors are swallowed and the user is not told that the save failed.
-                string error = ex.Message;
+                MessageBox.Show(this, ex.Message);
             }
         }
 
