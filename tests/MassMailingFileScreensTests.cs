@@ -492,6 +492,22 @@ namespace Tests
             {
                 Directory.Delete(notesFile);
             }
+
+            // A notes file that cannot be read: adding a note says it is not saved, and the file
+            // is kept.
+            File.WriteAllText(notesFile, "<NotesSettings>");
+            using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.OK), write))
+            using (Form host = new Form())
+            {
+                userControlNotes notes = new userControlNotes();
+                host.Controls.Add(notes);
+                host.Show();
+                notes.LoadNotes();
+                Ui.Invoke(notes, "btnAddNewNote_Click", null, EventArgs.Empty);
+                Assert.Equal(3, answers.Seen.Count);
+            }
+            Assert.Equal("<NotesSettings>", File.ReadAllText(notesFile));
+            File.Delete(notesFile);
         }
 
         [Fact]

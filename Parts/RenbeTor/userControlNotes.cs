@@ -109,7 +109,7 @@ namespace RenbeTor
 
         /// <summary>
         /// Reads the file again to carry over the note types. If the file cannot be read, nothing is
-        /// written; when it does not exist yet, it is created. A failure to write it is shown.
+        /// written; when it does not exist yet, it is created. Either failure is shown.
         /// </summary>
         public void SaveNotes()
         {
@@ -130,9 +130,10 @@ namespace RenbeTor
                     tmpNoteTypes = (NotesSettings)ser.Deserialize(new System.Xml.XmlTextReader(rd));
                     rd.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    Cursor.Current = Cursors.Default;  //Exit with no warning
+                    Cursor.Current = Cursors.Default;  //Exit, telling why nothing was written
+                    MessageBox.Show(this, ex.Message);
                     return;
                 }
 
