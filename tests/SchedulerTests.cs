@@ -193,6 +193,12 @@ namespace Tests
             Assert.Empty(SavedTasks(taskFile));
             File.Delete(taskFile);
             File.Delete(HostSettingsFile);
+
+            // Opened on a schedule list, the editor shows each schedule's name and start, and no end date.
+            editor = new frmEditScheduling(new List<CTask>(), new List<CSchedulation> { new CSchedulation { TaskName = "listed " + run, OccurrenceStartTime = tomorrow } });
+            grid = Ui.Field<GridView>(editor, "gridView1");
+            Assert.Equal(new object[] { "listed " + run, tomorrow, DBNull.Value }, new[] { "TaskName", "TaskStartDate", "TaskEndDate" }.Select(c => grid.GetRowCellValue(0, c)));
+            editor.Dispose();
         }
 
         [Fact]

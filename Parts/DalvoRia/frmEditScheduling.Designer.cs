@@ -1526,9 +1526,7 @@ namespace DalvoRia
                 gridView1.AddNewRow();
                 gridView1.MoveLast();
                 gridView1.SetRowCellValue(i, this.colTaskName, m_schedule[i].TaskName);
-                gridView1.SetRowCellValue(i, this.colTaskDabaseType, m_schedule[i].TaskName);
                 gridView1.SetRowCellValue(i, this.colTaskCreateBy, m_schedule[i].CreatedBy);
-                gridView1.SetRowCellValue(i, this.colTaskEndDate, m_schedule[i].OccurrenceStartTime);
                 gridView1.SetRowCellValue(i, this.colTaskIsActive, m_schedule[i].Status);
                 gridView1.SetRowCellValue(i, this.colTaskRecurrenceEvery, m_schedule[i].OccurrenceType);
                 gridView1.SetRowCellValue(i, this.colTaskStartDate, m_schedule[i].OccurrenceStartTime);
