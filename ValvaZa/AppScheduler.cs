@@ -113,8 +113,8 @@ namespace ValvaZa
                                         // minute and second. For example, at 14:20 with a stored
                                         // start of 09:05:30 the first run is at 15:05:30.
                                         TimeSpan ts = new TimeSpan(tStart.Hour + 1, startDateTime.Minute, startDateTime.Second);
-                                        DateTime dd = DateTime.Now;
-                                        string d1 = dd.Year + "-" + dd.Month + "-" + dd.Day + " " + ts.ToString();
+                                        DateTime dd = tStart.Date + ts;
+                                        string d1 = dd.Year + "-" + dd.Month + "-" + dd.Day + " " + dd.TimeOfDay;
                                         DateTime.TryParse(d1, out tStart);
                                         // 3600 seconds gives an hourly interval, limited to the
                                         // RunStartTime to RunEndTime window. An unreadable window
