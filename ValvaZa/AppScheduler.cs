@@ -178,10 +178,10 @@ namespace ValvaZa
                                         // The year is taken from AddMonths(1) as well, so a run
                                         // caught up in December moves to January of the following
                                         // year. The day of the month is kept from the stored
-                                        // start.
+                                        // start, or is the last day of a shorter month.
                                         int nextmon = dd.AddMonths(1).Month;
                                         DateTime currentTime = DateTime.Now.AddMonths(1);
-                                        string d1 = currentTime.Year + "-" + nextmon + "-" + startDateTime.Day + " " + startDateTime.TimeOfDay;
+                                        string d1 = currentTime.Year + "-" + nextmon + "-" + Math.Min(startDateTime.Day, DateTime.DaysInMonth(currentTime.Year, nextmon)) + " " + startDateTime.TimeOfDay;
                                         DateTime dt;
                                         DateTime.TryParse(d1, out dt);
                                         decoySchedule = new MonthlySchedule(scName, dt);
