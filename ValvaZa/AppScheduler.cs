@@ -120,6 +120,7 @@ namespace ValvaZa
                                         // RunStartTime to RunEndTime window. An unreadable window
                                         // time parses to TimeSpan.Zero.
                                         decoySchedule = new IntervalSchedule(scName, tStart,3600,_rs, _re);
+                                        SaveDataset(dRow, tStart);
                                         break;
                                     }
                                     decoySchedule = new IntervalSchedule(scName, startDateTime, 3600, _rs, _re);
@@ -136,6 +137,7 @@ namespace ValvaZa
                                         DateTime dd;
                                         DateTime.TryParse(d1, out dd);
                                         decoySchedule = new DailySchedule(scName, dd);
+                                        SaveDataset(dRow, dd);
                                         break;
                                     }
                                     decoySchedule = new DailySchedule(scName, startDateTime);
@@ -162,10 +164,10 @@ namespace ValvaZa
                                         decoySchedule = new WeeklySchedule(scName, dd);
                                         dRow["TaskStartDate"] = dd.ToString(formatString);
                                         dsTasks.AcceptChanges();
-                                        // Only the weekly and monthly catch-ups persist the moved
-                                        // start date here. The one-time, interval and daily cases
-                                        // leave the file untouched until the INVOKED handler
-                                        // writes it.
+                                        // The interval, daily, weekly and monthly catch-ups persist
+                                        // the moved start date here, so the next tick does not move
+                                        // it again. The one-time case leaves the file untouched
+                                        // until the INVOKED handler writes it.
                                         SaveDataset(dRow, dd);
                                         break;
                                     }

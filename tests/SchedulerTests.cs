@@ -344,6 +344,7 @@ namespace Tests
             DateTime lastWeek = DateTime.Today.AddDays(-7);
             string past = NewTask(tasks, "0", lastWeek, "past.ecl")["TaskID"].ToString();
             DataRow dailyRow = NewTask(tasks, "2", lastWeek.AddHours(8.5), "daily.ecl");
+            DataRow hourlyRow = NewTask(tasks, "1", lastWeek.AddHours(9).AddMinutes(5), "hourly.ecl");
             DataRow weeklyRow = NewTask(tasks, "3", DateTime.Today.AddDays(3).AddHours(9), "weekly.ecl");
             weeklyRow["RunOnlyOnSaturday"] = true;
             weeklyRow["RunOnlyOnWednesday"] = true;
@@ -352,7 +353,9 @@ namespace Tests
             inactiveRow["TaskIsActive"] = false;
             tasks.QUARITIXEmailScheduler.WriteXml(taskFile, XmlWriteMode.IgnoreSchema);
 
+            DateTime nextHour = DateTime.Today.AddHours(DateTime.Now.Hour + 1);
             typeof(AppScheduler).GetMethod("timeElapsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new AppScheduler(), new object[] { null, null });
+            DataRow[] written = SavedTasks(taskFile);
             File.Delete(taskFile);
 
             Assert.Null(Scheduler.GetSchedule(past));
@@ -360,6 +363,9 @@ namespace Tests
             Schedule daily = Scheduler.GetSchedule(dailyRow["TaskID"].ToString());
             Assert.IsType<DailySchedule>(daily);
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(8.5), daily.NextInvokeTime);
+            Assert.Equal(nextHour.AddMinutes(5), Scheduler.GetSchedule(hourlyRow["TaskID"].ToString()).NextInvokeTime);
+            // A caught-up run is written back, so the next reread keeps it instead of moving it on again.
+            Assert.Equal(new[] { daily.NextInvokeTime, nextHour.AddMinutes(5) }, new[] { dailyRow, hourlyRow }.Select(r => (DateTime)written.Single(w => w["TaskID"].Equals(r["TaskID"]))["TaskStartDate"]));
             Schedule weekly = Scheduler.GetSchedule(weeklyRow["TaskID"].ToString());
             Assert.Equal("Wednesday Saturday", string.Join(" ", Enum.GetValues(typeof(DayOfWeek)).Cast<DayOfWeek>().Where(weekly.WeekDayActive)));
             DateTime next = weekly.NextInvokeTime;
