@@ -670,7 +670,11 @@ namespace ValvaZa
                         string taskId = dr["TaskID"].ToString();
                         string getScheduleName = dr["TaskID"].ToString();
                         string filePath = dr["TaskDatabaseConnectionStringOrFileName"].ToString();
-                        if (taskId == scheduleName)
+                        // A task switched off after its schedule was registered still has that
+                        // schedule in Scheduler, but is not started.
+                        bool activeTask;
+                        bool.TryParse(dr["TaskIsActive"].ToString(), out activeTask);
+                        if (taskId == scheduleName && activeTask)
                         {
                             AppLauncher start2 = new AppLauncher(MassMailingNewsPath, getScheduleName, filePath);
                             ThreadStart starter2 = new ThreadStart(start2.runApp);

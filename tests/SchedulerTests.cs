@@ -377,6 +377,22 @@ namespace Tests
                 int ahead = ((int)stored.DayOfWeek - (int)DateTime.Today.DayOfWeek + 6) % 7 + 1;
                 Assert.Equal(DateTime.Today.AddDays(ahead).AddHours(9), Scheduler.GetSchedule(row["TaskID"].ToString()).NextInvokeTime);
             }
+
+            // A task switched off after it was scheduled is not started, nor moved on, when its run comes.
+            AppScheduler service = new AppScheduler();
+            DateTime soon = WholeSeconds(DateTime.Now.AddSeconds(3));
+            tasks.QUARITIXEmailScheduler.Clear();
+            DataRow offRow = NewTask(tasks, "2", soon, "off.ecl");
+            foreach (bool active in new[] { true, false })
+            {
+                offRow["TaskIsActive"] = active;
+                tasks.QUARITIXEmailScheduler.WriteXml(taskFile, XmlWriteMode.IgnoreSchema);
+                typeof(AppScheduler).GetMethod("timeElapsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { null, null });
+            }
+            Thread.Sleep(soon.AddSeconds(2) - DateTime.Now);
+            written = SavedTasks(taskFile);
+            File.Delete(taskFile);
+            Assert.Equal(soon, written.Single()["TaskStartDate"]);
         }
 
         [Fact]
