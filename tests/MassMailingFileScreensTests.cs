@@ -473,11 +473,8 @@ namespace Tests
             Assert.Empty(stored.Notes);
 
             // A notes file that cannot be written: adding a note says so.
-            File.Delete(notesFile);
-            Directory.CreateDirectory(notesFile);
-            try
+            Action addNote = () =>
             {
-                using (ModalAnswers answers = new ModalAnswers(write))
                 using (Form host = new Form())
                 {
                     userControlNotes notes = new userControlNotes();
@@ -485,6 +482,15 @@ namespace Tests
                     host.Show();
                     notes.LoadNotes();
                     Ui.Invoke(notes, "btnAddNewNote_Click", null, EventArgs.Empty);
+                }
+            };
+            File.Delete(notesFile);
+            Directory.CreateDirectory(notesFile);
+            try
+            {
+                using (ModalAnswers answers = new ModalAnswers(write))
+                {
+                    addNote();
                     Assert.Equal(2, answers.Seen.Count);
                 }
             }
@@ -497,13 +503,8 @@ namespace Tests
             // is kept.
             File.WriteAllText(notesFile, "<NotesSettings>");
             using (ModalAnswers answers = new ModalAnswers(ModalAnswers.Answer(DialogResult.OK), write))
-            using (Form host = new Form())
             {
-                userControlNotes notes = new userControlNotes();
-                host.Controls.Add(notes);
-                host.Show();
-                notes.LoadNotes();
-                Ui.Invoke(notes, "btnAddNewNote_Click", null, EventArgs.Empty);
+                addNote();
                 Assert.Equal(3, answers.Seen.Count);
             }
             Assert.Equal("<NotesSettings>", File.ReadAllText(notesFile));
