@@ -170,19 +170,17 @@ namespace ZalriTro
                             // rowSpan left and the same colSpan is inserted at the same position in
                             // the next row. This fills the hole left when the row disappears. The
                             // grid index i is turned into the next row's cell index, plus the
-                            // fillers already put into that row to its left (an empty next row has
-                            // no grid slots, hence the Min).
+                            // fillers already put into that row to its left.
                             if (cell.rowSpan > 1)
                             {
                                 cell.rowSpan -= 1;
                                 if (row.rowIndex < rowsCollection.Count - 1)
                                 {
-                                    ArrayList rdNext = (ArrayList)rowsCollection[row.rowIndex + 1];
                                     foreach (IHTMLTableRow row1 in currentTable.rows)
                                     {
                                         if (row1.rowIndex == row.rowIndex + 1)
                                         {
-                                            IHTMLTableCell filler = (IHTMLTableCell)row1.insertCell(this.ArrayToRealIndex(row.rowIndex + 1, Math.Min(i, rdNext.Count)) + fillers++);
+                                            IHTMLTableCell filler = (IHTMLTableCell)row1.insertCell(this.ArrayToRealIndex(row.rowIndex + 1, i) + fillers++);
                                             filler.rowSpan = cell.rowSpan;
                                             filler.colSpan = cell.colSpan;
                                             break;
