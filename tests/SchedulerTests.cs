@@ -54,6 +54,13 @@ namespace Tests
             return row;
         }
 
+        /// <summary>One read of the task file by the service; the timer that the read starts again is stopped, as no OnStart gave it an interval here.</summary>
+        private static void Reread(AppScheduler service)
+        {
+            Ui.Invoke(service, "timeElapsed", null, null);
+            Ui.Field<System.Timers.Timer>(service, "_timer").Stop();
+        }
+
         private static DateTime WholeSeconds(DateTime time)
         {
             return time.AddTicks(-(time.Ticks % TimeSpan.TicksPerSecond));
@@ -275,7 +282,6 @@ namespace Tests
         public void MonoServiceStartsTorleRiaWithTheDueTaskAndWritesTheNextRunBack()
         {
             // CodeBase, not Location: the tests run from shadow copies, without mono-service.exe and TorleRia.exe beside them.
-            // CodeBase, not Location: the tests run from shadow copies, without mono-service.exe and TorleRia.exe beside them.
             string exe = new Uri(typeof(AppScheduler).Assembly.CodeBase).LocalPath;
             string bin = Path.GetDirectoryName(exe);
             string taskFile = Path.Combine(ProductFolder, TaskFileName);
@@ -354,7 +360,7 @@ namespace Tests
             tasks.QUARITIXEmailScheduler.WriteXml(taskFile, XmlWriteMode.IgnoreSchema);
 
             DateTime nextHour = DateTime.Today.AddHours(DateTime.Now.Hour + 1);
-            typeof(AppScheduler).GetMethod("timeElapsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new AppScheduler(), new object[] { null, null });
+            Reread(new AppScheduler());
             DataRow[] written = SavedTasks(taskFile);
             File.Delete(taskFile);
 
@@ -387,7 +393,7 @@ namespace Tests
             {
                 offRow["TaskIsActive"] = active;
                 tasks.QUARITIXEmailScheduler.WriteXml(taskFile, XmlWriteMode.IgnoreSchema);
-                typeof(AppScheduler).GetMethod("timeElapsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { null, null });
+                Reread(service);
             }
             Thread.Sleep(soon.AddSeconds(2) - DateTime.Now);
             written = SavedTasks(taskFile);
