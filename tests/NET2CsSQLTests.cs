@@ -200,6 +200,25 @@ namespace Tests
             db.Execute("CREATE PROCEDURE add_customer(IN n VARCHAR(50)) INSERT INTO customers (name) VALUES (n)");
             ctrl.Project.StoredProcedures = ctrl.ManagementMySqlServer.FindStordProcedures();
             Assert.EndsWith("PROCEDURE `add_customer`(IN n VARCHAR(50))\nINSERT INTO customers (name) VALUES (n)", ctrl.BuildLookStoredProcedureRequest("add_customer"));
+
+            // A view is read with its columns and rows; a view of another database is not listed.
+            db.Execute("INSERT INTO customers (name) VALUES ('Ann')");
+            db.Execute("CREATE VIEW customer_names AS SELECT id, name FROM customers");
+            db.Execute("CREATE DATABASE " + db.Name + "_other", "");
+            db.Execute("CREATE VIEW elsewhere AS SELECT 1 AS one", db.Name + "_other");
+            ViewTableCollection views;
+            try
+            {
+                views = (ViewTableCollection)ctrl.ManagementMySqlServer.GetType().GetMethod("LoadDatabaseViews", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctrl.ManagementMySqlServer, null);
+            }
+            finally
+            {
+                db.Execute("DROP DATABASE " + db.Name + "_other", "");
+            }
+            NET2CsSQL.BObject.View names = views.Single();
+            Assert.Equal("customer_names", names.ViewName);
+            Assert.Equal(new[] { "id", "name" }, names.Columns.Select(c => c.ColumnName));
+            Assert.Contains(names.Rows, r => "Ann".Equals(r.Cells[1].Value));
         }
 
         [Fact]

@@ -167,7 +167,8 @@ namespace NET2CsSQL.BData
             oSqlConnection.Open();
             try
             {
-                dt = oSqlConnection.GetSchema("Views");
+                // The views of the connection's own database, whose names the queries below use.
+                dt = oSqlConnection.GetSchema("Views", new string[] { null, oSqlConnection.Database });
                 foreach (System.Data.DataRow oDataRow in dt.Rows)
                 {
                     //Création de la définition de la table
@@ -183,7 +184,7 @@ namespace NET2CsSQL.BData
                         // KeyInfo asks the reader for key and identity details, which fill the
                         // IsKey, IsIdentity and IsAutoIncrement columns read below.
                         MySqlDataReader oSqlDataReader = new MySqlCommand("SELECT *" +
-                                                             " FROM [" + sViewName + "]", oSqlConnection).ExecuteReader(CommandBehavior.KeyInfo);
+                                                             " FROM `" + sViewName.Replace("`", "``") + "`", oSqlConnection).ExecuteReader(CommandBehavior.KeyInfo);
                         DataTable oSqlDataTable = oSqlDataReader.GetSchemaTable();
 
                         foreach (DataRow oSqlRow in oSqlDataTable.Rows)
@@ -214,8 +215,8 @@ namespace NET2CsSQL.BData
                             }
 
                             // Identity and key columns are both flagged as primary key; either
-                            // flag is enough.
-                            if (Convert.ToBoolean(oSqlRow["IsIdentity"]))
+                            // flag is enough. MySQL's schema table leaves IsIdentity empty.
+                            if (oSqlRow["IsIdentity"] != DBNull.Value && Convert.ToBoolean(oSqlRow["IsIdentity"]))
                                 oColumn.isPrimaryKey = true;
 
                             if (Convert.ToBoolean(oSqlRow["IsKey"]))
@@ -427,8 +428,8 @@ namespace NET2CsSQL.BData
         }
 
         /// <summary>
-        /// Builds SELECT [a],[b] FROM [view]; iCount only tells the first column, written without a
-        /// leading comma, from the rest.
+        /// Builds SELECT `a`,`b` FROM `view`, each name a MySQL quoted identifier; iCount only tells
+        /// the first column, written without a leading comma, from the rest.
         /// </summary>
         private string BuildViewCommandText(View oTable)
         {
@@ -439,16 +440,16 @@ namespace NET2CsSQL.BData
             {
                 if (iCount == 0)
                 {
-                    sCommand += "[" + oColumn.ColumnName + "]";
+                    sCommand += "`" + oColumn.ColumnName.Replace("`", "``") + "`";
                     iCount += 1;
                 }
                 else
                 {
-                    sCommand += ",[" + oColumn.ColumnName + "]";
+                    sCommand += ",`" + oColumn.ColumnName.Replace("`", "``") + "`";
                 }
             }
 
-            sCommand += " FROM [" + oTable.ViewName + "]";
+            sCommand += " FROM `" + oTable.ViewName.Replace("`", "``") + "`";
             return sCommand;
         }
 
