@@ -276,6 +276,21 @@ namespace Tests
             Assert.Equal("OFFICE mailer Send before noon.", after.TaskAccountDomain + " " + after.TaskAccountUserName + " " + after.TaskNotes);
             Assert.Equal("Ann Manager", after.ManagersLists.Single().ManagerName);
             Assert.Equal("smtp.example.test", after.SMTPServers.Single().Host);
+
+            // A settings file that cannot be written: OK says so and the editor stays open.
+            editor = OpenEditor(true);
+            Directory.CreateDirectory(HostSettingsFile);
+            List<string> seen;
+            using (ModalAnswers answers = new ModalAnswers())
+            {
+                Ui.Invoke(editor, "btnOK_Click", null, EventArgs.Empty);
+                seen = answers.Seen;
+            }
+            bool open = editor.Visible;
+            editor.Close();
+            Directory.Delete(HostSettingsFile);
+            Assert.Single(seen);
+            Assert.True(open);
         }
 
         [Fact]

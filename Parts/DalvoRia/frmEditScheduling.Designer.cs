@@ -1540,7 +1540,10 @@ namespace DalvoRia
         /// <param name="e"></param>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            SaveSettings();
+            if (!SaveSettings())
+            {
+                return;
+            }
             SaveTaskSettings();
             DialogResult = System.Windows.Forms.DialogResult.OK;
             btnApply.Enabled = false;
@@ -1558,7 +1561,10 @@ namespace DalvoRia
                 if (MessageBox.Show(this, DalvoRia.Properties.Resources.SaveBeforeClose, DalvoRia.Properties.Resources.SaveChangeTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2)
                     == DialogResult.Yes)
                 {
-                    SaveSettings();
+                    if (!SaveSettings())
+                    {
+                        return;
+                    }
                     SaveTaskSettings();
                     btnApply.Enabled = false;
                     btnApply.Enabled = false;
@@ -2085,7 +2091,10 @@ namespace DalvoRia
                 mySetting = new EmailSender.ClassSettings();
             }
         }
-        public void SaveSettings()
+        /// <summary>
+        /// Writes the settings file. Returns false, after showing why, when it cannot be written.
+        /// </summary>
+        public bool SaveSettings()
         {
             System.IO.TextWriter textWriter = null;
 
@@ -2122,13 +2131,16 @@ namespace DalvoRia
                 textWriter = new System.IO.StreamWriter(appsettings);
                 xmlSerializerNewsList.Serialize(textWriter, mySetting);
                 textWriter.Close();
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (textWriter != null)
                 {
                     textWriter.Close();
                 }
+                MessageBox.Show(this, ex.Message, Application.ProductName);
+                return false;
             }
         }
 
@@ -2539,7 +2551,10 @@ namespace DalvoRia
 
         private void iSaveTask_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            SaveSettings();
+            if (!SaveSettings())
+            {
+                return;
+            }
             SaveTaskSettings();
             btnApply.Enabled = false;
         }
@@ -2663,7 +2678,10 @@ namespace DalvoRia
 
         private void btnApply_Click(object sender, EventArgs e)
         {
-            SaveSettings();
+            if (!SaveSettings())
+            {
+                return;
+            }
             SaveTaskSettings();
             btnApply.Enabled = false;
         }
