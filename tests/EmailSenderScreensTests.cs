@@ -146,8 +146,33 @@ namespace Tests
             string kept = Read(SettingsFile)._optInEmail;
             using (new ModalAnswers(ChooseFile(exportFile), ModalAnswers.Answer(DialogResult.OK)))
                 Ui.Invoke(options, "btnExport_Click", null, EventArgs.Empty);
+            // A file that is no settings file: the import says why and imports nothing.
+            File.WriteAllText(importFile, "<ClassSettings><_optInEmail>");
+            List<string> refused;
+            using (ModalAnswers answers = new ModalAnswers(ChooseFile(importFile)))
+            {
+                Ui.Invoke(options, "btnImport_Click", null, EventArgs.Empty);
+                refused = answers.Seen;
+            }
+            string stillShown = Ui.Field<TextBox>(options, "txtOptInEmail").Text;
             options.Close();
             string exported = Read(exportFile)._optInEmail;
+
+            // Such a settings file at open: the error is shown, and OK saves the defaults over it.
+            File.WriteAllText(SettingsFile, "<ClassSettings><_optInEmail>");
+            List<string> opened;
+            using (ModalAnswers answers = new ModalAnswers())
+            {
+                options = OpenOptions();
+                Ui.PumpUntil(() => answers.Seen.Count > 0);
+                opened = answers.Seen;
+            }
+            using (ModalAnswers answers = new ModalAnswers())
+            {
+                OK(options);
+                Assert.Empty(answers.Seen);
+            }
+            string saved = Read(SettingsFile)._optInEmail;
             File.Delete(SettingsFile);
             File.Delete(importFile);
             File.Delete(exportFile);
@@ -155,6 +180,11 @@ namespace Tests
             Assert.Equal("imported@example.test", shown);
             Assert.Equal("current@example.test", kept);
             Assert.Equal("imported@example.test", exported);
+            Assert.Equal(2, refused.Count);
+            Assert.Contains("There is an error in XML document", refused[1]);
+            Assert.Equal("imported@example.test", stillShown);
+            Assert.Contains("There is an error in XML document", Assert.Single(opened));
+            Assert.Equal("", saved);
         }
 
         [Fact]

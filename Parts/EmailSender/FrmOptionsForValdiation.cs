@@ -1384,11 +1384,13 @@ namespace EmailSender
 
 		}
         /// <summary>
-        /// Reads fileName into mySetting. A missing file or any read or parse failure falls back to
-        /// a default ClassSettings, and the controls are refreshed in every case.
+        /// Reads fileName into mySetting and refreshes the controls. A missing file gives a default
+        /// ClassSettings. A read or parse failure is shown: at open it gives the defaults too, and an
+        /// import (mySetting already set) returns false with the settings and controls unchanged.
         /// </summary>
-        private void LoadSettingFile(string fileName)
+        private bool LoadSettingFile(string fileName)
         {
+            TextReader myFileStream = null;
             try
             {
                 string filePath = fileName;
@@ -1396,7 +1398,7 @@ namespace EmailSender
                 {
                     XmlSerializer mySerializer1 = new XmlSerializer(typeof(ClassSettings));
                     // To read the file, create a TextReader.
-                    TextReader myFileStream = new StreamReader(filePath);
+                    myFileStream = new StreamReader(filePath);
                     XmlTextReader xmlReader = new XmlTextReader(myFileStream);
                     // DTDs are refused and no resolver is set, so the XML cannot pull in external
                     // entities or files while it is deserialized.
@@ -1404,8 +1406,6 @@ namespace EmailSender
                     xmlReader.XmlResolver = null;
                     // Call the Deserialize method and cast to the object type.
                     mySetting = (ClassSettings)mySerializer1.Deserialize(xmlReader);
-                    // The reader is closed only on success. If Deserialize throws, the catch below
-                    // replaces the settings without closing it.
                     myFileStream.Close();
                 }
                 else
@@ -1414,13 +1414,24 @@ namespace EmailSender
 
                 }
             }
-            catch (Exception)
+            catch (Exception exp)
             {
+                // The file is closed here too, so that OK can write over a settings file that
+                // could not be read.
+                if (myFileStream != null)
+                {
+                    myFileStream.Close();
+                }
+                MessageBox.Show(this, exp.Message, Application.ProductName);
+                if (mySetting != null)
+                {
+                    return false;
+                }
                 mySetting = new ClassSettings();
 
             }
             LoadSetting();
-
+            return true;
         }
 
 		private void btnOK_Click(object sender, System.EventArgs e)
@@ -1441,8 +1452,8 @@ namespace EmailSender
 		}
 
         /// <summary>
-        /// Copies every control into mySetting and writes the whole object to settings.xml. Unlike
-        /// LoadSetting, this also stores the workspace choice and path.
+        /// Copies every control into mySetting, the workspace choice and path among them, and writes
+        /// the whole object to settings.xml.
         /// </summary>
         private void SaveSettings()
         {
@@ -2185,15 +2196,18 @@ namespace EmailSender
                  if (file.ShowDialog() == DialogResult.OK)
                  {
                      Application.DoEvents();
-                     // If the chosen file cannot be read, defaults are loaded instead, and nothing
-                     // is written back until OK or export.
+                     // If the chosen file cannot be read, the error is shown and nothing is
+                     // imported. Nothing is written back until OK or export.
                      // The workspace choice and path belong to this machine, so they are kept from
                      // before the import and put back into the controls.
                      string bkCustomContactListWorkspaceFilePath = mySetting.CustomContactListWorkspaceFilePath;
                      bool bkradioButtonUseSystemContactListWorkspace = mySetting.UseSystemContactListWorkspace;
                      bool bkradioButtonUseCustomContactListWorkspace = mySetting.UseCustomContactListWorkspace;
 
-                     LoadSettingFile(file.FileName);
+                     if (!LoadSettingFile(file.FileName))
+                     {
+                         return;
+                     }
 
                      radioButtonUseSystemContactListWorkspace.Checked = bkradioButtonUseSystemContactListWorkspace;
                      radioButtonUseCustomContactListWorkspace.Checked = bkradioButtonUseCustomContactListWorkspace;
