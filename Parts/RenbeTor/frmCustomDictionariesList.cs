@@ -145,17 +145,18 @@ namespace RenbeTor
         #region Save
 
         /// <summary>
-        /// \brief saves dictionaries configurations
+        /// \brief saves dictionaries configurations. Returns false, after showing why, when a row fails.
         /// </summary>
-        private void SaveEdit()
+        private bool SaveEdit()
         {
             // SaveEdit reads table row i while writing to grid row i. The two line up only while
             // the view is unsorted.
             gridView1.ClearSorting();
+            bool rebuilt = true;
             try
             {
                 // The list is emptied and rebuilt from every row. If a row throws, the list keeps
-                // only the rows added before it.
+                // only the rows added before it, and btnOk writes nothing.
                 MySettings.ClearDictionaryList();
 
                 //update dictionary ids
@@ -197,10 +198,11 @@ namespace RenbeTor
             catch (Exception eve)
             {
                 MessageBox.Show(this, eve.Message);
+                rebuilt = false;
             }
 
             NewDic = false;
-
+            return rebuilt;
         }
 
         /// <summary>
@@ -241,7 +243,7 @@ namespace RenbeTor
         }
 
          /// <summary>
-         /// \brief saves settings and closes form. The form stays open if the file cannot be written.
+         /// \brief saves settings and closes form. The form stays open if a row fails or the file cannot be written.
          /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -256,8 +258,7 @@ namespace RenbeTor
                 focusRow = -1;
             }
             // SaveEdit must copy the grid into MySettings before SaveSttings serializes it.
-            SaveEdit();
-            if (!SaveSttings())
+            if (!SaveEdit() || !SaveSttings())
             {
                 return;
             }
