@@ -798,6 +798,18 @@ namespace ValvaZa
                 processInfo.CreateNoWindow = true;
                 processInfo.LoadUserProfile = true;
                 processInfo.UseShellExecute = false;
+                // The task account of the settings, when it has a user name and a password, runs
+                // the program; else it runs under the service's own account.
+                if (!string.IsNullOrEmpty(WindowsAccountUserName) && !string.IsNullOrEmpty(WindowsAccountPassword))
+                {
+                    foreach (char c in WindowsAccountPassword)
+                    {
+                        mySecureString.AppendChar(c);
+                    }
+                    processInfo.Domain = WindowsDomainName;
+                    processInfo.UserName = WindowsAccountUserName;
+                    processInfo.Password = mySecureString;
+                }
                 System.Diagnostics.Process.Start(processInfo);
                 // The password copies are cleared as soon as the process has been started.
                 mySecureString.Clear();
